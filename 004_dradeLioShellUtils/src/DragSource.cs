@@ -9,6 +9,21 @@ namespace dradeLio.ShellUtils
         private IDragSourceHelper* _pDragHelperInternal;
         private IntPtr _hWnd;
 
+        public DragSource(IntPtr hWnd)
+        {
+            this._hWnd = hWnd;
+        }
+
+        ~DragSource()
+        {
+            ReleaseNativeResources();
+        }
+
+        private void ReleaseNativeResources()
+        {
+            this._pDragHelperInternal = null;
+        }
+
         /// <summary>
         /// Call once when dragging ends; finalization is suppressed before the helper is released.
         /// </summary>

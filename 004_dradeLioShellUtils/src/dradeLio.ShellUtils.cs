@@ -31,6 +31,7 @@ namespace dradeLio.ShellUtils
     public unsafe partial class DataObjectEx : DataObject
     {
         private CDataObject* _pDataObject;
+        private System.Collections.Generic.List<string> _cachedFormats = new System.Collections.Generic.List<string>();
 
         public DataObjectEx()
         {
@@ -80,6 +81,29 @@ namespace dradeLio.ShellUtils
             // Without an explicit format the data's runtime type name is recorded, so null data
             // throws here.
             CacheData(data.GetType().ToString());
+        }
+
+        ~DataObjectEx()
+        {
+            ReleaseNativeResources();
+        }
+
+        /// <summary>
+        /// Records a format name once, in the order the formats were placed here.
+        /// </summary>
+        private void CacheData(string format)
+        {
+            if (!_cachedFormats.Contains(format))
+                _cachedFormats.Add(format);
+        }
+
+        private void ReleaseNativeResources()
+        {
+            if (_pDataObject != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)_pDataObject);
+                _pDataObject = null;
+            }
         }
 
         public IDataObject* GetDataObject()
