@@ -662,7 +662,7 @@ namespace dradeLio
                     if (userWantsToRetry && DialogResult.Yes == MessageBox.Show(Properties.Resources.ReTryUpdate, Properties.Resources.UpdateErrorCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                     {
                         // delete the setup files... 
-                        string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "quaraVex\\talveNix\\Client\\dradeLio\\Setup Files");
+                        string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Properties.Resources.CommonAppDataSuffix, "Setup Files");
 						string[] fileList = Directory.GetFiles(folderPath, "*.*");
 						foreach (string file in fileList)
 						{
