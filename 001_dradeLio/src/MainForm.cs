@@ -6,7 +6,6 @@ using dradeLio.Properties;
 using dradeLio.Proxies;
 using dradeLio.Proxies.com.talvenix.svc;
 using dradeLio.Utilities;
-using dradeLio.StorageEngine.Exceptions;
 using System;
 using System.ComponentModel;      
 using System.Drawing;

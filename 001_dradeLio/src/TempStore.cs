@@ -5,7 +5,6 @@ namespace dradeLio
     using System.Drawing;
     using System.Windows.Forms;
     using dradeLio.Proxies.com.talvenix.svc;
-    using dradeLio.Services;
 	using dradeLio.StorageEngine;
 
     #region TempStore Data Classes

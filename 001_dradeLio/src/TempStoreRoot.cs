@@ -3,7 +3,6 @@ namespace dradeLio
     using System;
     using System.Windows.Forms;
     using dradeLio.Proxies.com.talvenix.svc;
-    using dradeLio.Services;
 	using dradeLio.StorageEngine;
 
     #region TempStore Data Classes

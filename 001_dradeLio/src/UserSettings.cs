@@ -6,7 +6,6 @@
 namespace dradeLio
 {
 	using dradeLio.Proxies.com.talvenix.svc;
-	using dradeLio.Services;
 	using dradeLio.Properties;
 	using dradeLio.StorageEngine;
 

@@ -1,5 +1,4 @@
 using dradeLio.Controls;
-using dradeLio.DataEntities;
 using dradeLio.Properties;
 
 namespace dradeLio.UserControls
