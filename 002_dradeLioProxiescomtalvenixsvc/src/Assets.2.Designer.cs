@@ -7,16 +7,6 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class Assets : global::System.Data.DataSet {
-        public ParentInfoDataTable ParentInfo {
-            get {
-                return ((ParentInfoDataTable)(base.Tables["ParentInfo"]));
-            }
-        }
-        public SymbolicLinkInfoDataTable SymbolicLinkInfo {
-            get {
-                return ((SymbolicLinkInfoDataTable)(base.Tables["SymbolicLinkInfo"]));
-            }
-        }
         public ParentAssetCreatorDataTable ParentAssetCreator {
             get {
                 return ((ParentAssetCreatorDataTable)(base.Tables["ParentAssetCreator"]));

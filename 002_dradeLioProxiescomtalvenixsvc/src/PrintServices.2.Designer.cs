@@ -2,6 +2,13 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("PrintServices")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class PrintServices : global::System.Data.DataSet {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {

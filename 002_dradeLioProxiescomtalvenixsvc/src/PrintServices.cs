@@ -790,7 +790,6 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProductRow : DataRow {
             
             private ProductDataTable tableProduct;

@@ -34,13 +34,13 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         private void OnSetSimplePropertyOperationCompleted(object arg) {
             // The completion is dropped without a trace when nobody has subscribed to dw, so an
             // error or cancellation from the server is never seen.
-            if ((this.dw != null)) {
+            if ((this.SetSimplePropertyCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every completion routed through SetSimplePropertyOperationCompleted.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are forwarded; SetSimpleProperty returns
                 // nothing, so invokeArgs.Results is not carried on.
-                this.dw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSimplePropertyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +82,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// and if dx is null the result is discarded.
         /// </summary>
         private void OnSetSimplePropertiesOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.SetSimplePropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSimplePropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// the event arguments, never as a thrown exception.
         /// </summary>
         private void OnSetTextPropertyOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.SetTextPropertyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetTextPropertyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// void.
         /// </summary>
         private void OnSetTextPropertiesOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.SetTextPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetTextPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ea.
         /// </summary>
         private void OnSetExtendedPropertyOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.SetExtendedPropertyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetExtendedPropertyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to eb.
         /// </summary>
         private void OnSetExtendedPropertiesOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.SetExtendedPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetExtendedPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,11 +267,11 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// by the completed-event-arguments type.
         /// </summary>
         private void OnGetExtendedPropertyValueOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.GetExtendedPropertyValueCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is given to GetExtendedPropertyValueCompletedEventArgs without being
                 // unpacked here, so the typed accessor on that class has to read element 0.
-                this.ec(this, new GetExtendedPropertyValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExtendedPropertyValueCompleted(this, new GetExtendedPropertyValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ed.
         /// </summary>
         private void OnRenameAssetOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.RenameAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ee.
         /// </summary>
         private void OnSetAssetRatingOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.SetAssetRatingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetAssetRatingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ef.
         /// </summary>
         private void OnSetAssetRankOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.SetAssetRankCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetAssetRankCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to eg.
         /// </summary>
         private void OnDestroyFileAssetOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.DestroyFileAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyFileAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to eh.
         /// </summary>
         private void OnDestroyPictureFileAssetOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.DestroyPictureFileAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPictureFileAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ei, with the Assets result carried in Results.
         /// </summary>
         private void OnGetAssetsAsTypedDataSetOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.GetAssetsAsTypedDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new GetAssetsAsTypedDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssetsAsTypedDataSetCompleted(this, new GetAssetsAsTypedDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -532,9 +532,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ej.
         /// </summary>
         private void OnGetAssetsAsStringOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.GetAssetsAsStringCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new GetAssetsAsStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssetsAsStringCompleted(this, new GetAssetsAsStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -573,9 +573,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// This handler reports to ek, with the XmlNode result carried in Results.
         /// </summary>
         private void OnGetAssetsOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.GetAssetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new GetAssetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssetsCompleted(this, new GetAssetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

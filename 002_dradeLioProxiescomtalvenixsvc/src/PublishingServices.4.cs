@@ -70,11 +70,11 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// hold. When the tested field is null, the outcome, including any error, is dropped.
 		/// </summary>
 		private void OnCreateFileAssetOperationCompleted(object arg) {
-			if ((this.c != null)) {
+			if ((this.CreateFileAssetCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results, error, cancel flag and userState pass through unchanged. Reading the
 				// result when Error is set goes through the wrapping args type.
-				this.c(this, new CreateFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CreateFileAssetCompleted(this, new CreateFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -142,9 +142,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// raised when the tested field is null.
 		/// </summary>
 		private void OnInsertFileAssetOperationCompleted(object arg) {
-			if ((this.d != null)) {
+			if ((this.InsertFileAssetCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.d(this, new InsertFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.InsertFileAssetCompleted(this, new InsertFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -217,9 +217,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// the completion is ignored.
 		/// </summary>
 		private void OnCreateFileAssetExOperationCompleted(object arg) {
-			if ((this.f != null)) {
+			if ((this.CreateFileAssetExCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.f(this, new CreateFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CreateFileAssetExCompleted(this, new CreateFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -292,9 +292,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// tested field is null.
 		/// </summary>
 		private void OnInsertFileAssetExOperationCompleted(object arg) {
-			if ((this.g != null)) {
+			if ((this.InsertFileAssetExCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.g(this, new InsertFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.InsertFileAssetExCompleted(this, new InsertFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -369,9 +369,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// the tested field is null.
 		/// </summary>
 		private void OnCreatePictureFileAssetOperationCompleted(object arg) {
-			if ((this.h != null)) {
+			if ((this.CreatePictureFileAssetCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.h(this, new CreatePictureFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CreatePictureFileAssetCompleted(this, new CreatePictureFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -443,9 +443,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// The cast holds for what InvokeAsync supplies. A null field drops the result.
 		/// </summary>
 		private void OnInsertPictureFileAssetOperationCompleted(object arg) {
-			if ((this.i != null)) {
+			if ((this.InsertPictureFileAssetCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.i(this, new InsertPictureFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.InsertPictureFileAssetCompleted(this, new InsertPictureFileAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -524,9 +524,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// when the tested field is null.
 		/// </summary>
 		private void OnCreatePictureFileAssetExOperationCompleted(object arg) {
-			if ((this.j != null)) {
+			if ((this.CreatePictureFileAssetExCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.j(this, new CreatePictureFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CreatePictureFileAssetExCompleted(this, new CreatePictureFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -607,9 +607,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
 		/// means the completion goes unreported.
 		/// </summary>
 		private void OnInsertPictureFileAssetExOperationCompleted(object arg) {
-			if ((this.k != null)) {
+			if ((this.InsertPictureFileAssetExCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.k(this, new InsertPictureFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.InsertPictureFileAssetExCompleted(this, new InsertPictureFileAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -82,14 +82,14 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// including any error, is dropped silently.
         /// </summary>
         private void OnReplacePictureFileAssetOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.ReplacePictureFileAssetCompleted != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so this cast holds
                 // for callbacks it raises.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so only the error, cancellation flag and user
                 // state are forwarded. A server fault arrives as the Error property and is not
                 // thrown.
-                this.l(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReplacePictureFileAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +169,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Without a handler, failures go unnoticed.
         /// </summary>
         private void OnReplacePictureFileAssetExOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.ReplacePictureFileAssetExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReplacePictureFileAssetExCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for the single-recipient export; no result is returned, only the outcome.
         /// </summary>
         private void OnExportAssetToComputerAccountOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.ExportAssetToComputerAccountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportAssetToComputerAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for the multi-recipient export, which forwards only the outcome.
         /// </summary>
         private void OnExportAssetToComputerAccountExOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.ExportAssetToComputerAccountExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportAssetToComputerAccountExCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for the single-link revoke.
         /// </summary>
         private void OnRevokeExportLinkOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.RevokeExportLinkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RevokeExportLinkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for the batch revoke.
         /// </summary>
         private void OnRevokeExportLinksOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.RevokeExportLinksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RevokeExportLinksCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for revoke-all.
         /// </summary>
         private void OnRevokeAllExportLinksOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.RevokeAllExportLinksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RevokeAllExportLinksCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// pattern.
         /// </summary>
         private void OnGetExportLinkInfoOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.GetExportLinkInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new GetExportLinkInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExportLinkInfoCompleted(this, new GetExportLinkInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Typed completion arguments carry the ExportLinkInfo array to the handler.
         /// </summary>
         private void OnGetExportLinksInfoOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.GetExportLinksInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetExportLinksInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExportLinksInfoCompleted(this, new GetExportLinksInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for the single detach.
         /// </summary>
         private void OnDetachImportedAssetOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.DetachImportedAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DetachImportedAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for the batch detach.
         /// </summary>
         private void OnDetachImportedAssetsOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.DetachImportedAssetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DetachImportedAssetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -614,9 +614,9 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// Completion for detach-all.
         /// </summary>
         private void OnDetachAllImportedAssetsOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.DetachAllImportedAssetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DetachAllImportedAssetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

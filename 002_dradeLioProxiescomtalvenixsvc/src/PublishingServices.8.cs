@@ -59,13 +59,13 @@ namespace dradeLio.Proxies.com.talvenix.svc
         /// nothing is raised, so any Error in the arguments goes unseen.
         /// </summary>
         private void OnAddCommentOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.AddCommentCompleted != null)) {
                 // The argument posted by InvokeAsync is an InvokeCompletedEventArgs. Its Results
                 // are null when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged, so the receiver
                 // must check Error before it reads the result.
-                this.cy(this, new AddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCommentCompleted(this, new AddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         private void OnAddCommentExOperationCompleted(object arg) {
             // Nothing is raised when cz is null, so the outcome of AddCommentExAsync is lost in
             // that case.
-            if ((this.cz != null)) {
+            if ((this.AddCommentExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new AddCommentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCommentExCompleted(this, new AddCommentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         private void OnRemoveCommentOperationCompleted(object arg) {
             // The operation has no return value, so a plain AsyncCompletedEventArgs carries only
             // the error, cancel flag and user state.
-            if ((this.da != null)) {
+            if ((this.RemoveCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveCommentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnCreateFolderAssetOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.CreateFolderAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new CreateFolderAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFolderAssetCompleted(this, new CreateFolderAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,11 +233,11 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnInsertFolderAssetOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.InsertFolderAssetCompleted != null)) {
                 // The cast throws InvalidCastException if the argument is anything other than
                 // InvokeCompletedEventArgs. InvokeAsync always posts that type here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs=(System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.dc(this, new InsertFolderAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertFolderAssetCompleted(this, new InsertFolderAssetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnCreateFolderAssetExOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.CreateFolderAssetExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs=(System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.dd(this, new CreateFolderAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFolderAssetExCompleted(this, new CreateFolderAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnInsertFolderAssetExOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.InsertFolderAssetExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs=(System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.de(this, new InsertFolderAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertFolderAssetExCompleted(this, new InsertFolderAssetExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnSetFolderAssetThumbnailOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.SetFolderAssetThumbnailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new SetFolderAssetThumbnailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetFolderAssetThumbnailCompleted(this, new SetFolderAssetThumbnailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         /// preview URL reach the handler.
         /// </summary>
         private void OnSetFolderAssetThumbnailExOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.SetFolderAssetThumbnailExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new SetFolderAssetThumbnailExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetFolderAssetThumbnailExCompleted(this, new SetFolderAssetThumbnailExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,11 +442,11 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnSetFolderAssetAutomaticThumbnailOptionsOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.SetFolderAssetAutomaticThumbnailOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are reported, because the method has no
                 // return value.
-                this.dh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetFolderAssetAutomaticThumbnailOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnSetFolderAssetAutomaticThumbnailOptionsExOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.SetFolderAssetAutomaticThumbnailOptionsExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new SetFolderAssetAutomaticThumbnailOptionsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetFolderAssetAutomaticThumbnailOptionsExCompleted(this, new SetFolderAssetAutomaticThumbnailOptionsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace dradeLio.Proxies.com.talvenix.svc
         
         private void OnDestroyFolderAssetOperationCompleted(object arg) {
             // When dj is null, completion of DestroyFolderAssetAsync is not reported at all.
-            if ((this.dj != null)) {
+            if ((this.DestroyFolderAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyFolderAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
