@@ -8,8 +8,7 @@ using dradeLio.ShellUtils;
 using dradeLio.Controls;
 using dradeLio.Forms;
 using dradeLio.Proxies.com.talvenix.svc;
-using dradeLio.Proxies.com.talvenix.svc.Assets;
-using dradeLio.Proxies.com.talvenix.svc.Exceptions;
+using static dradeLio.Proxies.com.talvenix.svc.Assets;
 using dradeLio.Properties;
 
 namespace dradeLio

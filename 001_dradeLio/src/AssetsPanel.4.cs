@@ -5,13 +5,8 @@ using System.Windows.Forms;
 
 using dradeLio.Properties;
 using dradeLio.Proxies;
-using dradeLio.Proxies.com.talvenix.svc.Assets;
-using dradeLio.Proxies.com.talvenix.svc.Accounts;
-using dradeLio.Proxies.com.talvenix.svc.Orders;
-using dradeLio.Proxies.com.talvenix.svc.Storage;
-using dradeLio.Proxies.com.talvenix.svc.Aliases;
-using dradeLio.Proxies.com.talvenix.svc.Tags;
-using com.talvenix.svc.upload;
+using dradeLio.Proxies.com.talvenix.svc;
+using static dradeLio.Proxies.com.talvenix.svc.Assets;
 
 namespace dradeLio
 {
@@ -156,10 +151,10 @@ namespace dradeLio
 			private object tag;
 			private string title;
 			private ListViewItem[] items;
-			private FolderAssets savedCurrentAssets;
+			private Assets savedCurrentAssets;
 			private bool savedCanAddContent;
 			public ListState(ListView listView, bool canAddContent, ListViewItem hotItem, string title,
-				FolderAssets currentAssets) {
+				Assets currentAssets) {
 				if (hotItem != null) {
 					hotItemIndex = hotItem.Index;
 				}
@@ -181,7 +176,7 @@ namespace dradeLio
 			/// ref so the caller's state matches the restored list.
 			/// </summary>
 			public string RestoreState(AssetsPanel panel, ListView listView, ref bool canAddContent, bool top,
-				ref FolderAssets currentAssets) {
+				ref Assets currentAssets) {
 				// The holder is cleared before the items are removed and GC.Collect runs, so
 				// objects held only for the discarded items can actually be reclaimed.
 				Program.StrongReferenceHolder.Clear();

@@ -42,7 +42,7 @@ namespace dradeLio
         private PictureBox pictureBox1;
         private Label folderRatingAsText;
         private CheckBox ratingCheckBox;
-        private dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.First;
+        private dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.FirstPicture;
         private Divelements.WizardFramework.WizardPage albumShareSecurityAndOptionsWizardPage;
         private CheckBox allowFolderAssetExportCheckBox;
         private CheckBox allowFolderAssetCommentsCheckBox;
@@ -223,7 +223,7 @@ namespace dradeLio
                 contentPreviewThumbnailPreviewPictureBox.Image = Properties.Resources.ContentThumbnailFirst;
                 // Each radio handler acts only on the button that became checked, so the unchecked
                 // sibling's event changes nothing.
-                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.First;
+                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.FirstPicture;
             }
         }
 
@@ -232,7 +232,7 @@ namespace dradeLio
             if (firstPicturesRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Properties.Resources.ContentThumbnailFirstFour;
-                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.FirstFour;
+                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.FirstFourPictures;
             }
         }
 
@@ -241,7 +241,7 @@ namespace dradeLio
             if (lastPictureRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Properties.Resources.ContentThumbnailLast;
-                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.Last;
+                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.LastPicture;
             }
         }
 
@@ -250,7 +250,7 @@ namespace dradeLio
             if (lastPicturesRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Properties.Resources.ContentThumbnailLastFour;
-                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.LastFour;
+                thumbnailOptions = Proxies.com.talvenix.svc.ThumbnailOptions.LastFourPictures;
             }
         }
 
@@ -302,10 +302,10 @@ namespace dradeLio
             // The radio buttons are rebuilt from thumbnailOptions each time the page is shown.
             // Checking one unchecks the others in the same container, and its handler sets the
             // matching preview image.
-            firstPictureRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.First);
-            firstPicturesRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.FirstFour);
-            lastPictureRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.Last);
-            lastPicturesRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.LastFour);
+            firstPictureRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.FirstPicture);
+            firstPicturesRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.FirstFourPictures);
+            lastPictureRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.LastPicture);
+            lastPicturesRadioButton.Checked = (thumbnailOptions == dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.LastFourPictures);
         }
 
         private void addImagesToAlbumWizardPage_BeforeDisplay(object sender, EventArgs e)

@@ -94,7 +94,7 @@ namespace dradeLio
             set { rating = value; }
         }
 
-        private ThumbnailOptions thumbnailOptions = ThumbnailOptions.SelectedFirst;
+        private ThumbnailOptions thumbnailOptions = ThumbnailOptions.FirstPicture;
 
         public ThumbnailOptions ThumbnailOptions
         {
@@ -145,7 +145,7 @@ namespace dradeLio
             if (firstPictureRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Resources.ContentThumbnailFirst;
-                thumbnailOptions = ThumbnailOptions.SelectedFirst;
+                thumbnailOptions = ThumbnailOptions.FirstPicture;
             }
         }
 
@@ -154,7 +154,7 @@ namespace dradeLio
             if (firstPicturesRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Resources.ContentThumbnailFirstFour;
-                thumbnailOptions = ThumbnailOptions.First4;
+                thumbnailOptions = ThumbnailOptions.FirstFourPictures;
             }
         }
 
@@ -163,7 +163,7 @@ namespace dradeLio
             if (lastPictureRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Resources.ContentThumbnailLast;
-                thumbnailOptions = ThumbnailOptions.LastOnlyIfOnline;
+                thumbnailOptions = ThumbnailOptions.LastPicture;
             }
         }
 
@@ -172,7 +172,7 @@ namespace dradeLio
             if (lastPicturesRadioButton.Checked)
             {
                 contentPreviewThumbnailPreviewPictureBox.Image = Resources.ContentThumbnailLastFour;
-                thumbnailOptions = ThumbnailOptions.Last4;
+                thumbnailOptions = ThumbnailOptions.LastFourPictures;
             }
         }
 
@@ -242,10 +242,10 @@ namespace dradeLio
         /// </summary>
         private void contentPreviewThumbnailWizardPage_BeforeDisplay(object sender, EventArgs e)
         {
-            firstPictureRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.SelectedFirst;
-            firstPicturesRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.First4;
-            lastPictureRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.LastOnlyIfOnline;
-            lastPicturesRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.Last4;
+            firstPictureRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.FirstPicture;
+            firstPicturesRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.FirstFourPictures;
+            lastPictureRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.LastPicture;
+            lastPicturesRadioButton.Checked = ThumbnailOptions == ThumbnailOptions.LastFourPictures;
         }
 
         private void folderSecurityAndOptionsWizardPage_BeforeDisplay(object sender, EventArgs e)

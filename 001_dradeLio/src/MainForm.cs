@@ -714,7 +714,7 @@ namespace dradeLio
 			// The thumbnail is rotated in memory and the accumulated angle is stored next to it,
 			// so the full-size picture can be rotated later by the same amount.
 			Image image = e.Entry.GetThumbnail();
-			image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+			image.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipNone);
 			// The extra rotation stays within 0–359. For example, 270 + 90 = 360 wraps to 0.
 			e.Entry.AdditionalRotationDegrees = ( e.Entry.AdditionalRotationDegrees + 90 ) % 360;
 			e.Entry.SetThumbnail(image, true);
@@ -731,7 +731,7 @@ namespace dradeLio
 		private void RotateLeftTempPictureFileAssetButtonClicked(object sender, AssetsPanel.TempPictureFileAssetButtonClickedEventArgs e)
 		{
 			Image image = e.Entry.GetThumbnail();
-			image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+			image.RotateFlip(System.Drawing.RotateFlipType.Rotate270FlipNone);
 			// Adding 270 is a left turn of 90 kept non-negative. For example, 0 becomes 270 and 90
 			// becomes 0.
 			e.Entry.AdditionalRotationDegrees = ( e.Entry.AdditionalRotationDegrees + 270 ) % 360;

@@ -530,7 +530,7 @@ namespace dradeLio
         {
             this.programmatic = true;
             if (autoNextTimer != null) autoNextTimer.Stop();
-            Rating rating = Rating.None;
+            Rating rating = Rating.Unrated;
             if (mode == Mode.OnlineAsset && row != null)
             {
                 this.title.Text = nameTextBox.Text = row.Name;
@@ -576,22 +576,22 @@ namespace dradeLio
             {
                 switch (rating)
                 {
-                    case Rating.None:
+                    case Rating.Unrated:
                         starRatingControl.SelectedStar = 0;
                         break;
-                    case Rating.One:
+                    case Rating.Poor:
                         starRatingControl.SelectedStar = 1;
                         break;
-                    case Rating.Two:
+                    case Rating.Fair:
                         starRatingControl.SelectedStar = 2;
                         break;
-                    case Rating.Three:
+                    case Rating.Good:
                         starRatingControl.SelectedStar = 3;
                         break;
-                    case Rating.Four:
+                    case Rating.Excellent:
                         starRatingControl.SelectedStar = 4;
                         break;
-                    case Rating.Five:
+                    case Rating.Outstanding:
                         starRatingControl.SelectedStar = 5;
                         break;
                 }
@@ -922,29 +922,29 @@ namespace dradeLio
             try
             {
                 bool doit = false;
-                Rating newRating = Rating.None;
+                Rating newRating = Rating.Unrated;
                 if (ratingCheckBox.Checked)
                 {
                     doit = true;
                     switch (starRatingControl.SelectedStar)
                     {
                         case 0:
-                            newRating = Rating.None;
+                            newRating = Rating.Unrated;
                             break;
                         case 1:
-                            newRating = Rating.One;
+                            newRating = Rating.Poor;
                             break;
                         case 2:
-                            newRating = Rating.Two;
+                            newRating = Rating.Fair;
                             break;
                         case 3:
-                            newRating = Rating.Three;
+                            newRating = Rating.Good;
                             break;
                         case 4:
-                            newRating = Rating.Four;
+                            newRating = Rating.Excellent;
                             break;
                         case 5:
-                            newRating = Rating.Five;
+                            newRating = Rating.Outstanding;
                             break;
                     }
                 }
@@ -1352,7 +1352,7 @@ namespace dradeLio
             else
             {
                 // Turn off.
-                Rating rating = Rating.None;
+                Rating rating = Rating.Unrated;
                 if (mode == Mode.OnlineAsset && row != null)
                 {
                     rating = Program.StringToRating(row.Rating);
@@ -1364,22 +1364,22 @@ namespace dradeLio
                 programmatic = true;
                 switch (rating)
                 {
-                    case Rating.None:
+                    case Rating.Unrated:
                         starRatingControl.SelectedStar = 0;
                         break;
-                    case Rating.One:
+                    case Rating.Poor:
                         starRatingControl.SelectedStar = 1;
                         break;
-                    case Rating.Two:
+                    case Rating.Fair:
                         starRatingControl.SelectedStar = 2;
                         break;
-                    case Rating.Three:
+                    case Rating.Good:
                         starRatingControl.SelectedStar = 3;
                         break;
-                    case Rating.Four:
+                    case Rating.Excellent:
                         starRatingControl.SelectedStar = 4;
                         break;
-                    case Rating.Five:
+                    case Rating.Outstanding:
                         starRatingControl.SelectedStar = 5;
                         break;
                 }
@@ -1627,34 +1627,34 @@ namespace dradeLio
                 dradeLio.AgentProxy.zalvoNoAgentLocalAPIClass ph = new dradeLio.AgentProxy.zalvoNoAgentLocalAPIClass();
                 ph.RegisterPictureFile(rib.NewFile, 0, ref fileKey, ref captureDateTime, ref modifiedDateTime, ref fileSize, ref reserved, ref cameraMake, ref cameraModel, ref width, ref height, ref fileDateTime, ref rotation);
                 bool honorRotation = false;
-                dradeLio.Proxies.com.talvenix.svc.RotateFlipType rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.None;
+                dradeLio.Proxies.com.talvenix.svc.RotateFlipType rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateNoneFlipNone;
                 if (TempDataStore.UserSettings.AutoRotate)
                 {
                     switch (rotation)
                     {
                         case 2:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateHorizontal;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateNoneFlipX;
                             break;
                         case 3:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateUpsideDown;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate180FlipNone;
                             break;
                         case 4:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.UpsideDownHorizontal;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate180FlipX;
                             break;
                         case 5:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateLeftFlipHorizontal;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate90FlipX;
                             honorRotation = true;
                             break;
                         case 6:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateRight;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate90FlipNone;
                             honorRotation = true;
                             break;
                         case 7:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateRightFlipHorizontal;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate270FlipX;
                             honorRotation = true;
                             break;
                         case 8:
-                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateLeft;
+                            rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate270FlipNone;
                             honorRotation = true;
                             break;
                         default:

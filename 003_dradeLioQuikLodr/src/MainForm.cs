@@ -537,17 +537,17 @@ public class MainForm : System.Windows.Forms.Form {
                             case 8: userRotateFlip = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.Rotate90FlipXY; swapDimensions = true; break;
                         }
                     }
-                    dradeLio.Proxies.com.talvenix.svc.Rating rating = dradeLio.Proxies.com.talvenix.svc.Rating.Unknown;
+                    dradeLio.Proxies.com.talvenix.svc.Rating rating = dradeLio.Proxies.com.talvenix.svc.Rating.Unrated;
                     if (this.quickRateCheckBox.Checked) {
                         // SelectedStar values 1 to 5 map to a star rating. Any other value,
-                        // including the designer default of 0, keeps Rating.Unknown even when
+                        // including the designer default of 0, keeps Rating.Unrated even when
                         // rating is checked.
                         switch (this.starRatingControl.SelectedStar) {
-                            case 1: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Star1; break;
-                            case 2: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Star2; break;
-                            case 3: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Star3; break;
-                            case 4: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Star4; break;
-                            case 5: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Star5; break;
+                            case 1: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Poor; break;
+                            case 2: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Fair; break;
+                            case 3: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Good; break;
+                            case 4: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Excellent; break;
+                            case 5: rating = dradeLio.Proxies.com.talvenix.svc.Rating.Outstanding; break;
                         }
                     }
                     // The swap happens after the rating switch but before the insert call. It is
@@ -610,14 +610,14 @@ public class MainForm : System.Windows.Forms.Form {
             }
             else {
                 FolderEntry f = element as FolderEntry;
-                dradeLio.Proxies.com.talvenix.svc.Rating folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Unknown;
+                dradeLio.Proxies.com.talvenix.svc.Rating folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Unrated;
                 if (this.quickRateCheckBox.Checked) {
                     switch (this.starRatingControl.SelectedStar) {
-                        case 1: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Star1; break;
-                        case 2: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Star2; break;
-                        case 3: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Star3; break;
-                        case 4: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Star4; break;
-                        case 5: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Star5; break;
+                        case 1: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Poor; break;
+                        case 2: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Fair; break;
+                        case 3: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Good; break;
+                        case 4: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Excellent; break;
+                        case 5: folderRating = dradeLio.Proxies.com.talvenix.svc.Rating.Outstanding; break;
                     }
                 }
                 // Content holds only PictureFileEntry and FolderEntry. Anything else yields a null
@@ -630,7 +630,7 @@ public class MainForm : System.Windows.Forms.Form {
                             System.IO.Path.GetFileName(f.PathName),
                             this.descriptionTextBox.Text,
                             folderRating,
-                            dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.UsePictureInFolder,
+                            dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.AutoCreateFromPictures,
                             (1u|2u),
                             this.GetNextTick()
                         ),

@@ -403,39 +403,39 @@ namespace dradeLio.Forms
                 switch (orientation)
                 {
                     case 0:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 1:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 2:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.RotateNoneFlipX, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 3:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.Rotate180FlipNone, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 4:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.Rotate180FlipX, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 5:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.Rotate90FlipX, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 6:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.Rotate90FlipNone, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 7:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.Rotate270FlipX, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 8:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(RotateFlipType.Rotate270FlipNone, entry.AdditionalRotationDegrees));
+                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipNone, entry.AdditionalRotationDegrees));
                         break;
                 }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using dradeLio;
-using dradeLio.AssetsPanel;
 
 namespace dradeLio.Forms
 {
