@@ -32,7 +32,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         private void OnSetSimplePropertyOperationCompleted(object arg) {
-            // The completion is dropped without a trace when nobody has subscribed to dw, so an
+            // The completion is dropped without a trace when nobody has subscribed to SetSimplePropertyCompleted, so an
             // error or cancellation from the server is never seen.
             if ((this.SetSimplePropertyCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
@@ -78,8 +78,8 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler follows the same rule as the other completion handlers. It reports to dx,
-        /// and if dx is null the result is discarded.
+        /// This handler follows the same rule as the other completion handlers. It reports to SetSimplePropertiesCompleted,
+        /// and if SetSimplePropertiesCompleted is null the result is discarded.
         /// </summary>
         private void OnSetSimplePropertiesOperationCompleted(object arg) {
             if ((this.SetSimplePropertiesCompleted != null)) {
@@ -113,7 +113,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to dy. Failures reach the caller only through the Error property of
+        /// This handler reports to SetTextPropertyCompleted. Failures reach the caller only through the Error property of
         /// the event arguments, never as a thrown exception.
         /// </summary>
         private void OnSetTextPropertyOperationCompleted(object arg) {
@@ -146,7 +146,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to dz and forwards no result, because SetTextProperties returns
+        /// This handler reports to SetTextPropertiesCompleted and forwards no result, because SetTextProperties returns
         /// void.
         /// </summary>
         private void OnSetTextPropertiesOperationCompleted(object arg) {
@@ -190,7 +190,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ea.
+        /// This handler reports to SetExtendedPropertyCompleted.
         /// </summary>
         private void OnSetExtendedPropertyOperationCompleted(object arg) {
             if ((this.SetExtendedPropertyCompleted != null)) {
@@ -222,7 +222,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to eb.
+        /// This handler reports to SetExtendedPropertiesCompleted.
         /// </summary>
         private void OnSetExtendedPropertiesOperationCompleted(object arg) {
             if ((this.SetExtendedPropertiesCompleted != null)) {
@@ -304,7 +304,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ed.
+        /// This handler reports to RenameAssetCompleted.
         /// </summary>
         private void OnRenameAssetOperationCompleted(object arg) {
             if ((this.RenameAssetCompleted != null)) {
@@ -340,7 +340,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ee.
+        /// This handler reports to SetAssetRatingCompleted.
         /// </summary>
         private void OnSetAssetRatingOperationCompleted(object arg) {
             if ((this.SetAssetRatingCompleted != null)) {
@@ -376,7 +376,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ef.
+        /// This handler reports to SetAssetRankCompleted.
         /// </summary>
         private void OnSetAssetRankOperationCompleted(object arg) {
             if ((this.SetAssetRankCompleted != null)) {
@@ -410,7 +410,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to eg.
+        /// This handler reports to DestroyFileAssetCompleted.
         /// </summary>
         private void OnDestroyFileAssetOperationCompleted(object arg) {
             if ((this.DestroyFileAssetCompleted != null)) {
@@ -440,7 +440,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to eh.
+        /// This handler reports to DestroyPictureFileAssetCompleted.
         /// </summary>
         private void OnDestroyPictureFileAssetOperationCompleted(object arg) {
             if ((this.DestroyPictureFileAssetCompleted != null)) {
@@ -488,7 +488,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ei, with the Assets result carried in Results.
+        /// This handler reports to GetAssetsAsTypedDataSetCompleted, with the Assets result carried in Results.
         /// </summary>
         private void OnGetAssetsAsTypedDataSetOperationCompleted(object arg) {
             if ((this.GetAssetsAsTypedDataSetCompleted != null)) {
@@ -529,7 +529,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ej.
+        /// This handler reports to GetAssetsAsStringCompleted.
         /// </summary>
         private void OnGetAssetsAsStringOperationCompleted(object arg) {
             if ((this.GetAssetsAsStringCompleted != null)) {
@@ -570,7 +570,7 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ek, with the XmlNode result carried in Results.
+        /// This handler reports to GetAssetsCompleted, with the XmlNode result carried in Results.
         /// </summary>
         private void OnGetAssetsOperationCompleted(object arg) {
             if ((this.GetAssetsCompleted != null)) {

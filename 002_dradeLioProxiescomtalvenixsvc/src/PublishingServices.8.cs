@@ -55,7 +55,7 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         /// <summary>
-        /// This runs when the async call finishes. If cy is null, the completion is dropped and
+        /// This runs when the async call finishes. If AddCommentCompleted is null, the completion is dropped and
         /// nothing is raised, so any Error in the arguments goes unseen.
         /// </summary>
         private void OnAddCommentOperationCompleted(object arg) {
@@ -107,7 +107,7 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnAddCommentExOperationCompleted(object arg) {
-            // Nothing is raised when cz is null, so the outcome of AddCommentExAsync is lost in
+            // Nothing is raised when AddCommentExCompleted is null, so the outcome of AddCommentExAsync is lost in
             // that case.
             if ((this.AddCommentExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -514,7 +514,7 @@ namespace dradeLio.Proxies.com.talvenix.svc
         }
         
         private void OnDestroyFolderAssetOperationCompleted(object arg) {
-            // When dj is null, completion of DestroyFolderAssetAsync is not reported at all.
+            // When DestroyFolderAssetCompleted is null, completion of DestroyFolderAssetAsync is not reported at all.
             if ((this.DestroyFolderAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DestroyFolderAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
