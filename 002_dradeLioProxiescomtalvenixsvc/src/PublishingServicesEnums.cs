@@ -132,6 +132,8 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public enum EmailAliasNotificationMode {
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
@@ -139,6 +141,8 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public enum ClientScheme {
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
@@ -146,6 +150,8 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public enum GetGroupType {
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
@@ -153,6 +159,8 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public enum GroupType {
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
@@ -160,6 +168,8 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public enum GroupManagementOperation {
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
