@@ -131,7 +131,7 @@ namespace dradeLio
 
 				// This only ever switches the rating check box on. An unrated default leaves it at
 				// whatever state it already had.
-				if (TempDataStore.UserSettings.DefaultRating != Photo.Rating.Unrated) ratingCheckBox.Checked = true;
+				if (TempDataStore.UserSettings.DefaultRating != dradeLio.Proxies.com.talvenix.svc.Rating.Unrated) ratingCheckBox.Checked = true;
 				starRatingControl.Enabled = ratingCheckBox.Checked;
 				starRatingControl.SelectedStar = Program.StarsFromRating(TempDataStore.UserSettings.DefaultRating);
 				autoRotateCheckBox.Checked = TempDataStore.UserSettings.AutoRotate;
