@@ -813,6 +813,165 @@ namespace dradeLio.Proxies.com.talvenix.svc {
             public bool IsPictureFileAssetTextProperties_IdNull() {
                 return this.IsNull(this.tablePictureFileAssetTextProperty.PictureFileAssetTextProperties_IdColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPictureFileAssetTextProperties_IdNull() {
+                this[this.tablePictureFileAssetTextProperty.PictureFileAssetTextProperties_IdColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PictureFileAssetExtendedPropertyNamesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PictureFileAssetExtendedPropertyNamesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PictureFileAssetExtendedPropertyNameRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PictureFileAssetExtendedPropertyNameRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PictureFileAssetCreatorRow : global::System.Data.DataRow {
+            
+            private PictureFileAssetCreatorDataTable tablePictureFileAssetCreator;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PictureFileAssetCreatorRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePictureFileAssetCreator = ((PictureFileAssetCreatorDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePictureFileAssetCreator.FirstNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FirstName\' in table \'PictureFileAssetCreator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePictureFileAssetCreator.FirstNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LastName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePictureFileAssetCreator.LastNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastName\' in table \'PictureFileAssetCreator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePictureFileAssetCreator.LastNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmailAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tablePictureFileAssetCreator.EmailAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmailAddress\' in table \'PictureFileAssetCreator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePictureFileAssetCreator.EmailAddressColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PictureFileAssetSenderRow : global::System.Data.DataRow {
+            
+            private PictureFileAssetSenderDataTable tablePictureFileAssetSender;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PictureFileAssetSenderRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePictureFileAssetSender = ((PictureFileAssetSenderDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePictureFileAssetSender.FirstNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FirstName\' in table \'PictureFileAssetSender\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePictureFileAssetSender.FirstNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LastName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePictureFileAssetSender.LastNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastName\' in table \'PictureFileAssetSender\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePictureFileAssetSender.LastNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmailAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tablePictureFileAssetSender.EmailAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmailAddress\' in table \'PictureFileAssetSender\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePictureFileAssetSender.EmailAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DateSentUtc {
+                get {
+                    return ((global::System.DateTime)(this[this.tablePictureFileAssetSender.DateSentUtcColumn]));
+                }
+                set {
+                    this[this.tablePictureFileAssetSender.DateSentUtcColumn] = value;
+                }
+            }
         }
     }
 }

@@ -1,5 +1,106 @@
 namespace dradeLio.Proxies.com.talvenix.svc {
     public partial class PrintServices : global::System.Data.DataSet {
+        
+        private PrintServiceDataTable tablePrintService;
+        
+        private CountriesDataTable tableCountries;
+        
+        private CountryDataTable tableCountry;
+        
+        private ServicePointsDataTable tableServicePoints;
+        
+        private ServicePointDataTable tableServicePoint;
+        
+        private ProductCategoriesDataTable tableProductCategories;
+        
+        private ProductCategoryDataTable tableProductCategory;
+        
+        private ProductsDataTable tableProducts;
+        
+        private ProductDataTable tableProduct;
+        
+        private PriceQuantityBreaksDataTable tablePriceQuantityBreaks;
+        
+        private PriceQuantityBreakDataTable tablePriceQuantityBreak;
+        
+        private ProductOptionsDataTable tableProductOptions;
+        
+        private ProductOptionDataTable tableProductOption;
+        
+        private AssetOptionsDataTable tableAssetOptions;
+        
+        private AssetOptionDataTable tableAssetOption;
+        
+        private PaymentMethodsDataTable tablePaymentMethods;
+        
+        private PaymentMethodDataTable tablePaymentMethod;
+        
+        private ShippingMethodsDataTable tableShippingMethods;
+        
+        private ShippingMethodDataTable tableShippingMethod;
+        
+        private ShippingPriceQuantityBreaksDataTable tableShippingPriceQuantityBreaks;
+        
+        private ShippingPriceQuantityBreakDataTable tableShippingPriceQuantityBreak;
+        
+        private OrderOptionsDataTable tableOrderOptions;
+        
+        private OrderOptionDataTable tableOrderOption;
+        
+        private global::System.Data.DataRelation relationPrintService_Countries;
+        
+        private global::System.Data.DataRelation relationCountries_Country;
+        
+        private global::System.Data.DataRelation relationPrintService_ServicePoints;
+        
+        private global::System.Data.DataRelation relationServicePoints_ServicePoint;
+        
+        private global::System.Data.DataRelation relationServicePoint_ProductCategories;
+        
+        private global::System.Data.DataRelation relationProductCategories_ProductCategory;
+        
+        private global::System.Data.DataRelation relationProductCategory_Products;
+        
+        private global::System.Data.DataRelation relationProducts_Product;
+        
+        private global::System.Data.DataRelation relationProduct_PriceQuantityBreaks;
+        
+        private global::System.Data.DataRelation relationPriceQuantityBreaks_PriceQuantityBreak;
+        
+        private global::System.Data.DataRelation relationProduct_ProductOptions;
+        
+        private global::System.Data.DataRelation relationProductOptions_ProductOption;
+        
+        private global::System.Data.DataRelation relationProduct_AssetOptions;
+        
+        private global::System.Data.DataRelation relationAssetOptions_AssetOption;
+        
+        private global::System.Data.DataRelation relationServicePoint_PaymentMethods;
+        
+        private global::System.Data.DataRelation relationPaymentMethods_PaymentMethod;
+        
+        private global::System.Data.DataRelation relationServicePoint_ShippingMethods;
+        
+        private global::System.Data.DataRelation relationShippingMethods_ShippingMethod;
+        
+        private global::System.Data.DataRelation relationShippingMethod_ShippingPriceQuantityBreaks;
+        
+        private global::System.Data.DataRelation relationShippingPriceQuantityBreaks_ShippingPriceQuantityBreak;
+        
+        private global::System.Data.DataRelation relationServicePoint_OrderOptions;
+        
+        private global::System.Data.DataRelation relationOrderOptions_OrderOption;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PrintServices() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCode()]
         internal void InitVars(bool initTable) {
             this.tablePrintService = ((PrintServices.PrintServiceDataTable)(base.Tables["PrintService"]));
@@ -162,6 +263,72 @@ namespace dradeLio.Proxies.com.talvenix.svc {
             this.relationShippingPriceQuantityBreaks_ShippingPriceQuantityBreak = this.Relations["ShippingPriceQuantityBreaks_ShippingPriceQuantityBreak"];
             this.relationServicePoint_OrderOptions = this.Relations["ServicePoint_OrderOptions"];
             this.relationOrderOptions_OrderOption = this.Relations["OrderOptions_OrderOption"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            PrintServices ds = new PrintServices();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
         }
     }
 }
