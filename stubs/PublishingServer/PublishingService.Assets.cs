@@ -307,7 +307,9 @@ namespace PublishingServer
                     link = new ExportLink { Identifier = Guid.NewGuid().ToString(), AssetIdentifier = asset.Identifier, Sender = account.EmailAddress, EmailAddress = emailAddress };
                     this.Store.ExportLinks.Add(link);
                 }
+                Account to = this.FindAccount(emailAddress);
                 link.FirstName = recipient.FirstName;
+                link.LastName = to == null ? null : to.LastName;
                 link.Culture = recipient.Culture;
                 link.ShortNote = recipient.ShortNote;
                 link.IncludeSubFolders = recipient.IncludeSubFolders;
@@ -324,8 +326,7 @@ namespace PublishingServer
                     ban.LastRejectedExportDateUtc = now;
                     continue;
                 }
-                Account to = this.FindAccount(emailAddress);
-                Buddy exported = this.BuddyOf(account.EmailAddress, emailAddress, recipient.FirstName, to == null ? null : to.LastName, recipient.Culture, now);
+                Buddy exported = this.BuddyOf(account.EmailAddress, emailAddress, recipient.FirstName, link.LastName, recipient.Culture, now);
                 exported.TotalExportsCount++;
                 exported.LastExportDateUtc = now;
                 Buddy imported = this.BuddyOf(emailAddress, account.EmailAddress, account.FirstName, account.LastName, account.Culture, now);

@@ -38,7 +38,7 @@ namespace PublishingServer
         }
 
         // The page behind an export link's DirectAccessLink: the shared asset's pictures.
-        public byte[] LinkPage(string identifier, string password)
+        public byte[] LinkPage(string identifier)
         {
             StringBuilder page = new StringBuilder();
             lock (this.Store)

@@ -104,7 +104,7 @@ namespace PublishingServer
             }
             else if (path.Length == 3 && path[1] == "links")
             {
-                data = this.Service.LinkPage(Uri.UnescapeDataString(path[2]), request.QueryString["password"]);
+                data = this.Service.LinkPage(Uri.UnescapeDataString(path[2]));
                 type = "text/html; charset=utf-8";
             }
             else if (path.Length == 3 && path[1] == "Updates")
