@@ -37,21 +37,35 @@ namespace PublishingServer
             return this.Render(asset, name);
         }
 
-        // The page behind an export link's DirectAccessLink: the shared asset's pictures.
-        public byte[] LinkPage(string identifier)
+        // The page behind an export link's DirectAccessLink or a shortcut's address: the shared
+        // asset's pictures. A shortcut with a password asks for it first.
+        public byte[] LinkPage(string identifier, string password)
         {
             StringBuilder page = new StringBuilder();
             lock (this.Store)
             {
                 ExportLink link = this.Store.ExportLinks.Find(l => l.Identifier == identifier && l.DirectAccessLink != null);
-                if (link == null)
+                SymbolicLink shortcut = this.Store.SymbolicLinks.Find(l => l.Identifier == identifier || l.Alias == identifier);
+                if (link == null && shortcut == null)
                 {
                     return null;
                 }
-                link.HitCounter++;
-                link.LastAccessDateUtc = DateTime.UtcNow;
+                if (link == null && !string.IsNullOrEmpty(shortcut.Password) && shortcut.Password != password)
+                {
+                    return Encoding.UTF8.GetBytes("<html><body><form method=\"get\">Password: <input type=\"password\" name=\"password\"><input type=\"submit\"></form></body></html>");
+                }
+                if (link != null)
+                {
+                    link.HitCounter++;
+                    link.LastAccessDateUtc = DateTime.UtcNow;
+                }
+                else
+                {
+                    shortcut.HitCounter++;
+                    shortcut.LastAccessDateUtc = DateTime.UtcNow;
+                }
                 this.Store.Save();
-                Asset asset = this.Find(link.AssetIdentifier);
+                Asset asset = this.Find(link != null ? link.AssetIdentifier : shortcut.AssetIdentifier);
                 List<Asset> pictures = asset.Kind == AssetKind.Picture ? new List<Asset> { asset } : this.Store.Assets.FindAll(a => a.Parent == asset.Identifier && a.Kind == AssetKind.Picture);
                 pictures.Sort(ByRank);
                 page.AppendFormat("<html><head><title>{0}</title></head><body><h1>{0}</h1><p>{1}</p>", WebUtility.HtmlEncode(asset.Name), WebUtility.HtmlEncode(asset.Description));

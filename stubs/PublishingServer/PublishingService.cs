@@ -76,6 +76,23 @@ namespace PublishingServer
             this.Store.Accounts.Add(account);
         }
 
+        // An empty password keeps the current one. The address names the account and stays.
+        public void UpdateAccount(string sessionIdentifier, string firstName, string lastName, string emailAddress, string password, string culture)
+        {
+            Account account = this.SignedOn(sessionIdentifier);
+            if (!Same(account.EmailAddress, (emailAddress ?? "").Trim()))
+            {
+                throw new ServiceFault("The account's e-mail address cannot be changed.");
+            }
+            account.FirstName = firstName;
+            account.LastName = lastName;
+            account.Culture = culture;
+            if (!string.IsNullOrEmpty(password))
+            {
+                account.Password = password;
+            }
+        }
+
         // No mail can be sent from here: the new password goes to the outbox file instead.
         public void ResetPassword(string licenseKey, string emailAddress)
         {

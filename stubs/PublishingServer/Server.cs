@@ -1,9 +1,9 @@
 // Stand-in for the publishing web service: the HTTP host. One HttpListener on 127.0.0.1 takes
 // POST (SOAP, any path, normally /talveNix/PublishingServices.asmx), BITS_POST (error reports
 // as DirectBits sends them, kept in <state>/ErrorReports), GET /content/<asset>/<rendition>
-// (images made from the picture's content), GET /links/<link> (a shared folder's page) and
-// GET /Updates/latest.xml or /Updates/<setup file> (the update document and setup files found
-// in <state>/updates).
+// (images made from the picture's content), GET /links/<link> (a shared folder's page, for an
+// export link or a shortcut) and GET /Updates/latest.xml or /Updates/<setup file> (the update
+// document and setup files found in <state>/updates).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -104,7 +104,7 @@ namespace PublishingServer
             }
             else if (path.Length == 3 && path[1] == "links")
             {
-                data = this.Service.LinkPage(Uri.UnescapeDataString(path[2]));
+                data = this.Service.LinkPage(Uri.UnescapeDataString(path[2]), request.QueryString["password"]);
                 type = "text/html; charset=utf-8";
             }
             else if (path.Length == 3 && path[1] == "Updates")
