@@ -105,7 +105,7 @@ namespace PublishingServer
             this.Mail(account.EmailAddress, "Your new password is " + account.Password);
         }
 
-        public AccountInformation GetAccountInfoAsTypedDataSet(string sessionIdentifier, bool includeProperties)
+        public AccountInformation GetAccountInfoAsTypedDataSet(string sessionIdentifier, bool trimSchema)
         {
             Account account = this.SignedOn(sessionIdentifier);
             AccountInformation info = new AccountInformation();
