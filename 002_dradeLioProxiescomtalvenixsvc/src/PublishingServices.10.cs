@@ -32,15 +32,15 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         private void OnSetSimplePropertyOperationCompleted(object arg) {
-            // The completion is dropped without a trace when nobody has subscribed to dw, so an
+            // The completion is dropped without a trace when nobody has subscribed to SetSimplePropertyCompleted, so an
             // error or cancellation from the server is never seen.
-            if ((this.dw != null)) {
+            if ((this.SetSimplePropertyCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every completion routed through SetSimplePropertyOperationCompleted.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are forwarded; SetSimpleProperty returns
                 // nothing, so invokeArgs.Results is not carried on.
-                this.dw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSimplePropertyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,13 +78,13 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler follows the same rule as the other completion handlers. It reports to dx,
-        /// and if dx is null the result is discarded.
+        /// This handler follows the same rule as the other completion handlers. It reports to SetSimplePropertiesCompleted,
+        /// and if SetSimplePropertiesCompleted is null the result is discarded.
         /// </summary>
         private void OnSetSimplePropertiesOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.SetSimplePropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSimplePropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,13 +113,13 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to dy. Failures reach the caller only through the Error property of
+        /// This handler reports to SetTextPropertyCompleted. Failures reach the caller only through the Error property of
         /// the event arguments, never as a thrown exception.
         /// </summary>
         private void OnSetTextPropertyOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.SetTextPropertyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetTextPropertyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,13 +146,13 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to dz and forwards no result, because SetTextProperties returns
+        /// This handler reports to SetTextPropertiesCompleted and forwards no result, because SetTextProperties returns
         /// void.
         /// </summary>
         private void OnSetTextPropertiesOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.SetTextPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetTextPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,12 +190,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ea.
+        /// This handler reports to SetExtendedPropertyCompleted.
         /// </summary>
         private void OnSetExtendedPropertyOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.SetExtendedPropertyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetExtendedPropertyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,12 +222,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to eb.
+        /// This handler reports to SetExtendedPropertiesCompleted.
         /// </summary>
         private void OnSetExtendedPropertiesOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.SetExtendedPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetExtendedPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,11 +267,11 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         /// by the completed-event-arguments type.
         /// </summary>
         private void OnGetExtendedPropertyValueOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.GetExtendedPropertyValueCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is given to GetExtendedPropertyValueCompletedEventArgs without being
                 // unpacked here, so the typed accessor on that class has to read element 0.
-                this.ec(this, new GetExtendedPropertyValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExtendedPropertyValueCompleted(this, new GetExtendedPropertyValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,12 +304,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ed.
+        /// This handler reports to RenameAssetCompleted.
         /// </summary>
         private void OnRenameAssetOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.RenameAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,12 +340,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ee.
+        /// This handler reports to SetAssetRatingCompleted.
         /// </summary>
         private void OnSetAssetRatingOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.SetAssetRatingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetAssetRatingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,12 +376,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ef.
+        /// This handler reports to SetAssetRankCompleted.
         /// </summary>
         private void OnSetAssetRankOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.SetAssetRankCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetAssetRankCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,12 +410,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to eg.
+        /// This handler reports to DestroyFileAssetCompleted.
         /// </summary>
         private void OnDestroyFileAssetOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.DestroyFileAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyFileAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,12 +440,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to eh.
+        /// This handler reports to DestroyPictureFileAssetCompleted.
         /// </summary>
         private void OnDestroyPictureFileAssetOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.DestroyPictureFileAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPictureFileAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,12 +488,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ei, with the Assets result carried in Results.
+        /// This handler reports to GetAssetsAsTypedDataSetCompleted, with the Assets result carried in Results.
         /// </summary>
         private void OnGetAssetsAsTypedDataSetOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.GetAssetsAsTypedDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new GetAssetsAsTypedDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssetsAsTypedDataSetCompleted(this, new GetAssetsAsTypedDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -529,12 +529,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ej.
+        /// This handler reports to GetAssetsAsStringCompleted.
         /// </summary>
         private void OnGetAssetsAsStringOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.GetAssetsAsStringCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new GetAssetsAsStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssetsAsStringCompleted(this, new GetAssetsAsStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -570,12 +570,12 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <summary>
-        /// This handler reports to ek, with the XmlNode result carried in Results.
+        /// This handler reports to GetAssetsCompleted, with the XmlNode result carried in Results.
         /// </summary>
         private void OnGetAssetsOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.GetAssetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new GetAssetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssetsCompleted(this, new GetAssetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
