@@ -288,7 +288,7 @@ private void OnTempFolderSlideShowButtonClicked(object sender, TempFolderAssetBu
 // filed under this folder's Oid whatever the second key part is.
 Key fromKey = new Key(new object[] { e.Entry.Oid, double.MinValue });
 Key toKey = new Key(new object[] { e.Entry.Oid, double.MaxValue });
-var entries = TempDataStore.Root.TempObjects.Range(fromKey, toKey, IterationOrder.Forward);
+var entries = TempDataStore.Root.TempObjects.Range(fromKey, toKey, IterationOrder.AscendingOrder);
 TempPictureFileEntry test = null;
 // Only the first picture entry is needed as the slideshow's starting point; other kinds of entries
 // are skipped.

@@ -29,7 +29,7 @@ namespace dradeLio.Forms
         private string format;
         private Hashtable workHashtable = new Hashtable();
         private int itemCount;
-        private taldeZoLocalAPIClass agent = new taldeZoLocalAPIClass();
+        private zalvoNoAgentLocalAPIClass agent = new zalvoNoAgentLocalAPIClass();
         private bool uploadInProgress;
         private int pendingCalls;
         private object pendingCallsSync = new object();

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Drawing.Drawing2D;
 using dradeLio.Proxies.com.talvenix.svc;
-using Gat.Controls;
 using dradeLio.StorageEngine;
 
 namespace dradeLio.Forms
