@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using dradeLio.Properties;
-using dradeLio.Controls.PopupMenuForm;
+using static dradeLio.Controls.PopupMenuForm;
 using dradeLio.Proxies.com.talvenix.svc;
 
 namespace dradeLio.UserControls

@@ -56,8 +56,8 @@ namespace dradeLio.UserControls
         {
             this.menuTitle.Text += " - " + Properties.Resources.Remove;
             this.menuTable.Visible = false;
-            dradeLio.DestroyAssetMenuPanel destroyAssetMenuPanel = new DestroyAssetMenuPanel();
-            destroyAssetMenuPanel.DestroyAssetButtonClicked += new dradeLio.DestroyAssetMenuPanel.DestroyAssetButtonClickedEventHandler(this.OnDestroyTempPictureFileAssetButtonClicked);
+            DestroyAssetMenuPanel destroyAssetMenuPanel = new DestroyAssetMenuPanel();
+            destroyAssetMenuPanel.DestroyAssetButtonClicked += new DestroyAssetMenuPanel.DestroyAssetButtonClickedEventHandler(this.OnDestroyTempPictureFileAssetButtonClicked);
             this.menuPanel.Controls.Add(destroyAssetMenuPanel);
             destroyAssetMenuPanel.Visible = true;
         }

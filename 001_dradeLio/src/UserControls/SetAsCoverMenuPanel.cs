@@ -1,0 +1,54 @@
+using System;
+using System.Windows.Forms;
+
+namespace dradeLio.UserControls
+{
+    /// <summary>
+    /// Confirmation shown inside a popup in place of its menu: "no" closes the popup, "yes"
+    /// closes it and raises SetAsCoverButtonClicked.
+    /// </summary>
+    public partial class SetAsCoverMenuPanel : UserControl
+    {
+        public SetAsCoverMenuPanel()
+        {
+            InitializeComponent();
+        }
+
+        public delegate void SetAsCoverButtonClickedEventHandler(object sender, EventArgs e);
+
+        public event SetAsCoverButtonClickedEventHandler SetAsCoverButtonClicked;
+
+        private void noButton_Click(object sender, EventArgs e)
+        {
+            this.ParentForm.Close();
+        }
+
+        private void yesButton_Click(object sender, EventArgs e)
+        {
+            this.ParentForm.Close();
+
+            if (SetAsCoverButtonClicked != null)
+            {
+                SetAsCoverButtonClicked(this, new EventArgs());
+            }
+        }
+
+        /// <summary>
+        /// Centres the panel in the popup form it is added to, raised 15 px.
+        /// </summary>
+        private void SetAsCoverMenuPanel_ParentChanged(object sender, EventArgs e)
+        {
+            if (this.Height < this.ParentForm.Height - this.Top)
+            {
+                int offSet = (this.ParentForm.Height - this.Top - this.Height) / 2 - 15;
+                this.Top = this.Top + offSet;
+            }
+
+            if (this.Width < this.ParentForm.Width - this.Left)
+            {
+                int offSet = (this.ParentForm.Width - this.Left - this.Width) / 2;
+                this.Left = this.Left + offSet;
+            }
+        }
+    }
+}
