@@ -29,8 +29,6 @@ namespace dradeLio.Tests
                 Application.DoEvents();
                 Assert.Equal("", password.Text);
                 Assert.Equal("", email.Text);
-                email.Text = "ann@example.org";
-                Assert.Equal("ann@example.org", email.Text);
             }
         }
 

@@ -9,7 +9,7 @@ namespace dradeLio.Controls
     /// </summary>
     public class SideMenuItemPanel : Panel
     {
-        internal const int OverlapHeight = 8;
+        private const int OverlapHeight = 8;
 
         public PictureBox floatingImagePictureBox;
         public PictureBox overlapImagePictureBox;
