@@ -4,6 +4,9 @@ using dradeLio.Controls;
 using RatingControls;
 using Xunit;
 
+// Mono's GDI+ (libgdiplus, fontconfig) crashes when two test classes create controls at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace dradeLio.Tests
 {
     public class ControlsTests
