@@ -52,6 +52,44 @@ namespace dradeLio.Proxies.com.talvenix.svc {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaravex.com/talveNix/PublishingServices/UpdateAccount", RequestNamespace="http://quaravex.com/talveNix/PublishingServices", ResponseNamespace="http://quaravex.com/talveNix/PublishingServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateAccount(string sessionIdentifier, string firstName, string lastName, string emailAddress, string password, string culture) {
+            this.Invoke("UpdateAccount", new object[] {
+                        sessionIdentifier,
+                        firstName,
+                        lastName,
+                        emailAddress,
+                        password,
+                        culture});
+        }
+        
+        /// <remarks/>
+        public void UpdateAccountAsync(string sessionIdentifier, string firstName, string lastName, string emailAddress, string password, string culture) {
+            this.UpdateAccountAsync(sessionIdentifier, firstName, lastName, emailAddress, password, culture, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateAccountAsync(string sessionIdentifier, string firstName, string lastName, string emailAddress, string password, string culture, object userState) {
+            if ((this.UpdateAccountOperationCompleted == null)) {
+                this.UpdateAccountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateAccountOperationCompleted);
+            }
+            this.InvokeAsync("UpdateAccount", new object[] {
+                        sessionIdentifier,
+                        firstName,
+                        lastName,
+                        emailAddress,
+                        password,
+                        culture}, this.UpdateAccountOperationCompleted, userState);
+        }
+        
+        private void OnUpdateAccountOperationCompleted(object arg) {
+            if ((this.UpdateAccountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaravex.com/talveNix/PublishingServices/CheckAccount", RequestNamespace="http://quaravex.com/talveNix/PublishingServices", ResponseNamespace="http://quaravex.com/talveNix/PublishingServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool CheckAccount(string licenseKey, string emailAddress) {
             object[] results = this.Invoke("CheckAccount", new object[] {

@@ -239,6 +239,114 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public partial class EmailAliasInfo {
+        
+        private string aliasField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private System.DateTime creationDateUtcField;
+        
+        private System.DateTime lastAccessDateUtcField;
+        
+        private long hitCounterField;
+        
+        private EmailAliasNotificationMode notificationModeField;
+        
+        private uint defaultSharingPermissionsField;
+        
+        private bool useExifAutoRotationField;
+        
+        /// <remarks/>
+        public string Alias {
+            get {
+                return this.aliasField;
+            }
+            set {
+                this.aliasField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreationDateUtc {
+            get {
+                return this.creationDateUtcField;
+            }
+            set {
+                this.creationDateUtcField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime LastAccessDateUtc {
+            get {
+                return this.lastAccessDateUtcField;
+            }
+            set {
+                this.lastAccessDateUtcField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long HitCounter {
+            get {
+                return this.hitCounterField;
+            }
+            set {
+                this.hitCounterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public EmailAliasNotificationMode NotificationMode {
+            get {
+                return this.notificationModeField;
+            }
+            set {
+                this.notificationModeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public uint DefaultSharingPermissions {
+            get {
+                return this.defaultSharingPermissionsField;
+            }
+            set {
+                this.defaultSharingPermissionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool UseExifAutoRotation {
+            get {
+                return this.useExifAutoRotationField;
+            }
+            set {
+                this.useExifAutoRotationField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -257,6 +365,102 @@ namespace dradeLio.Proxies.com.talvenix.svc {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaravex.com/talveNix/PublishingServices")]
     public partial class SymbolicLinkInfo {
+        
+        private string urlField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private string aliasField;
+        
+        private System.DateTime creationDateUtcField;
+        
+        private System.DateTime lastAccessDateUtcField;
+        
+        private long hitCounterField;
+        
+        private bool includeSubFoldersField;
+        
+        /// <remarks/>
+        public string Url {
+            get {
+                return this.urlField;
+            }
+            set {
+                this.urlField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Alias {
+            get {
+                return this.aliasField;
+            }
+            set {
+                this.aliasField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreationDateUtc {
+            get {
+                return this.creationDateUtcField;
+            }
+            set {
+                this.creationDateUtcField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime LastAccessDateUtc {
+            get {
+                return this.lastAccessDateUtcField;
+            }
+            set {
+                this.lastAccessDateUtcField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long HitCounter {
+            get {
+                return this.hitCounterField;
+            }
+            set {
+                this.hitCounterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeSubFolders {
+            get {
+                return this.includeSubFoldersField;
+            }
+            set {
+                this.includeSubFoldersField = value;
+            }
+        }
     }
     
     /// <remarks/>
