@@ -2,6 +2,32 @@ namespace dradeLio
 {
 	partial class AssetsPanel
 	{
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used; the panel also stops listening to the temp store.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                TempDataStore.FolderAdded -= TempDataStore_FolderAdded;
+                TempDataStore.FileAdded -= TempDataStore_FileAdded;
+                TempDataStore.PictureFileAdded -= TempDataStore_PictureFileAdded;
+                TempDataStore.FolderEnumerated -= TempDataStore_FolderEnumerated;
+                TempDataStore.FileEnumerated -= TempDataStore_FileEnumerated;
+                TempDataStore.PictureFileEnumerated -= TempDataStore_PictureFileEnumerated;
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
         #region Designer Code
 
         /// <summary> 
@@ -780,5 +806,79 @@ namespace dradeLio
         }
 
         #endregion
+
+        private dradeLio.Controls.HoverGradientButton albumMenuButton;
+        private System.Windows.Forms.ToolTip toolTip;
+        private dradeLio.Controls.HoverGradientButton newAlbumWizardButton;
+        private System.Windows.Forms.PictureBox refreshButtonPictureBox;
+        internal dradeLio.Controls.HoverGradientButton commitButton;
+        internal System.Windows.Forms.PictureBox homeButtonPictureBox;
+        private System.Windows.Forms.PictureBox forwardButtonPictureBox;
+        private System.Windows.Forms.PictureBox backButtonPictureBox;
+        private System.Windows.Forms.OpenFileDialog openFileDialog;
+        private System.Windows.Forms.ContextMenuStrip albumsListViewContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem removeToolStripMenuItem;
+        private dradeLio.Controls.CurvedPanel albumsListViewHeader;
+        private System.Windows.Forms.SplitContainer albumsViewSplitContainer;
+        internal dradeLio.Controls.FlickerFreeListView albumsListView;
+        private dradeLio.Controls.StraightLine straightLine1;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label dateTakenLabel;
+        private System.Windows.Forms.Label dimensionsLabel;
+        private System.Windows.Forms.Label fileSizeLabel;
+        private System.Windows.Forms.Label fileModifiedLabel;
+        private System.Windows.Forms.Label fileCreatedLabel;
+        private System.Windows.Forms.Label typeLabel;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label nameLabel;
+        private System.Windows.Forms.Label descriptionLabel;
+        private System.Windows.Forms.Label createdLabel;
+        private System.Windows.Forms.Label lastModifiedLabel;
+        private System.Windows.Forms.Label childrenCountLabel;
+        private System.Windows.Forms.LinkLabel commentsLinkLabel;
+        private RatingControls.StarRatingControl starRatingControl2;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private RatingControls.StarRatingControl starRatingControl1;
+        private System.Windows.Forms.PictureBox infoPanelPictureBox;
+        private System.Windows.Forms.Label infoPanelStatusText;
+        private System.Windows.Forms.PictureBox maximizeButtonPictureBox;
+        private dradeLio.Controls.GradientPanelXP gradientPanelXP1;
+        private dradeLio.Controls.Breadcrumb breadcrumb;
+        private dradeLio.Controls.StraightLine straightLine5;
+        private System.Windows.Forms.MenuStrip albumListViewMenuStrip;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fileNewFolderMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem addContentToCurrentFolderToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem startAlbumShareWizardtoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem commitWorkToServerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem editUndoMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editRedoMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem editCutMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editCopyMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editPasteMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripMenuItem editDeleteMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editSelectAllMenuItem;
+        private dradeLio.Controls.PopupMenuForm popupMenuForm;
 	}
 }

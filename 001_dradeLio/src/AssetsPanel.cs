@@ -9,6 +9,47 @@ public partial class AssetsPanel : UserControl {
 
 
 
+#region FolderAsset
+
+private void folderAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
+{
+if (bp != null) bp(this, new FolderAssetButtonClickedEventArgs((Assets.FolderAssetRow)((FolderAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+}
+
+#endregion
+
+#region TempFolderAsset
+
+private void tempFolderAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
+{
+if (cc != null) cc(this, new TempFolderAssetButtonClickedEventArgs((TempFolderEntry)((TempFolderAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+}
+
+#endregion
+
+#region FileAsset
+
+private void fileAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
+{
+if (ci != null) ci(this, new FileAssetButtonClickedEventArgs((Assets.FileAssetRow)((FileAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+}
+
+#endregion
+
+#region AddContentPseudoTile
+
+private void addContentPseudoTile_Button1Clicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
+{
+OnCreateNewFolderButtonClicked(this, new CreateNewFolderButtonClickedEventArgs(e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+}
+
+private void addContentPseudoTile_Button2Clicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
+{
+OnAddToCurrentFolderButtonClicked(this, new AddToCurrentFolderButtonClickedEventArgs(e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+}
+
+#endregion
+
 #region TempFileAsset
 
 /// <summary>
@@ -218,7 +259,6 @@ popupMenuForm.Show(popup, this, r);
 
 #region ManageFolderAssetSharingButtonClicked
 
-public delegate void ManageFolderAssetSharingButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event ManageFolderAssetSharingButtonClickedEventHandler ManageFolderAssetSharingButtonClicked { add { ca += value; } remove { ca -= value; } }
 private void OnManageFolderAssetSharingButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -229,7 +269,6 @@ if (ca != null) ca(sender, e);
 
 #region ManageFolderAssetAliasesButtonClicked
 
-public delegate void ManageFolderAssetAliasesButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event ManageFolderAssetAliasesButtonClickedEventHandler ManageFolderAssetAliasesButtonClicked { add { cb += value; } remove { cb -= value; } }
 private void OnManageFolderAssetAliasesButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -240,7 +279,6 @@ if (cb != null) cb(sender, e);
 
 #region BlockSenderButtonClicked
 
-public delegate void BlockSenderButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event BlockSenderButtonClickedEventHandler BlockSenderButtonClicked { add { bz += value; } remove { bz -= value; } }
 private void OnBlockSenderButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -345,7 +383,6 @@ if (bn != null) bn(this, new ItemDoubleClickedEventArgs(e.Row.Tag, e.Row.UniqueI
 
 #region AddFolderContentButtonClicked
 
-public delegate void AddFolderContentButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event AddFolderContentButtonClickedEventHandler AddFolderContentButtonClicked { add { bx += value; } remove { bx -= value; } }
 /// <summary>
 /// Subscribers are notified before the file dialog opens, so they run even when the user cancels.
@@ -403,7 +440,6 @@ e.Item.ListView.Invalidate(e.Bounds);
 
 #region SetFolderCoverOptionsButtonClicked
 
-public delegate void SetFolderCoverOptionsButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event SetFolderCoverOptionsButtonClickedEventHandler SetFolderCoverOptionsButtonClicked { add { bv += value; } remove { bv -= value; } }
 private void OnSetFolderCoverOptionsButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -414,7 +450,6 @@ if (bv != null) bv(sender, e);
 
 #region UpdateFolderAssetButtonClicked
 
-public delegate void UpdateFolderAssetButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event UpdateFolderAssetButtonClickedEventHandler UpdateFolderAssetButtonClicked { add { bu += value; } remove { bu -= value; } }
 private void OnUpdateFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -425,7 +460,6 @@ if (bu != null) bu(sender, e);
 
 #region CreateFolderAssetSymbolicLinkButtonClicked
 
-public delegate void CreateFolderAssetSymbolicLinkButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event CreateFolderAssetSymbolicLinkButtonClickedEventHandler CreateFolderAssetSymbolicLinkButtonClicked { add { bt += value; } remove { bt -= value; } }
 private void OnCreateFolderAssetSymbolicLinkButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -436,7 +470,6 @@ if (bt != null) bt(sender, e);
 
 #region ExportFolderAssetButtonClicked
 
-public delegate void ExportFolderAssetButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event ExportFolderAssetButtonClickedEventHandler ExportFolderAssetButtonClicked { add { bs += value; } remove { bs -= value; } }
 public void OnExportFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -447,7 +480,6 @@ if (bs != null) bs(sender, e);
 
 #region DestroyFolderAssetButtonClicked
 
-public delegate void DestroyFolderAssetButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event DestroyFolderAssetButtonClickedEventHandler DestroyFolderAssetButtonClicked { add { bq += value; } remove { bq -= value; } }
 private void OnDestroyFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -458,7 +490,6 @@ if (bq != null) bq(sender, e);
 
 #region DetachImportedFolderAssetButtonClicked
 
-public delegate void DetachImportedFolderAssetButtonClickedEventHandler(object sender, FolderAssetButtonClickedEventArgs e);
 public event DetachImportedFolderAssetButtonClickedEventHandler DetachImportedFolderAssetButtonClicked { add { br += value; } remove { br -= value; } }
 private void OnDetachImportedFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
@@ -501,7 +532,6 @@ popupMenuForm.Show(popup, this, r);
 
 #region SetTempFolderCoverOptionsButtonClicked
 
-public delegate void SetTempFolderCoverOptionsButtonClickedEventHandler(object sender, TempFolderAssetButtonClickedEventArgs e);
 private void OnSetTempFolderCoverOptionsButtonClicked(object sender, TempFolderAssetButtonClickedEventArgs e)
 {
 if (cf != null) cf(sender, e);
@@ -511,7 +541,6 @@ if (cf != null) cf(sender, e);
 
 #region UpdateTempFolderAssetButtonClicked
 
-public delegate void UpdateTempFolderAssetButtonClickedEventHandler(object sender, TempFolderAssetButtonClickedEventArgs e);
 private void OnUpdateTempFolderAssetButtonClicked(object sender, TempFolderAssetButtonClickedEventArgs e)
 {
 if (ce != null) ce(sender, e);
@@ -521,7 +550,6 @@ if (ce != null) ce(sender, e);
 
 #region DestroyTempFolderAssetButtonClicked
 
-public delegate void DestroyTempFolderAssetButtonClickedEventHandler(object sender, TempFolderAssetButtonClickedEventArgs e);
 private void OnDestroyTempFolderAssetButtonClicked(object sender, TempFolderAssetButtonClickedEventArgs e)
 {
 if (cd != null) cd(sender, e);

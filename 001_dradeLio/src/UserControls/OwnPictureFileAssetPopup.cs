@@ -62,7 +62,7 @@ namespace dradeLio.UserControls
             {
                 this.setAsCoverPictureButton.Enabled = false;
             }
-            string myAccess = e.Row.PictureFileAssetSharingPermissions;
+            uint myAccess = e.Row.PictureFileAssetSharingPermissions;
             // Imported pictures lose cover and rename actions regardless of album membership; this
             // block runs after the parent check, so it can only disable further, never re-enable
             // set-as-cover.
