@@ -84,6 +84,14 @@ namespace dradeLio
             set
             {
                 selectedPage = value;
+
+                // "Photos" starts at the pictures page, for an album the first run created.
+                if (selectedPage == "Photos")
+                {
+                    addImagesToAlbumWizardPage.AllowMovePrevious = false;
+
+                    createAlbumShareWizardControl.SelectedPage = addImagesToAlbumWizardPage;
+                }
             }
         }
 
@@ -159,13 +167,6 @@ namespace dradeLio
             else
             {
                 createAlbumShareWizardControl.SelectedPage = createAlbumShareWizardIntroductionPage; ;
-            }
-
-            if (selectedPage == "Photos")
-            {
-                addImagesToAlbumWizardPage.AllowMovePrevious = false;
-
-                createAlbumShareWizardControl.SelectedPage = addImagesToAlbumWizardPage;
             }
 
             starRatingControl.Enabled = false;

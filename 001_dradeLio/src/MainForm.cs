@@ -375,6 +375,9 @@ namespace dradeLio
 			
 			InitializeComponent();
 			
+			// The panel is reached through Program by the tiles, the album wizard, the viewer and
+			// the wallpaper code.
+			Program.AssetsPanel = assetsPanel;
 			
 			// Handle the MainForm.Closing event
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.MainForm_Closing);
@@ -1309,14 +1312,16 @@ namespace dradeLio
 				// Insert assets locally.
 				x = assetsPanel.CurrentAssets;
 
-			InsertAssetsIntoAssetsPanel(x);
+			// Inside a pending folder, whose tag is its Oid, only the store's entries are listed.
+			if ( ! ( assetsPanel.GetCurrentTag() is int ) )
+				InsertAssetsIntoAssetsPanel(x);
 			
-			// Staged offline entries under the same node are listed after the server items. With
-			// no tag, root 0 is used.
+			// Staged offline entries under the same node are listed after the server items. Inside
+			// a pending folder the tag is its Oid; with no tag, root 0 is used.
 			if ( currentTag != null )
 				TempDataStore.EnumerateChildren(currentTag);
 			else
-				TempDataStore.EnumerateChildren(0);
+				TempDataStore.EnumerateChildren(assetsPanel.GetCurrentTag() as int? ?? 0);
 			
 			assetsPanel.SetDefaultCursor();
 		}

@@ -62,19 +62,19 @@ namespace dradeLio
 		public bool PromptBeforeApplyingChanges
 		{
 			get { return promptBeforeApplyingChanges; }
-			set { promptBeforeApplyingChanges = value; }
+			set { promptBeforeApplyingChanges = value; Modify(); }
 		}
 
 		public bool WrapAround
 		{
 			get { return wrapAround; }
-			set { wrapAround = value; }
+			set { wrapAround = value; Modify(); }
 		}
 
 		public bool PreventScreenSaverDuringSlideShows
 		{
 			get { return preventScreenSaverDuringSlideShows; }
-			set { preventScreenSaverDuringSlideShows = value; }
+			set { preventScreenSaverDuringSlideShows = value; Modify(); }
 		}
 
 		public bool AssetInfoPaneMaximized
