@@ -440,7 +440,9 @@ namespace dradeLio
                     this.trackBar.Focus();
                     DisplayAsset();
                 }
-                else if (!this.DesignMode)
+                // Mono also raises this when the panel is hidden before its form is shown, before
+                // any store is open.
+                else if (!this.DesignMode && TempDataStore.Root != null)
                 {
                     UpdateButtonsState();
                     if (currentImage != null)

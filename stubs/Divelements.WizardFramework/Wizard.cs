@@ -133,6 +133,14 @@ namespace Divelements.WizardFramework
             this.nextButton.Text = page is FinishPage ? "Finish" : "Next >";
         }
 
+        // Mono does not lay the banner, the buttons and the page out again when the size was set
+        // while layout was suspended (as the designer code does), so this is done once shown.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            this.PerformLayout();
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
