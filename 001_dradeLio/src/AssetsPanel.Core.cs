@@ -195,6 +195,8 @@ namespace dradeLio
 		public void RemoveItem(ListViewItem item)
 		{
 			if (item == hotItem) hotItem = null;
+			// The info pane showed the item removed.
+			if (item.Selected) albumsViewSplitContainer.Panel2Collapsed = true;
 			albumsListView.Items.Remove(item);
 		}
 
