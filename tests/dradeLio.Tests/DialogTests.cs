@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
-using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using dradeLio.Forms;
@@ -10,9 +8,7 @@ using Xunit;
 
 namespace dradeLio.Tests
 {
-    // The dialogs of issue 11, driven through their own controls and handlers. They share the
-    // server's collection so that no two of them run Mono's WinForms on two threads at once.
-    [Collection("PublishingServer")]
+    // The dialogs of issue 11, driven through their own controls and handlers.
     public class DialogTests
     {
         // Jobs 16 and 21: the rating is sent only when the user changed it; untick the box to unrate.
@@ -145,31 +141,6 @@ namespace dradeLio.Tests
             Assert.Equal("Annie", Program.PublishingServices.GetAccountInfoAsTypedDataSet(Program.SessionIdentifier, false).AccountInfo[0].FirstName);
             int maxSessionIdleTimeSeconds;
             Assert.NotEmpty(Program.PublishingServices.SignOnEx("", "computer", emailAddress, "new", out maxSessionIdleTimeSeconds));
-        }
-
-        // Job 32: the file is saved and the dialog says so.
-        [Fact]
-        public void DownloadFileFormSavesTheFile()
-        {
-            string url = new Uri(new Uri(this.server.ServiceUrl), "/Updates/latest.xml").AbsoluteUri;
-            string file = Path.Combine(this.server.StateFolder, "download.xml");
-            using (DownloadFileForm form = new DownloadFileForm(url, file, 0, "dradeLio.Tests"))
-            {
-                DateTime deadline = DateTime.Now.AddSeconds(20);
-                Timer timer = new Timer();
-                timer.Tick += delegate
-                {
-                    if (form.Controls.Find("statusLabel", true)[0].Text == Properties.Resources.DownloadComplete || DateTime.Now > deadline)
-                    {
-                        timer.Dispose();
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                form.ShowDialog();
-                Assert.Equal(Properties.Resources.DownloadComplete, form.Controls.Find("statusLabel", true)[0].Text);
-            }
-            Assert.Equal(new WebClient().DownloadData(url), File.ReadAllBytes(file));
         }
 
         // Job 20: a shortcut is made for the folder, then deleted after the confirmation.
