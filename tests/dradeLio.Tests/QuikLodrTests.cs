@@ -13,6 +13,9 @@ using Xunit;
 
 namespace dradeLio.Tests
 {
+    // QuikLodr's, not dradeLio's (namespace dradeLio) main window.
+    using MainForm = dradeLio.QuikLodr.MainForm;
+
     // QuikLodr's MainForm, created as QuickLodr.Main creates it and driven through its own handlers.
     [Collection("PublishingServer")]
     public class QuikLodrTests
