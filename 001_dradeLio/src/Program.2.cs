@@ -287,8 +287,9 @@ namespace dradeLio
 			// create a buffer...
 			StringBuilder sb = new StringBuilder(30);
 			
-			// call the function...
-			StrFormatByteSize(fileSize, sb, 30);
+			// call the function... (Mono has no shlwapi.dll: the size in bytes then)
+			try { StrFormatByteSize(fileSize, sb, 30); }
+			catch (DllNotFoundException) { sb.Append(fileSize.ToString("N0")).Append(" bytes"); }
 			
 			// send it back to the caller...
 			return sb.ToString();

@@ -72,7 +72,7 @@ namespace dradeLio {
 
                 // The style values must be written before SystemParametersInfo runs, since the
                 // call rereads them when applying the wallpaper.
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Control Panel\\Desktop", true);          
+                RegistryKey key = Registry.CurrentUser.CreateSubKey("Control Panel\\Desktop");          
 
                 if (style == Style.Stretched)
                 {
@@ -92,7 +92,10 @@ namespace dradeLio {
 
                 // SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE (0x01 | 0x02 = 3) persists the change
                 // and notifies running windows.
-                SystemParametersInfo (SPI_SETDESKWALLPAPER, 0, tempPath, SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE);
+                // Without user32's SystemParametersInfo (Mono: DllNotFound or EntryPointNotFound,
+                // both TypeLoadException) the picture stays saved and its style recorded.
+                try { SystemParametersInfo (SPI_SETDESKWALLPAPER, 0, tempPath, SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE); }
+                catch (TypeLoadException) { }
 
         } /*End of Set*/
 
