@@ -16,7 +16,7 @@ namespace dradeLio
 	{
 		private Image gammaStrip = Properties.Resources.GammaStrip;
 		private Image gammaSquare = Properties.Resources.GammaSquare;
-		private System.String WaterMarkfile = System.IO.Path.Combine(System.IO.Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "quaraVex\\talveNix\\Client\\taldeZo"), "watermark.xml");
+		private System.String WaterMarkfile = System.IO.Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "quaraVex", "talveNix", "Client", "taldeZo", "watermark.xml");
 
 		private bool dirty;
 		private bool programmatic;
@@ -533,7 +533,7 @@ namespace dradeLio
         private void SaveWaterMarkSetting(Boolean Setting)
         {
             RegistryKey localKey = Registry.LocalMachine;
-            localKey = localKey.OpenSubKey("Software\\quaraVex\\talveNix\\Client", true);
+            localKey = localKey.CreateSubKey("Software\\quaraVex\\talveNix\\Client");
             if (Setting)
             {
                 localKey.SetValue("talveNix.Wallpaper", 1, Microsoft.Win32.RegistryValueKind.DWord);
@@ -743,6 +743,8 @@ namespace dradeLio
         /// </summary>
         private void writeDefaultXMLData(string fileName)
         {
+            // The agent's folder, made here when the agent has not made it (as on Mono).
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(fileName));
             XmlTextWriter writer = new XmlTextWriter(fileName, null);
             writer.Indentation = (int)2;
             // Write the XML declaration.
