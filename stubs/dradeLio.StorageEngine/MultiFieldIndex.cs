@@ -111,15 +111,35 @@ namespace dradeLio.StorageEngine
 
         public IEnumerable<T> Range(Key from, Key to, IterationOrder order)
         {
-            T[] found;
-            lock (Storage.Sync)
+            return new Reading(() =>
             {
-                int first = this.Bound(from.values, false);
-                found = this.members.GetRange(first, this.Bound(to.values, true) - first).ToArray();
+                lock (Storage.Sync)
+                {
+                    int first = this.Bound(from.values, false);
+                    return this.members.GetRange(first, this.Bound(to.values, true) - first);
+                }
+            });
+        }
+
+        // A range read when each enumeration starts; its enumerator may be Reset (the picture
+        // viewer and the slide show reset it before walking to a picture).
+        private sealed class Reading : IEnumerable<T>
+        {
+            private readonly Func<List<T>> read;
+
+            public Reading(Func<List<T>> read)
+            {
+                this.read = read;
             }
-            foreach (T member in found)
+
+            public IEnumerator<T> GetEnumerator()
             {
-                yield return member;
+                return this.read().GetEnumerator();
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return this.GetEnumerator();
             }
         }
 
