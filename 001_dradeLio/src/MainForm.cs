@@ -715,7 +715,8 @@ namespace dradeLio
 		{
 			// The thumbnail is rotated in memory and the accumulated angle is stored next to it,
 			// so the full-size picture can be rotated later by the same amount.
-			Image image = e.Entry.GetThumbnail();
+			// A 32bpp ARGB copy: libgdiplus (Mono) frees twice when it turns a premultiplied one.
+			Image image = new Bitmap(e.Entry.GetThumbnail());
 			image.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipNone);
 			// The extra rotation stays within 0–359. For example, 270 + 90 = 360 wraps to 0.
 			e.Entry.AdditionalRotationDegrees = ( e.Entry.AdditionalRotationDegrees + 90 ) % 360;
@@ -732,7 +733,7 @@ namespace dradeLio
 
 		private void RotateLeftTempPictureFileAssetButtonClicked(object sender, AssetsPanel.TempPictureFileAssetButtonClickedEventArgs e)
 		{
-			Image image = e.Entry.GetThumbnail();
+			Image image = new Bitmap(e.Entry.GetThumbnail());
 			image.RotateFlip(System.Drawing.RotateFlipType.Rotate270FlipNone);
 			// Adding 270 is a left turn of 90 kept non-negative. For example, 0 becomes 270 and 90
 			// becomes 0.
