@@ -1313,8 +1313,9 @@ namespace dradeLio
 				// Insert assets locally.
 				x = assetsPanel.CurrentAssets;
 
-			// Inside a pending folder, whose tag is its Oid, only the store's entries are listed.
-			if ( ! ( assetsPanel.GetCurrentTag() is int ) )
+			// Inside a pending folder, whose tag is its Oid, only the store's entries are listed; so
+			// are they at the root offline, where no server listing was ever loaded.
+			if ( x != null && ! ( assetsPanel.GetCurrentTag() is int ) )
 				InsertAssetsIntoAssetsPanel(x);
 			
 			// Staged offline entries under the same node are listed after the server items. Inside
