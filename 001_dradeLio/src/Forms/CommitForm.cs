@@ -360,10 +360,10 @@ namespace dradeLio.Forms
                         actualRotateType = RotateFlipType.RotateNoneFlipX;
                         break;
                     case 3:
-                        actualRotateType = RotateFlipType.Rotate180FlipY;
+                        actualRotateType = RotateFlipType.Rotate180FlipNone;
                         break;
                     case 4:
-                        actualRotateType = RotateFlipType.Rotate180FlipXY;
+                        actualRotateType = RotateFlipType.Rotate180FlipX;
                         break;
                     case 5:
                         actualRotateType = RotateFlipType.Rotate90FlipX;
