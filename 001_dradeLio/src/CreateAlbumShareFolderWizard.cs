@@ -147,6 +147,18 @@ namespace dradeLio
             }
         }
 
+        /// <summary>
+        /// The commit button's state as UpdateCommitButtonState sets it, read from its source:
+        /// under Mono every control of the main window reads disabled while this dialog is open.
+        /// </summary>
+        private static bool CanCommit
+        {
+            get
+            {
+                return TempDataStore.HasAnyTempItemsWaiting() && Program.OnLine;
+            }
+        }
+
         public CreateAlbumShareFolderWizard()
         {
             InitializeComponent();
@@ -335,7 +347,7 @@ namespace dradeLio
         {
             // If the assets panel still has something to commit, the upload starts as soon as this
             // page appears, and Next stays blocked until the commit button turns off.
-            if (Program.AssetsPanel.commitButton.Enabled)
+            if (CanCommit)
             {
                 commitAlbumWizardPage.AllowMoveNext = false;
 
@@ -358,7 +370,7 @@ namespace dradeLio
             // Once the upload is done, this page moves on by itself. When export is not allowed,
             // it jumps to the share page and steps past it, so the flow lands on the finish page
             // without sharing.
-            if (Program.AssetsPanel.commitButton.Enabled == false)
+            if (CanCommit == false)
             {
                 if (allowFolderAssetExportCheckBox.Checked)
                 {
@@ -378,7 +390,7 @@ namespace dradeLio
         {
             // The share page cannot be entered while the commit is still pending; the wizard goes
             // back to the upload page and keeps Next disabled there.
-            if (Program.AssetsPanel.commitButton.Enabled)
+            if (CanCommit)
             {
                 createAlbumShareWizardControl.GoBack();
 
@@ -402,9 +414,9 @@ namespace dradeLio
             shareAlbumWizardPage.AllowMoveNext = true;
         }
 
-        private void createAlbumShareWizardPage_BeforeDisplay(object sender, EventArgs e)
+        private void createAlbumShareWizardPage_BeforeMoveNext(object sender, CancelEventArgs e)
         {
-            // The rating is read from the star count at the moment this page is displayed.
+            // The rating is read from the star count as the user leaves this page.
             rating = Program.RatingFromStars(starRatingControl.SelectedStar);
         }
 
@@ -435,9 +447,9 @@ namespace dradeLio
 
         private void uploadAlbumhoverGradientButton_Click(object sender, EventArgs e)
         {
-            // When the home button is enabled, the assets panel is first taken back one level
-            // before the commit is triggered.
-            if (Program.AssetsPanel.homeButtonPictureBox.Enabled)
+            // Inside a folder (where the home button is enabled), the assets panel is first taken
+            // back one level before the commit is triggered.
+            if (Program.AssetsPanel.GetCurrentTag() != null)
             {
                 Program.AssetsPanel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             }
@@ -446,7 +458,7 @@ namespace dradeLio
 
             // A disabled commit button is taken to mean the upload went through, so both pages are
             // set to let the user move forward only.
-            if (Program.AssetsPanel.commitButton.Enabled == false)
+            if (CanCommit == false)
             {
                 createAlbumShareWizardControl.SelectedPage = shareAlbumWizardPage;
 
@@ -818,7 +830,7 @@ namespace dradeLio
             this.createAlbumShareWizardPage.Name = "createAlbumShareWizardPage";
             this.createAlbumShareWizardPage.NextPage = this.contentSharePreviewThumbnailWizardPage;
             this.createAlbumShareWizardPage.PreviousPage = this.createAlbumShareWizardIntroductionPage;
-            this.createAlbumShareWizardPage.BeforeDisplay += new System.EventHandler(this.createAlbumShareWizardPage_BeforeDisplay);
+            this.createAlbumShareWizardPage.BeforeMoveNext += new Divelements.WizardFramework.WizardPageEventHandler(this.createAlbumShareWizardPage_BeforeMoveNext);
             // 
             // ratingCheckBox
             // 
