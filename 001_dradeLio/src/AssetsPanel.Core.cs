@@ -435,7 +435,10 @@ namespace dradeLio
 			childrenCountLabel.Text = ColumnText(row, "Children");
 			commentsLinkLabel.Text = ColumnText(row, "Comments");
 			starRatingControl1.SelectedStar = Program.StarsFromRating(Program.StringToRating(ColumnText(row, "AverageUserRating")));
-			starRatingControl2.SelectedStar = Program.StarsFromRating(Program.StringToRating(ColumnText(row, "Rating")));
+			// A pending item keeps its own rating in its entry.
+			TempAssetEntry entry = tile.IsTempObjectTile ? tile.Entry : null;
+			starRatingControl2.SelectedStar = Program.StarsFromRating(entry is TempFolderEntry ? ((TempFolderEntry)entry).Rating
+				: entry is TempFileEntry ? ((TempFileEntry)entry).Rating : Program.StringToRating(ColumnText(row, "Rating")));
 			typeLabel.Text = ColumnText(row, "MediaType");
 			dimensionsLabel.Text = row != null && row.Table.Columns.Contains("SourceWidth") ? ColumnText(row, "SourceWidth") + " x " + ColumnText(row, "SourceHeight") : "";
 			dateTakenLabel.Text = ColumnText(row, "DatePictureTakenUtc");
