@@ -759,15 +759,22 @@ namespace dradeLio
                 report.AppendLine("Working Set: " + Environment.WorkingSet);
                 report.AppendLine("Has Shutdown Started: " + Environment.HasShutdownStarted);
                 report.AppendFormat("CLR Version: {0}.{1}.{2}.{3} ({4}.{5}){6}", Environment.Version.Major, Environment.Version.Minor, Environment.Version.Build, Environment.Version.Revision, Environment.Version.MajorRevision, Environment.Version.MinorRevision, Environment.NewLine);
-                report.AppendLine("Power Line Status: " + SystemInformation.PowerStatus.PowerLineStatus);
-
-                // battery details are only reported when the system has a battery
-                if (SystemInformation.PowerStatus.BatteryChargeStatus != BatteryChargeStatus.NoSystemBattery)
+                // Mono has no power status (NotImplementedException); the report then goes without it.
+                try
                 {
-                    report.AppendLine("Battery Charge Status: " + SystemInformation.PowerStatus.BatteryChargeStatus);
-                    report.AppendLine("Battery Full Lifetime: " + SystemInformation.PowerStatus.BatteryFullLifetime);
-                    report.AppendLine("Battery Life: " + SystemInformation.PowerStatus.BatteryLifePercent + "%");
-                    report.AppendLine("Battery Life Remaining: ~" + SystemInformation.PowerStatus.BatteryLifeRemaining + "s");
+                    report.AppendLine("Power Line Status: " + SystemInformation.PowerStatus.PowerLineStatus);
+
+                    // battery details are only reported when the system has a battery
+                    if (SystemInformation.PowerStatus.BatteryChargeStatus != BatteryChargeStatus.NoSystemBattery)
+                    {
+                        report.AppendLine("Battery Charge Status: " + SystemInformation.PowerStatus.BatteryChargeStatus);
+                        report.AppendLine("Battery Full Lifetime: " + SystemInformation.PowerStatus.BatteryFullLifetime);
+                        report.AppendLine("Battery Life: " + SystemInformation.PowerStatus.BatteryLifePercent + "%");
+                        report.AppendLine("Battery Life Remaining: ~" + SystemInformation.PowerStatus.BatteryLifeRemaining + "s");
+                    }
+                }
+                catch (NotImplementedException)
+                {
                 }
                 report.AppendLine("Processor Count: " + Environment.ProcessorCount);
 
