@@ -1018,6 +1018,13 @@ namespace dradeLio
                 process.StartInfo.FileName = mailTo;
                 process.StartInfo.UseShellExecute = true;
                 process.StartInfo.RedirectStandardOutput = false;
+                // Mono's shell execute opens no URL; there the desktop's xdg-open opens it.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    process.StartInfo.FileName = "xdg-open";
+                    process.StartInfo.Arguments = "\"" + mailTo + "\"";
+                    process.StartInfo.UseShellExecute = false;
+                }
                 process.Start();
             }
         }
