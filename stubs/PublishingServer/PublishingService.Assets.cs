@@ -399,7 +399,10 @@ namespace PublishingServer
             row["Pictures"] = children.FindAll(a => a.Kind == AssetKind.Picture).Count;
             row["SubFolders"] = children.FindAll(a => a.Kind == AssetKind.Folder).Count;
             row["Comments"] = 0;
-            row["ParentAsset"] = (object)asset.Parent ?? DBNull.Value;
+            // An account's root is no asset the client sees: what lies at the top of a collection
+            // (own or imported) has no parent asset, which is what its popups test.
+            Asset above = asset.Parent == null ? null : this.Find(asset.Parent, false);
+            row["ParentAsset"] = above == null || above.Parent == null ? (object)DBNull.Value : asset.Parent;
             row["CreationDateUtc"] = asset.CreationDateUtc;
             row["LastModificationDateUtc"] = asset.LastModificationDateUtc;
             if (row.Table.Columns.Contains("Name"))
