@@ -209,6 +209,8 @@ namespace dradeLio
                     lastRejectionLabel.Text = Resources.NA;
                 }
             } else {
+                // As in the buddies list: nothing selected, nothing to unblock or mail.
+                removeFromListButton.Enabled = removeFromListToolStripMenuItem.Enabled = sendEmailToolStripMenuItem.Enabled = false;
                 buddyName.Text = emailLabel.Text = cultureLabel.Text = bannedSinceLabel.Text =
                     rejectedCountLabel.Text = lastRejectionLabel.Text = "";
             }
