@@ -1011,7 +1011,9 @@ namespace dradeLio
                 process.StartInfo.FileName = mailTo;
                 process.StartInfo.UseShellExecute = true;
                 process.StartInfo.RedirectStandardOutput = false;
-                process.Start();
+                // With no program registered for mailto (no mail client), nothing opens.
+                try { process.Start(); }
+                catch (System.ComponentModel.Win32Exception) { }
             }
         }
 
