@@ -1214,6 +1214,10 @@ namespace dradeLio
 			// Remove the item from the view.
 			
 			assetsPanel.RemoveItem(e.Item);
+			
+			// The picture viewer browses the current assets: the picture leaves them too.
+			e.Row.Delete();
+			assetsPanel.CurrentAssets.AcceptChanges();
 		}
 
         private void DestroyPictureFileAssetButtonClicked(object sender, PictureViewerPanel.DestroyPictureFileAssetEventArgs e)
@@ -1254,6 +1258,10 @@ namespace dradeLio
 			// Remove the item from the view.
 			
 			assetsPanel.RemoveItem(e.Item);
+			
+			// The picture viewer browses the current assets: the picture leaves them too.
+			e.Row.Delete();
+			assetsPanel.CurrentAssets.AcceptChanges();
 		}
 
         private void DestroyFileAssetButtonClicked(object sender, AssetsPanel.FileAssetButtonClickedEventArgs e)
