@@ -66,7 +66,7 @@ namespace dradeLio.Tests
         }
 
         // A main window as Program.Main makes it, signed on to a new account with its store open.
-        private AssetsPanel SignOn(string firstName)
+        internal AssetsPanel SignOn(string firstName)
         {
             string emailAddress;
             new MainForm();
@@ -76,17 +76,17 @@ namespace dradeLio.Tests
             return Program.AssetsPanel;
         }
 
-        private static T Tile<T>(AssetsPanel panel)
+        internal static T Tile<T>(AssetsPanel panel)
         {
             return panel.albumsListView.Items.Cast<ListViewItem>().Select(item => item.Tag).OfType<T>().Single();
         }
 
-        private static void Invoke(AssetsPanel panel, string handler, params object[] arguments)
+        internal static void Invoke(AssetsPanel panel, string handler, params object[] arguments)
         {
             typeof(AssetsPanel).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, arguments.Length == 1 ? new object[] { panel, arguments[0] } : arguments);
         }
 
-        private string Picture(string name)
+        internal string Picture(string name)
         {
             string path = Path.Combine(this.server.StateFolder, name);
             using (Bitmap bitmap = new Bitmap(64, 48))

@@ -40,7 +40,7 @@ namespace dradeLio.Tests
             typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(form, args);
         }
 
-        private static void PumpUntil(Func<bool> done)
+        internal static void PumpUntil(Func<bool> done)
         {
             for (DateTime deadline = DateTime.UtcNow.AddSeconds(30); !done() && DateTime.UtcNow < deadline; Thread.Sleep(10))
             {
