@@ -54,7 +54,9 @@ namespace PublishingServer
                 }
                 string prefix = tablePrefixes[(int)child.Kind];
                 string type = link == null ? "Local" : (link.AssetIdentifier == child.Identifier ? "Imported" : "Remote");
-                DataRow row = AddRow(assets.Tables[prefix], null, "AssetType", type, prefix + "SharingPermissions", child.SharingPermissions,
+                // What is shared with him he may share on only when the link lets him forward it.
+                uint permissions = link != null && !link.AllowForwarding ? child.SharingPermissions & ~2u : child.SharingPermissions;
+                DataRow row = AddRow(assets.Tables[prefix], null, "AssetType", type, prefix + "SharingPermissions", permissions,
                     "Moniker", child.Moniker, "FileLastModificationDateUtc", child.FileLastModificationDateUtc, "FileCreationDateUtc", child.FileCreationDateUtc,
                     "FileSize", child.FileSize, "MediaType", child.MediaType, "Hash", child.Hash, "RetrievalAttemptFailed", child.RetrievalAttemptFailed,
                     "ReplacementDateUtc", child.ReplacementDateUtc, "SourceWidth", child.Width, "SourceHeight", child.Height,
@@ -254,8 +256,8 @@ namespace PublishingServer
 
         public ExportLinkInfo[] GetExportLinksInfo(string sessionIdentifier, string assetIdentifier)
         {
-            Asset asset = this.Own(sessionIdentifier, assetIdentifier, null);
-            return this.Store.ExportLinks.FindAll(l => l.AssetIdentifier == asset.Identifier).ConvertAll(l => new ExportLinkInfo {
+            Asset asset = this.Shareable(sessionIdentifier, assetIdentifier);
+            return this.Store.ExportLinks.FindAll(l => l.AssetIdentifier == asset.Identifier && this.SentBy(sessionIdentifier, asset, l)).ConvertAll(l => new ExportLinkInfo {
                 FirstName = l.FirstName, LastName = l.LastName, EmailAddress = l.EmailAddress, Culture = l.Culture, ShortNote = l.ShortNote,
                 IncludeSubFolders = l.IncludeSubFolders, CreationDateUtc = l.CreationDateUtc, LastAccessDateUtc = l.LastAccessDateUtc,
                 HitCounter = l.HitCounter, AllowForwarding = l.AllowForwarding, DirectAccessLink = l.DirectAccessLink }).ToArray();
@@ -263,8 +265,8 @@ namespace PublishingServer
 
         public void RevokeExportLink(string sessionIdentifier, string assetIdentifier, string emailAddress)
         {
-            Asset asset = this.Own(sessionIdentifier, assetIdentifier, null);
-            this.Store.ExportLinks.RemoveAll(l => l.AssetIdentifier == asset.Identifier && Same(l.EmailAddress, emailAddress));
+            Asset asset = this.Shareable(sessionIdentifier, assetIdentifier);
+            this.Store.ExportLinks.RemoveAll(l => l.AssetIdentifier == asset.Identifier && Same(l.EmailAddress, emailAddress) && this.SentBy(sessionIdentifier, asset, l));
         }
 
         // Makes the Wallpaper rendition (fitted to width x height) from the picture's content.
@@ -292,7 +294,7 @@ namespace PublishingServer
         private void Export(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, bool toComputerAccount)
         {
             Account account = this.SignedOn(sessionIdentifier);
-            Asset asset = this.Own(sessionIdentifier, assetIdentifier, null);
+            Asset asset = this.Shareable(sessionIdentifier, assetIdentifier);
             DateTime now = DateTime.UtcNow;
             foreach (ExportTarget recipient in recipients ?? new ExportTarget[0])
             {
@@ -437,6 +439,26 @@ namespace PublishingServer
                 throw new ServiceFault("Access denied.");
             }
             return asset;
+        }
+
+        // An asset of the session's account, or one shared with him that he may share on.
+        private Asset Shareable(string sessionIdentifier, string identifier)
+        {
+            Account account = this.SignedOn(sessionIdentifier);
+            Asset asset = this.Find(identifier);
+            ExportLink link = Same(asset.Owner, account.EmailAddress) ? null : this.ImportOf(account, asset);
+            if (!Same(asset.Owner, account.EmailAddress) && (link == null || !link.AllowForwarding || (asset.SharingPermissions & 2u) == 0))
+            {
+                throw new ServiceFault("Access denied.");
+            }
+            return asset;
+        }
+
+        // The owner manages every share of his asset; who shares it on, only his own.
+        private bool SentBy(string sessionIdentifier, Asset asset, ExportLink link)
+        {
+            Account account = this.SignedOn(sessionIdentifier);
+            return Same(asset.Owner, account.EmailAddress) || Same(link.Sender, account.EmailAddress);
         }
 
         private Asset OwnFolder(Account account, string identifier)
