@@ -72,6 +72,31 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "Sharing Error" }, captions);
         }
 
+        // Job 17 from an imported folder: its menu shares it on only where its sender let it be
+        // forwarded; shared on, the new recipient finds it in his collection.
+        [Fact]
+        public void AnImportedFolderIsSharedOnWhereForwardingIsAllowed()
+        {
+            AssetsPanel panel = SignOnWithFolder("Xia", "Walk");
+            Share("Yul", Me(), "Boat");
+            Share("Zed", Me(), "Farm", false);
+            string recipient;
+            string recipientSession = this.server.SignOnNewAccount("Abe", out recipient);
+            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Farm"));
+            Assert.False(Menu().Controls.Find("exportButton", true)[0].Enabled);
+            MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Boat"));
+            DialogTests.Answer(typeof(ExportFolderForm), form =>
+            {
+                Type(form, "firstName1TextBox", "Abe", "recipient1TextBox", recipient);
+                DialogTests.Click(form, "sendButton");
+            });
+            DialogTests.Click(Menu(), "exportButton");
+            Assets.FolderAssetRow shared = (Assets.FolderAssetRow)this.server.NewProxy().GetAssetsAsTypedDataSet(recipientSession, null,
+                CommentsFilteringMode.IncludeBannedUsers, true, true, false).FolderAsset.Rows[0];
+            Assert.Equal(new[] { "Boat", "Imported" }, new[] { shared.Name, shared.AssetType });
+        }
+
         // Job 21: the folder's new name, description and rating reach the server.
         [Fact]
         public void AFolderIsRenamedDescribedAndRated()
@@ -117,7 +142,7 @@ namespace dradeLio.Tests
             panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
             MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Party"));
-            Form menu = Application.OpenForms.OfType<Controls.PopupMenuForm>().Single();
+            Form menu = Menu();
             Assert.True(menu.Controls.Find("removeButton", true)[0].Enabled);
             DialogTests.Click(menu, "removeButton");
             DialogTests.Click(menu, "yesButton");
@@ -247,6 +272,12 @@ namespace dradeLio.Tests
             return panel.albumsListView.Items.Cast<ListViewItem>().Single(item => item.Tag is T && ((T)item.Tag).Name == name);
         }
 
+        // The item menu on screen.
+        private static Form Menu()
+        {
+            return Application.OpenForms.OfType<Controls.PopupMenuForm>().Single(menu => menu.Visible);
+        }
+
         private static void Type(Form form, params string[] namesAndTexts)
         {
             for (int i = 0; i < namesAndTexts.Length; i += 2)
@@ -295,7 +326,7 @@ namespace dradeLio.Tests
         }
 
         // A new account shares a new folder with that address.
-        private void Share(string firstName, string recipient, string folderName)
+        private void Share(string firstName, string recipient, string folderName, bool allowForwarding = true)
         {
             string emailAddress;
             string session = this.server.SignOnNewAccount(firstName, out emailAddress);
@@ -304,6 +335,7 @@ namespace dradeLio.Tests
             ExportTarget target = new ExportTarget();
             target.FirstName = "Me";
             target.EmailAddress = recipient;
+            target.AllowForwarding = allowForwarding;
             services.ExportAssetEx(session, folder, false, new ExportTarget[] { target }, EmailNotificationType.Default, "");
         }
 
