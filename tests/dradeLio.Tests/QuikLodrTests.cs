@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using dradeLio.Proxies.com.talvenix.svc;
 using dradeLio.QuikLodr;
@@ -59,11 +60,49 @@ namespace dradeLio.Tests
             settings["PublishingServicesURL"] = this.server.ServiceUrl;
             MainForm form = new MainForm();
             form.Show();
-            Field<Control>(form, "accountComboBox").Text = emailAddress;
-            Field<Control>(form, "passwordTextBox").Text = "secret";
-            Handle(form, "signOnButton_Click", null, EventArgs.Empty);
-            PumpUntil(() => Field<ToolStripDropDownButton>(form, "accountDropDown").Enabled);
+            SignOn(form, emailAddress, "secret");
+            Assert.True(Field<ToolStripDropDownButton>(form, "accountDropDown").Enabled);
             return form;
+        }
+
+        // Types the address and password and clicks Sign-on; returns once the answer is shown.
+        private static void SignOn(MainForm form, string emailAddress, string password)
+        {
+            Field<Control>(form, "accountComboBox").Text = emailAddress;
+            Field<Control>(form, "passwordTextBox").Text = password;
+            Handle(form, "signOnButton_Click", null, EventArgs.Empty);
+            PumpUntil(() => Field<ToolStripDropDownButton>(form, "accountDropDown").Enabled || Field<Button>(form, "signonButton").Enabled);
+        }
+
+        private bool SessionEnded(string session)
+        {
+            try
+            {
+                this.server.NewProxy().GetAssetsAsTypedDataSet(session, null, CommentsFilteringMode.ExcludeAll, false, false, true);
+                return false;
+            }
+            catch (SoapException)
+            {
+                return true;
+            }
+        }
+
+        // A picture file in a new folder of that name under the server's state folder.
+        private string FolderWithAPicture(string name)
+        {
+            string folder = Path.Combine(this.server.StateFolder, name);
+            Directory.CreateDirectory(folder);
+            using (Bitmap bitmap = new Bitmap(8, 8))
+            {
+                bitmap.Save(Path.Combine(folder, "c.png"), ImageFormat.Png);
+            }
+            return folder;
+        }
+
+        private static void Drop(MainForm form, string pathName)
+        {
+            DataObject data = new DataObject(DataFormats.FileDrop, new string[] { pathName });
+            Handle(form, "OnDragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
         }
 
         // Jobs 38, 39: sign on; the targets are the root and the account's own folders.
@@ -101,8 +140,8 @@ namespace dradeLio.Tests
                 Field<CheckBox>(form, "autoRotateCheckBox").Checked = true;
                 Field<CheckBox>(form, "quickRateCheckBox").Checked = true;
                 Field<RatingControls.StarRatingControl>(form, "starRatingControl").SelectedStar = 4;
-                DataObject data = new DataObject(DataFormats.FileDrop, new string[] { trip });
-                Handle(form, "OnDragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
+                Field<Control>(form, "descriptionTextBox").Text = "Summer";
+                Drop(form, trip);
                 Assert.Equal("2 File(s), 2 Subfolder(s)", Field<Label>(form, "dropLabel").Text);
                 Handle(form, "uploadToolStripButton_Click", null, EventArgs.Empty);
                 PumpUntil(() => Field<Label>(form, "dropLabel").Text == "Drop Folder(s) Here");
@@ -110,13 +149,100 @@ namespace dradeLio.Tests
 
             PublishingServices services = this.server.NewProxy();
             Assets.FolderAssetRow folder = (Assets.FolderAssetRow)services.GetAssetsAsTypedDataSet(session, holidays, CommentsFilteringMode.ExcludeAll, false, false, true).FolderAsset.Rows[0];
-            Assert.Equal(new[] { "Trip", "Excellent" }, new[] { folder.Name, (string)folder["Rating"] });
+            Assert.Equal(new[] { "Trip", "Excellent", "Summer" }, new[] { folder.Name, (string)folder["Rating"], folder.Description });
             Assets content = services.GetAssetsAsTypedDataSet(session, folder.UniqueIdentifier, CommentsFilteringMode.ExcludeAll, false, false, true);
             Assets.PictureFileAssetRow picture = content.PictureFileAsset[0];
             Assert.Equal(new object[] { "a", "Excellent", "Rotate90FlipNone", 48 }, new object[] { picture.Name, picture.Rating, picture.RotateFlipType, picture.SourceWidth });
             Assets.FolderAssetRow day1 = (Assets.FolderAssetRow)content.FolderAsset.Rows[0];
             Assert.Equal("Day 1", day1.Name);
             Assert.Equal("b", services.GetAssetsAsTypedDataSet(session, day1.UniqueIdentifier, CommentsFilteringMode.ExcludeAll, false, false, true).PictureFileAsset[0].Name);
+        }
+
+        // Jobs 38 and 44: Sign-off from the account menu ends the session; a wrong password leaves
+        // the window on the sign-on panel; the next start offers the last address that signed on.
+        [Fact]
+        public void SignsOffAndOffersTheLastAddressAtTheNextStart()
+        {
+            string session, holidays, emailAddress;
+            using (MainForm form = this.SignOnWithHolidays(out session, out holidays))
+            {
+                ToolStripDropDownButton account = Field<ToolStripDropDownButton>(form, "accountDropDown");
+                emailAddress = account.Text;
+                session = Field<string>(form, "sessionIdentifier");
+                Handle(form, "OnAccountDropDownItemClicked", account, new ToolStripItemClickedEventArgs(account.DropDownItems[0]));
+                PumpUntil(() => this.SessionEnded(session));
+                SignOn(form, emailAddress, "wrong");
+                Assert.True(Field<Control>(form, "signOnPanel").Visible);
+                Assert.False(account.Enabled);
+            }
+
+            using (MainForm form = new MainForm())
+            {
+                Assert.Equal(emailAddress, Field<Control>(form, "accountComboBox").Text);
+            }
+        }
+
+        // Jobs 42 and 44: closing is refused while an upload runs; an upload into the root adds
+        // its folder to the targets; closing then signs off.
+        [Fact]
+        public void ClosingWaitsForTheUploadAndSignsOff()
+        {
+            string session, holidays;
+            MainForm form = this.SignOnWithHolidays(out session, out holidays);
+            session = Field<string>(form, "sessionIdentifier");
+            Drop(form, this.FolderWithAPicture("Sea"));
+            Handle(form, "Upload");
+            bool refused = false;
+            DialogTests.Answer(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), box => { refused = true; box.Close(); });
+            form.Close();
+            Assert.True(refused && !form.IsDisposed);
+            PumpUntil(() => Field<Label>(form, "dropLabel").Text == "Drop Folder(s) Here");
+            Assert.Contains("Sea", Field<ToolStripComboBox>(form, "targetFolderComboBox").Items.Cast<object>());
+            form.Close();
+            PumpUntil(() => this.SessionEnded(session));
+        }
+
+        // Job 41: the options set in the pane are shown again at the next start.
+        [Fact]
+        public void KeepsTheOptionsForTheNextStart()
+        {
+            bool autoRotate;
+            int star;
+            string description = Guid.NewGuid().ToString("N");
+            using (MainForm form = new MainForm())
+            {
+                autoRotate = !Field<CheckBox>(form, "autoRotateCheckBox").Checked;
+                Field<CheckBox>(form, "autoRotateCheckBox").Checked = autoRotate;
+                Field<CheckBox>(form, "quickRateCheckBox").Checked = false;
+                Field<CheckBox>(form, "quickRateCheckBox").Checked = true;
+                star = 1 + Field<RatingControls.StarRatingControl>(form, "starRatingControl").SelectedStar % 5;
+                Field<RatingControls.StarRatingControl>(form, "starRatingControl").SelectedStar = star;
+                Field<Control>(form, "descriptionTextBox").Text = description;
+            }
+
+            using (MainForm form = new MainForm())
+            {
+                Assert.Equal(new object[] { autoRotate, true, star, description }, new object[] { Field<CheckBox>(form, "autoRotateCheckBox").Checked,
+                    Field<CheckBox>(form, "quickRateCheckBox").Checked, Field<RatingControls.StarRatingControl>(form, "starRatingControl").SelectedStar, Field<Control>(form, "descriptionTextBox").Text });
+            }
+        }
+
+        // Jobs 40 and 43: a picture dropped twice is counted once; Clear empties the list, after
+        // which it counts again.
+        [Fact]
+        public void ClearEmptiesTheList()
+        {
+            string bay = this.FolderWithAPicture("Bay");
+            using (MainForm form = new MainForm())
+            {
+                Drop(form, bay);
+                Drop(form, Path.Combine(bay, "c.png"));
+                Assert.Equal("1 File(s), 1 Subfolder(s)", Field<Label>(form, "dropLabel").Text);
+                Handle(form, "clearToolStripButton_Click", null, EventArgs.Empty);
+                Assert.Equal(new object[] { "Drop Folder(s) Here", false }, new object[] { Field<Label>(form, "dropLabel").Text, Field<ToolStripButton>(form, "uploadToolStripButton").Enabled });
+                Drop(form, bay);
+                Assert.Equal("1 File(s), 1 Subfolder(s)", Field<Label>(form, "dropLabel").Text);
+            }
         }
 
         // Job 38: an address the validator refuses leaves Sign-on disabled, so no call is made.
