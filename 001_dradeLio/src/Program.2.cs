@@ -1025,7 +1025,9 @@ namespace dradeLio
                     process.StartInfo.Arguments = "\"" + mailTo + "\"";
                     process.StartInfo.UseShellExecute = false;
                 }
-                process.Start();
+                // With no program registered for mailto (no mail client), nothing opens.
+                try { process.Start(); }
+                catch (System.ComponentModel.Win32Exception) { }
             }
         }
 
