@@ -55,7 +55,7 @@ namespace dradeLio.Tests
                 SignOnWizard("signOnRadioButton", wizard => SignOnPage(wizard, hal, "secret")),
                 When(() => Header(form) == "Hal", form.Close),
                 MessageBoxAnswer("OK"));
-            Assert.True(this.SignedOff(gilSession));
+            this.AssertSignedOff(gilSession);
         }
 
         // Jobs 2 and 37: a remembered account is signed on at the start without the wizard; closing
@@ -84,7 +84,7 @@ namespace dradeLio.Tests
             string session = Program.SessionIdentifier;
             ExitAsMainDoes();
             Assert.Null(Program.AccountEmailAddress);
-            Assert.True(this.SignedOff(session));
+            this.AssertSignedOff(session);
         }
 
         // Job 3: an account is made for a new, well-formed address only.
@@ -239,22 +239,21 @@ namespace dradeLio.Tests
             }
         }
 
-        // True once the server refuses the session: the program signs off without waiting.
-        private bool SignedOff(string session)
+        // The server refuses the session soon: the program signs off without waiting.
+        private void AssertSignedOff(string session)
         {
-            for (int i = 0; i < 100; i++)
+            QuikLodrTests.PumpUntil(() =>
             {
                 try
                 {
                     this.server.NewProxy().GetAccountInfoAsTypedDataSet(session, false);
+                    return false;
                 }
                 catch (SoapException)
                 {
                     return true;
                 }
-                Thread.Sleep(50);
-            }
-            return false;
+            });
         }
 
         // Runs the form as Program.Main runs the main window, taking the steps in turn, each as
