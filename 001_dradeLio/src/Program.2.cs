@@ -759,15 +759,22 @@ namespace dradeLio
                 report.AppendLine("Working Set: " + Environment.WorkingSet);
                 report.AppendLine("Has Shutdown Started: " + Environment.HasShutdownStarted);
                 report.AppendFormat("CLR Version: {0}.{1}.{2}.{3} ({4}.{5}){6}", Environment.Version.Major, Environment.Version.Minor, Environment.Version.Build, Environment.Version.Revision, Environment.Version.MajorRevision, Environment.Version.MinorRevision, Environment.NewLine);
-                report.AppendLine("Power Line Status: " + SystemInformation.PowerStatus.PowerLineStatus);
-
-                // battery details are only reported when the system has a battery
-                if (SystemInformation.PowerStatus.BatteryChargeStatus != BatteryChargeStatus.NoSystemBattery)
+                // Mono has no power status (NotImplementedException); the report then goes without it.
+                try
                 {
-                    report.AppendLine("Battery Charge Status: " + SystemInformation.PowerStatus.BatteryChargeStatus);
-                    report.AppendLine("Battery Full Lifetime: " + SystemInformation.PowerStatus.BatteryFullLifetime);
-                    report.AppendLine("Battery Life: " + SystemInformation.PowerStatus.BatteryLifePercent + "%");
-                    report.AppendLine("Battery Life Remaining: ~" + SystemInformation.PowerStatus.BatteryLifeRemaining + "s");
+                    report.AppendLine("Power Line Status: " + SystemInformation.PowerStatus.PowerLineStatus);
+
+                    // battery details are only reported when the system has a battery
+                    if (SystemInformation.PowerStatus.BatteryChargeStatus != BatteryChargeStatus.NoSystemBattery)
+                    {
+                        report.AppendLine("Battery Charge Status: " + SystemInformation.PowerStatus.BatteryChargeStatus);
+                        report.AppendLine("Battery Full Lifetime: " + SystemInformation.PowerStatus.BatteryFullLifetime);
+                        report.AppendLine("Battery Life: " + SystemInformation.PowerStatus.BatteryLifePercent + "%");
+                        report.AppendLine("Battery Life Remaining: ~" + SystemInformation.PowerStatus.BatteryLifeRemaining + "s");
+                    }
+                }
+                catch (NotImplementedException)
+                {
                 }
                 report.AppendLine("Processor Count: " + Environment.ProcessorCount);
 
@@ -1011,7 +1018,16 @@ namespace dradeLio
                 process.StartInfo.FileName = mailTo;
                 process.StartInfo.UseShellExecute = true;
                 process.StartInfo.RedirectStandardOutput = false;
-                process.Start();
+                // Mono's shell execute opens no URL; there the desktop's xdg-open opens it.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    process.StartInfo.FileName = "xdg-open";
+                    process.StartInfo.Arguments = "\"" + mailTo + "\"";
+                    process.StartInfo.UseShellExecute = false;
+                }
+                // With no program registered for mailto (no mail client), nothing opens.
+                try { process.Start(); }
+                catch (System.ComponentModel.Win32Exception) { }
             }
         }
 
