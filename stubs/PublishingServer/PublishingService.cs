@@ -12,7 +12,8 @@ namespace PublishingServer
 {
     public partial class PublishingService
     {
-        public const int MaxSessionIdleTimeSeconds = 1200;
+        // A day: the programs keep no session alive while they stand idle.
+        public const int MaxSessionIdleTimeSeconds = 86400;
 
         public readonly Store Store;
         private readonly string baseUrl;
