@@ -715,7 +715,8 @@ namespace dradeLio
 		{
 			// The thumbnail is rotated in memory and the accumulated angle is stored next to it,
 			// so the full-size picture can be rotated later by the same amount.
-			Image image = e.Entry.GetThumbnail();
+			// A 32bpp ARGB copy: libgdiplus (Mono) frees twice when it turns a premultiplied one.
+			Image image = new Bitmap(e.Entry.GetThumbnail());
 			image.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipNone);
 			// The extra rotation stays within 0–359. For example, 270 + 90 = 360 wraps to 0.
 			e.Entry.AdditionalRotationDegrees = ( e.Entry.AdditionalRotationDegrees + 90 ) % 360;
@@ -732,7 +733,7 @@ namespace dradeLio
 
 		private void RotateLeftTempPictureFileAssetButtonClicked(object sender, AssetsPanel.TempPictureFileAssetButtonClickedEventArgs e)
 		{
-			Image image = e.Entry.GetThumbnail();
+			Image image = new Bitmap(e.Entry.GetThumbnail());
 			image.RotateFlip(System.Drawing.RotateFlipType.Rotate270FlipNone);
 			// Adding 270 is a left turn of 90 kept non-negative. For example, 0 becomes 270 and 90
 			// becomes 0.
@@ -1214,6 +1215,10 @@ namespace dradeLio
 			// Remove the item from the view.
 			
 			assetsPanel.RemoveItem(e.Item);
+			
+			// The picture viewer browses the current assets: the picture leaves them too.
+			e.Row.Delete();
+			assetsPanel.CurrentAssets.AcceptChanges();
 		}
 
         private void DestroyPictureFileAssetButtonClicked(object sender, PictureViewerPanel.DestroyPictureFileAssetEventArgs e)
@@ -1254,6 +1259,10 @@ namespace dradeLio
 			// Remove the item from the view.
 			
 			assetsPanel.RemoveItem(e.Item);
+			
+			// The picture viewer browses the current assets: the picture leaves them too.
+			e.Row.Delete();
+			assetsPanel.CurrentAssets.AcceptChanges();
 		}
 
         private void DestroyFileAssetButtonClicked(object sender, AssetsPanel.FileAssetButtonClickedEventArgs e)
@@ -1312,8 +1321,9 @@ namespace dradeLio
 				// Insert assets locally.
 				x = assetsPanel.CurrentAssets;
 
-			// Inside a pending folder, whose tag is its Oid, only the store's entries are listed.
-			if ( ! ( assetsPanel.GetCurrentTag() is int ) )
+			// Inside a pending folder, whose tag is its Oid, only the store's entries are listed; so
+			// are they at the root offline, where no server listing was ever loaded.
+			if ( x != null && ! ( assetsPanel.GetCurrentTag() is int ) )
 				InsertAssetsIntoAssetsPanel(x);
 			
 			// Staged offline entries under the same node are listed after the server items. Inside
