@@ -1585,6 +1585,9 @@ namespace dradeLio
             finally
             {
                 RestoreCursor();
+                // Under Mono the message box leaves its Windows Forms synchronization context on
+                // this pool thread, where later web requests would wait on it for ever.
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             }
         }
 

@@ -69,6 +69,7 @@ namespace dradeLio {
                 // one.
                 String tempPath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "zalvoNoWallpaper.bmp");          
                 img.Save(tempPath, ImageFormat.Bmp);            
+                stream.Close();
 
                 // The style values must be written before SystemParametersInfo runs, since the
                 // call rereads them when applying the wallpaper.
