@@ -81,15 +81,15 @@ namespace dradeLio.Tests
             return panel.albumsListView.Items.Cast<ListViewItem>().Select(item => item.Tag).OfType<T>().Single();
         }
 
-        internal static void Invoke(AssetsPanel panel, string handler, params object[] arguments)
+        internal static void Invoke(Control panel, string handler, params object[] arguments)
         {
-            typeof(AssetsPanel).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, arguments.Length == 1 ? new object[] { panel, arguments[0] } : arguments);
+            panel.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, arguments.Length == 1 ? new object[] { panel, arguments[0] } : arguments);
         }
 
-        internal string Picture(string name)
+        internal string Picture(string name, int width = 64, int height = 48)
         {
             string path = Path.Combine(this.server.StateFolder, name);
-            using (Bitmap bitmap = new Bitmap(64, 48))
+            using (Bitmap bitmap = new Bitmap(width, height))
             {
                 bitmap.Save(path, ImageFormat.Jpeg);
             }
