@@ -288,7 +288,7 @@ namespace dradeLio.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        private static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }

@@ -45,7 +45,7 @@ namespace dradeLio.Tests
             TempDataStore.UserSettings.WrapAround = true;
             MainFormTests.Invoke(viewer, "nextButton_Click", EventArgs.Empty);
             Assert.Equal("p0", viewer.Row.Name);
-            Assert.NotNull(Field(viewer, "currentImage"));
+            Assert.NotNull(CollectionJobsTests.Field<Image>(viewer, "currentImage"));
 
             MainFormTests.Invoke(viewer, "closeButton_Click", EventArgs.Empty);
             foreach (string name in new[] { "d0", "d1" })
@@ -70,7 +70,7 @@ namespace dradeLio.Tests
             AssetsPanel.TempFolderAssetButtonClickedEventArgs args = new AssetsPanel.TempFolderAssetButtonClickedEventArgs(tile.TempFolderEntry, Rectangle.Empty, null, 0, 0, Rectangle.Empty);
             Answer(MessageBoxForm, "OK");
             MainFormTests.Invoke(this.panel, "OnTempFolderSlideShowButtonClicked", args);
-            Assert.Null(Field(this.panel, "slideshow"));
+            Assert.Null(CollectionJobsTests.Field<SlideShow>(this.panel, "slideshow"));
             foreach (string name in new[] { "d0", "d1" })
                 TempDataStore.CreatePictureFileAsset(draft, name, "", Rating.Unrated, this.main.Picture(name + ".jpg"), 31u, true, false);
             MainFormTests.Invoke(this.panel, "OnTempFolderSlideShowButtonClicked", args);
@@ -135,7 +135,7 @@ namespace dradeLio.Tests
         public void PreferencesAreKeptForTheAccount()
         {
             this.ShowMainForm("Pia");
-            InfoPanel preferences = (InfoPanel)Field(this.form, "infoPanel");
+            InfoPanel preferences = CollectionJobsTests.Field<InfoPanel>(this.form, "infoPanel");
             this.SelectTab(2);
             foreach (string box in new[] { "wrapAroundCheckBox", "preventScreenSaverCheckBox", "singleClickUploadCheckBox", "EnableWatermarkCheckBox" })
                 ((CheckBox)preferences.Controls.Find(box, true)[0]).Checked = true;
@@ -172,7 +172,7 @@ namespace dradeLio.Tests
             Program.SessionIdentifier = this.server.SignOnNewAccount(firstName, out this.emailAddress);
             TempDataStore.Open(this.emailAddress);
             this.form.Show();
-            ((System.Windows.Forms.Timer)Field(this.form, "signOntimer")).Stop();
+            CollectionJobsTests.Field<System.Windows.Forms.Timer>(this.form, "signOntimer").Stop();
         }
 
         // The account's folder of pictures p0, p1, ... (64 x 48) listed at the root of My Collection.
@@ -196,12 +196,12 @@ namespace dradeLio.Tests
             MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", new AssetsPanel.FolderAssetButtonClickedEventArgs(this.folder, Rectangle.Empty, panel.albumsListView.Items[1], 1, 0, Rectangle.Empty));
             Assets.PictureFileAssetRow row = panel.CurrentAssets.PictureFileAsset[index];
             MainFormTests.Invoke(this.form, "assetsPanel_ItemDoubleClicked", panel, new AssetsPanel.ItemDoubleClickedEventArgs(row.Tag, row.UniqueIdentifier, false, false, null, null, row, null));
-            return (PictureViewerPanel)Field(this.form, "pictureViewerPanel");
+            return CollectionJobsTests.Field<PictureViewerPanel>(this.form, "pictureViewerPanel");
         }
 
         private void SelectTab(int index)
         {
-            ((Control)Field(this.form, "sideMenuFlowLayoutPanel")).Tag = index;
+            CollectionJobsTests.Field<Control>(this.form, "sideMenuFlowLayoutPanel").Tag = index;
             MainFormTests.Invoke(this.form, "SideMenuFlowLayoutPanel_MouseClick", EventArgs.Empty);
         }
 
@@ -209,7 +209,7 @@ namespace dradeLio.Tests
         // Escape ends it.
         private string[] Slides(Func<SlideShow, string> shown)
         {
-            SlideShow show = (SlideShow)Field(this.panel, "slideshow");
+            SlideShow show = CollectionJobsTests.Field<SlideShow>(this.panel, "slideshow");
             string[] slides = new string[3];
             for (int i = 0; i < 3; i++)
             {
@@ -217,7 +217,7 @@ namespace dradeLio.Tests
                 MainFormTests.Invoke(show, "autoNextTimer_Tick", EventArgs.Empty);
             }
             MainFormTests.Invoke(show, "slideShow_KeyDown", new KeyEventArgs(Keys.Escape));
-            Assert.Null(Field(this.panel, "slideshow"));
+            Assert.Null(CollectionJobsTests.Field<SlideShow>(this.panel, "slideshow"));
             return slides;
         }
 
@@ -255,11 +255,6 @@ namespace dradeLio.Tests
                 }
             }
             throw new TimeoutException(type.Name);
-        }
-
-        private static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
         }
     }
 }
