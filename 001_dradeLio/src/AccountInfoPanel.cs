@@ -132,7 +132,7 @@ namespace dradeLio
             // Updates are only checked and applied when a single instance is running.
             if (Program.SingleInstanceRunning(false))
             {
-                if (AutoUpdater.GetUpdateStatus(true) == UpdateStatus.Available)
+                if (AutoUpdater.GetUpdateStatus(true) != UpdateStatus.upToDate)
                 {
                     DialogResult result = MessageBox.Show(dradeLio.Properties.Resources.UpdateText,
                         dradeLio.Properties.Resources.UpdateTextCaption, MessageBoxButtons.YesNo,

@@ -58,8 +58,9 @@ namespace dradeLio.Tests
             this.AssertSignedOff(gilSession);
         }
 
-        // Jobs 2 and 37: a remembered account is signed on at the start without the wizard; closing
-        // asks first and Cancel keeps the program open; the exit signs the session off.
+        // Jobs 2, 7 and 37: a remembered account is signed on at the start without the wizard, also
+        // after its password was changed in Manage account; closing asks first and Cancel keeps the
+        // program open; the exit signs the session off.
         [Fact]
         public void RememberedSignOnNeedsNoWizardAndExitAsksThenSignsOff()
         {
@@ -71,6 +72,18 @@ namespace dradeLio.Tests
             MainForm form = new MainForm();
             try
             {
+                Run(form,
+                    When(() => Header(form) == "Ivy", Get<ToolStripMenuItem>(Get<AccountInfoPanel>(form, "accountInfoPanel"), "manageAccountToolStripMenuItem").PerformClick),
+                    When(() => Open<UpdateAccountForm>() != null, () =>
+                    {
+                        UpdateAccountForm manage = Open<UpdateAccountForm>();
+                        manage.Controls["passwordTextBox"].Text = manage.Controls["passwordConfirmTextBox"].Text = "secret2";
+                        DialogTests.Click(manage, "applyChangesButton");
+                    }),
+                    When(() => Open<UpdateAccountForm>() == null, form.Close),
+                    MessageBoxAnswer("OK"));
+                ExitAsMainDoes();
+                form = new MainForm();
                 Run(form,
                     When(() => Header(form) == "Ivy", form.Close),
                     MessageBoxAnswer("Cancel"),
@@ -151,7 +164,8 @@ namespace dradeLio.Tests
             Assert.Equal(mo + " " + Resources.Offline, header);
         }
 
-        // Job 8: the account menu tells that there is no update, then offers the newer version.
+        // Job 8: the account menu tells that there is no update, then offers the newer version, also
+        // once its setup file is fetched.
         [Fact]
         public void AccountMenuChecksForUpdates()
         {
@@ -173,6 +187,8 @@ namespace dradeLio.Tests
                     When(() => true, check.PerformClick),
                     MessageBoxAnswer("OK", Resources.NoUpdateTextCaption),
                     When(() => true, () => { File.WriteAllText(Path.Combine(updates, "dradeLio-3.0.0.0.exe"), "setup 3"); check.PerformClick(); }),
+                    MessageBoxAnswer("No", Resources.UpdateTextCaption),
+                    When(() => true, check.PerformClick),
                     MessageBoxAnswer("No", Resources.UpdateTextCaption),
                     When(() => true, form.Close));
             }

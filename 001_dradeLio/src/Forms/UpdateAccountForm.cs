@@ -30,6 +30,13 @@ namespace dradeLio.Forms
             // The address is the account's name and is sent unchanged. An empty password keeps
             // the current one. The culture is the one accounts are created with.
             Program.PublishingServices.UpdateAccount(Program.SessionIdentifier, firstNameTextBox.Text.Trim(), lastNameTextBox.Text.Trim(), emailAddressTextBox.Text, passwordTextBox.Text, "en-US");
+            // The automatic sign-on of the next start uses the remembered password.
+            if (passwordTextBox.Text.Length > 0)
+            {
+                Program.AccountPassword = passwordTextBox.Text;
+                Properties.Settings.Default.SignOnPassword = passwordTextBox.Text;
+                Properties.Settings.Default.Save();
+            }
             DialogResult = DialogResult.OK;
         }
 
