@@ -636,7 +636,7 @@ namespace dradeLio
                 setProgrammatic = true;
             }
             if (index >= 0) trackBar.Value = index;
-            if (!previousButton.Enabled && !nextButton.Enabled) trackBar.Enabled = false;
+            trackBar.Enabled = previousButton.Enabled || nextButton.Enabled;
             if (setProgrammatic) programmatic = false;
 
             if (imageCount > 0)
@@ -670,6 +670,7 @@ namespace dradeLio
                 programmatic = true;
                 ratingCheckBox.Checked = starRatingControl.SelectedStar > 0;
                 programmatic = false;
+                ratingCheckBox.Enabled = autoNextTimer == null;
                 nameTextBox.Enabled = autoNextTimer == null;
                 descriptionTextBox.Enabled = autoNextTimer == null;
                 applyChangesButton.Enabled = autoNextTimer == null && dirty;

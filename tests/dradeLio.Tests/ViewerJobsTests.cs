@@ -33,8 +33,9 @@ namespace dradeLio.Tests
             this.main = new MainFormTests(server);
         }
 
-        // Job 29: a picture double-clicked in a folder opens in the viewer; Next stops at the last
-        // picture unless wrap-around is on; pending pictures step the same way.
+        // Jobs 22 and 29: a picture double-clicked in a folder opens in the viewer; Next stops at the
+        // last picture unless wrap-around is on; pending pictures step the same way, and after a
+        // folder of one the track bar and the rating box are on again.
         [Fact]
         public void ViewerStepsThroughOnlineAndPendingPictures()
         {
@@ -47,13 +48,16 @@ namespace dradeLio.Tests
             Assert.Equal("p0", viewer.Row.Name);
             Assert.NotNull(CollectionJobsTests.Field<Image>(viewer, "currentImage"));
 
-            MainFormTests.Invoke(viewer, "closeButton_Click", EventArgs.Empty);
             foreach (string name in new[] { "d0", "d1" })
+            {
+                MainFormTests.Invoke(viewer, "closeButton_Click", EventArgs.Empty);
                 TempDataStore.CreatePictureFileAsset(this.folder.Tag, name, "", Rating.Unrated, this.main.Picture(name + ".jpg"), 31u, true, true);
-            TempPictureFileAssetTile pending = this.panel.albumsListView.Items.Cast<ListViewItem>().Select(item => item.Tag).OfType<TempPictureFileAssetTile>().First();
-            MainFormTests.Invoke(this.form, "assetsPanel_TempItemDoubleClicked", this.panel, new AssetsPanel.TempItemDoubleClickedEventArgs(pending.Oid, false, null, null, (TempPictureFileEntry)pending.Entry));
+                TempPictureFileAssetTile pending = this.panel.albumsListView.Items.Cast<ListViewItem>().Select(item => item.Tag).OfType<TempPictureFileAssetTile>().First();
+                MainFormTests.Invoke(this.form, "assetsPanel_TempItemDoubleClicked", this.panel, new AssetsPanel.TempItemDoubleClickedEventArgs(pending.Oid, false, null, null, (TempPictureFileEntry)pending.Entry));
+            }
             MainFormTests.Invoke(viewer, "nextButton_Click", EventArgs.Empty);
             Assert.Equal("d1", viewer.Entry.Name);
+            Assert.True(CollectionJobsTests.Field<CheckBox>(viewer, "ratingCheckBox").Enabled && CollectionJobsTests.Field<TrackBar>(viewer, "trackBar").Enabled);
         }
 
         // Job 28: a folder's slide show, online or pending, wraps round whatever the setting and
@@ -242,7 +246,7 @@ namespace dradeLio.Tests
 
         // Pumps messages until a viewer worker thread's dialog of that type shows and is ready,
         // then closes it on its own thread.
-        private static void CloseWhenShown(Type type, Func<Form, bool> ready)
+        internal static void CloseWhenShown(Type type, Func<Form, bool> ready)
         {
             for (DateTime deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(10))
             {
