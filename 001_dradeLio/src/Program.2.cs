@@ -49,6 +49,7 @@ namespace dradeLio
         private static System.Threading.Timer autoUpdateCheckTimer = null;
         private static System.Threading.Timer autoCommitTimer = null;
         private static System.Threading.Timer downloadTimer = null;
+        private static bool checkForIllegalCrossThreadCalls;
 
 		[DllImport("shlwapi.dll", CharSet = CharSet.Auto)]
 		public static extern long StrFormatByteSize(long fileSize, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder buffer, int bufferSize);
@@ -1381,7 +1382,8 @@ namespace dradeLio
         internal static void DownloadFile(string url, string localFile, long fileSize)
         {
             // Cross-thread checks are turned off because the download dialog is shown from a timer
-            // thread, not the UI thread. They are turned back on after the dialog closes.
+            // thread, not the UI thread. They get back the value they had once the dialog closes.
+            checkForIllegalCrossThreadCalls = Control.CheckForIllegalCrossThreadCalls;
             Control.CheckForIllegalCrossThreadCalls = false;
 
             // The 100 ms one-shot timer lets the caller return before the modal dialog opens on a
@@ -1400,7 +1402,10 @@ namespace dradeLio
             // ShowDialog blocks this pool thread until the download form closes. mainFormHandle is
             // the owner window.
             form.ShowDialog(mainFormHandle);
-            Control.CheckForIllegalCrossThreadCalls = true;
+            Control.CheckForIllegalCrossThreadCalls = checkForIllegalCrossThreadCalls;
+            // Under Mono the dialog leaves its Windows Forms synchronization context on this pool
+            // thread, where later web requests would wait on it for ever.
+            SynchronizationContext.SetSynchronizationContext(null);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using dradeLio.Forms;
 using Xunit;
@@ -18,28 +19,17 @@ namespace dradeLio.Tests
             this.server = server;
         }
 
-        // Job 32: the file is saved and the dialog says so.
+        // Job 32: the file is saved and the dialog says so; once it closes, the cross-thread checks
+        // are as they were before the download.
         [Fact]
-        public void DownloadFileFormSavesTheFile()
+        public void DownloadFileSavesTheFile()
         {
             string url = new Uri(new Uri(this.server.ServiceUrl), "/Updates/latest.xml").AbsoluteUri;
             string file = Path.Combine(this.server.StateFolder, "download.xml");
-            using (DownloadFileForm form = new DownloadFileForm(url, file, 0, "dradeLio.Tests"))
-            {
-                DateTime deadline = DateTime.Now.AddSeconds(20);
-                Timer timer = new Timer();
-                timer.Tick += delegate
-                {
-                    if (form.Controls.Find("statusLabel", true)[0].Text == Properties.Resources.DownloadComplete || DateTime.Now > deadline)
-                    {
-                        timer.Dispose();
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                form.ShowDialog();
-                Assert.Equal(Properties.Resources.DownloadComplete, form.Controls.Find("statusLabel", true)[0].Text);
-            }
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Program.DownloadFile(url, file, 0);
+            ViewerJobsTests.CloseWhenShown(typeof(DownloadFileForm), form => form.Controls.Find("statusLabel", true)[0].Text == Properties.Resources.DownloadComplete);
+            Assert.False(SpinWait.SpinUntil(() => Control.CheckForIllegalCrossThreadCalls, 1000));
             Assert.Equal(new WebClient().DownloadData(url), File.ReadAllBytes(file));
         }
     }
