@@ -11,7 +11,8 @@ namespace dradeLio.Tests
     // The dialogs of issue 11, driven through their own controls and handlers.
     public class DialogTests
     {
-        // Jobs 16 and 21: the rating is sent only when the user changed it; untick the box to unrate.
+        // Jobs 16 and 21: the rating is sent only when the user changed it; untick the box to unrate;
+        // a blank name is refused.
         [Fact]
         public void UpdateAssetFormSetsTheRatingOnlyWhenChanged()
         {
@@ -20,6 +21,8 @@ namespace dradeLio.Tests
                 form.AssetName = null;
                 form.Rating = Rating.Good;
                 Assert.Equal("", form.AssetName);
+                form.AssetName = " ";
+                Assert.False(form.Controls["applyChangesButton"].Enabled);
                 Assert.False(form.MustSetRating);
                 ((RatingControls.StarRatingControl)form.Controls["starRatingControl"]).SelectedStar = 4;
                 Assert.Equal(new object[] { true, Rating.Excellent }, new object[] { form.MustSetRating, form.Rating });

@@ -88,6 +88,7 @@ namespace dradeLio.Forms
             this.nameTextBox.CueBanner = "<type a name>";
             this.nameTextBox.FocusSelect = true;
             this.nameTextBox.Name = "nameTextBox";
+            this.nameTextBox.TextChanged += new System.EventHandler(this.nameTextBox_TextChanged);
             // 
             // label2
             // 

@@ -70,6 +70,13 @@ namespace dradeLio.Forms
             starRatingControl.Enabled = ratingCheckBox.Checked;
         }
 
+        private void nameTextBox_TextChanged(object sender, EventArgs e)
+        {
+            // The new-folder wizard's rule: a name made only of spaces counts as empty and keeps OK
+            // disabled.
+            applyChangesButton.Enabled = nameTextBox.Text.Trim().Length > 0;
+        }
+
         private void applyChangesButton_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;
