@@ -1,7 +1,7 @@
 // Stand-in for the publishing web service: folders, pictures and files, their sharing and their
 // content. Every asset's Tag equals its UniqueIdentifier. A user sees his own assets ("Local")
-// and what was shared with him: the shared asset itself in his root ("Imported") and what lies
-// inside it ("Remote"; sub-folders only where the share includes them).
+// and what was shared with him, all "Imported": the shared asset itself in his root and what
+// lies inside it (sub-folders only where the share includes them).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,7 +28,7 @@ namespace PublishingServer
 
             Assets assets = new Assets();
             DataRow parentRow = AddRow(assets.ParentInfo, null, "ParentType", tablePrefixes[(int)parent.Kind], "ParentName", parent.Name,
-                "ParentDescription", parent.Description, "ParentAssetType", own ? "Local" : (parentLink.AssetIdentifier == parent.Identifier ? "Imported" : "Remote"),
+                "ParentDescription", parent.Description, "ParentAssetType", own ? "Local" : "Imported",
                 "ParentAssetSharingPermissions", parent.SharingPermissions);
             this.SetCommonColumns(parentRow, parent);
 
@@ -53,7 +53,7 @@ namespace PublishingServer
                     continue;
                 }
                 string prefix = tablePrefixes[(int)child.Kind];
-                string type = link == null ? "Local" : (link.AssetIdentifier == child.Identifier ? "Imported" : "Remote");
+                string type = link == null ? "Local" : "Imported";
                 // What is shared with him he may share on only when the link lets him forward it.
                 uint permissions = link != null && !link.AllowForwarding ? child.SharingPermissions & ~2u : child.SharingPermissions;
                 DataRow row = AddRow(assets.Tables[prefix], null, "AssetType", type, prefix + "SharingPermissions", permissions,

@@ -119,28 +119,41 @@ namespace dradeLio.Tests
         public void TheViewerSavesTheRatingItsStarsShow()
         {
             AssetsPanel panel = SignOnWithFolder("Mia", "Walk", Color.Red);
+            Share("Nat", Me(), "Gift", true, Color.Blue);
             using (Form host = Host(panel, "pictureViewerPanel"))
             {
                 MainFormTests.Invoke(panel, "OnOpenPictureFileAssetButtonClicked", PictureArgs(panel, "Red"));
                 Control viewer = host.Controls["pictureViewerPanel"];
                 ((RatingControls.StarRatingControl)viewer.Controls.Find("starRatingControl", true)[0]).SelectedStar = 4;
                 DialogTests.Click(viewer, "applyChangesButton");
+                Assert.Equal("Excellent", Listing(panel.CurrentAssets.PictureFileAsset[0].ParentAsset).PictureFileAsset[0].Rating);
+                // A picture inside a share opens without the editing pane.
+                panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
+                panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+                MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, "Gift"));
+                MainFormTests.Invoke(panel, "OnOpenPictureFileAssetButtonClicked", PictureArgs(panel, "Blue"));
+                Assert.True(CollectionJobsTests.Field<SplitContainer>(viewer, "splitContainer1").Panel2Collapsed);
             }
-            Assert.Equal("Excellent", Listing(panel.CurrentAssets.PictureFileAsset[0].ParentAsset).PictureFileAsset[0].Rating);
         }
 
         // Job 23: an own picture is deleted (it leaves the list and the assets the viewer browses),
-        // an imported folder is detached from its menu and an own folder deleted.
+        // an imported folder is detached from its menu (a picture inside it offers no remove) and
+        // an own folder deleted.
         [Fact]
         public void OwnItemsAreDeletedAndImportedOnesDetached()
         {
             AssetsPanel panel = SignOnWithFolder("Ned", "Walk", Color.Red);
-            Share("Ona", Me(), "Party");
+            Share("Ona", Me(), "Party", true, Color.Blue);
             MainFormTests.Invoke(panel, "OnDestroyPictureFileAssetButtonClicked", PictureArgs(panel, "Red"));
             Assert.Equal(0, panel.CurrentAssets.PictureFileAsset.Count);
             Assert.False(panel.albumsListView.Items.Cast<ListViewItem>().Any(item => item.Tag is PictureFileAssetTile));
             panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, "Party"));
+            MainFormTests.Invoke(panel, "OnPictureFileAssetButtonClicked", PictureArgs(panel, "Blue"));
+            Assert.IsType<UserControls.ImportedPictureFileAssetPopup>(((Controls.PopupMenuForm)Menu()).UserControl);
+            Assert.False(Menu().Controls.Find("removeButton", true)[0].Enabled);
+            panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Party"));
             Form menu = Menu();
             Assert.True(menu.Controls.Find("removeButton", true)[0].Enabled);
@@ -236,6 +249,16 @@ namespace dradeLio.Tests
         {
             AssetsPanel panel = this.main.SignOn(firstName);
             string folder = Program.PublishingServices.InsertFolderAsset(Program.SessionIdentifier, null, folderName, "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            this.InsertPictures(Program.PublishingServices, Program.SessionIdentifier, folder, colours);
+            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            if (colours.Length > 0)
+                MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, folderName));
+            return panel;
+        }
+
+        // A picture of each colour (64 x 48) uploaded into the folder.
+        private void InsertPictures(PublishingServices services, string session, string folder, Color[] colours)
+        {
             foreach (Color colour in colours)
             {
                 string file = Path.Combine(this.server.StateFolder, Guid.NewGuid().ToString("N") + ".jpg");
@@ -245,13 +268,9 @@ namespace dradeLio.Tests
                     graphics.Clear(colour);
                     bitmap.Save(file, ImageFormat.Jpeg);
                 }
-                Program.PublishingServices.InsertPictureFileAsset(Program.SessionIdentifier, folder, colour.Name, "", new Uri(file).AbsoluteUri, Rating.Good, DateTime.UtcNow,
+                services.InsertPictureFileAsset(session, folder, colour.Name, "", new Uri(file).AbsoluteUri, Rating.Good, DateTime.UtcNow,
                     DateTime.UtcNow, new FileInfo(file).Length, "", "", 3u, 64, 48, dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateNoneFlipNone, DateTime.UtcNow, 0);
             }
-            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
-            if (colours.Length > 0)
-                MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, folderName));
-            return panel;
         }
 
         // The arguments the panel hands on for the tile of that name, as its menu button does.
@@ -325,13 +344,14 @@ namespace dradeLio.Tests
             return Program.PublishingServices.GetAccountInfoAsTypedDataSet(Program.SessionIdentifier, false).AccountInfo[0].EmailAddress;
         }
 
-        // A new account shares a new folder with that address.
-        private void Share(string firstName, string recipient, string folderName, bool allowForwarding = true)
+        // A new account shares a new folder, holding a picture of each colour, with that address.
+        private void Share(string firstName, string recipient, string folderName, bool allowForwarding = true, params Color[] colours)
         {
             string emailAddress;
             string session = this.server.SignOnNewAccount(firstName, out emailAddress);
             PublishingServices services = this.server.NewProxy();
             string folder = services.InsertFolderAsset(session, null, folderName, "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            this.InsertPictures(services, session, folder, colours);
             ExportTarget target = new ExportTarget();
             target.FirstName = "Me";
             target.EmailAddress = recipient;
