@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Web;
 using dradeLio.Proxies.com.talvenix.svc;
 
 namespace PublishingServer
@@ -375,7 +376,8 @@ namespace PublishingServer
 
         private static void SetFile(Asset asset, string mediaType, DateTime creationDateUtc, DateTime lastModificationDateUtc, long fileSize, string hash, string moniker)
         {
-            asset.MediaType = mediaType;
+            asset.FileKey = mediaType;
+            asset.MediaType = MimeMapping.GetMimeMapping(ContentPath(mediaType));
             asset.FileCreationDateUtc = creationDateUtc;
             asset.FileLastModificationDateUtc = lastModificationDateUtc;
             asset.FileSize = fileSize;

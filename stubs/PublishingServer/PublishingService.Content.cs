@@ -171,7 +171,7 @@ namespace PublishingServer
                 {
                     return this.Cover(asset);
                 }
-                byte[] content = File.ReadAllBytes(ContentPath(asset.MediaType));
+                byte[] content = File.ReadAllBytes(ContentPath(asset.FileKey));
                 if (asset.Kind == AssetKind.File)
                 {
                     return content;

@@ -29,8 +29,9 @@ namespace PublishingServer
         public double Rank;
         public uint SharingPermissions;
         public DateTime CreationDateUtc, LastModificationDateUtc;
-        // Files and pictures: the agent's file key (a file:// URI) and what the client sent of the file.
-        public string MediaType, Hash, Moniker, RotateFlipType;
+        // Files and pictures: the agent's file key (a file:// URI), the content's media type and what
+        // the client sent of the file.
+        public string FileKey, MediaType, Hash, Moniker, RotateFlipType;
         public DateTime FileCreationDateUtc, FileLastModificationDateUtc, DatePictureTakenUtc, ReplacementDateUtc;
         public long FileSize;
         public int Width, Height, WallpaperWidth, WallpaperHeight, PrintsCounter, WallpapersCounter;

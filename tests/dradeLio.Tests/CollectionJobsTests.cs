@@ -30,13 +30,15 @@ namespace dradeLio.Tests
             this.main = new MainFormTests(server);
         }
 
-        // Job 10: the pane shows the selected item, a pending one with its own rating; maximized it
-        // takes half the view; with nothing selected it closes.
+        // Job 10: the pane shows the selected item, a pending one with its own rating, a picture
+        // with its media type; maximized it takes half the view; with nothing selected it closes.
         [Fact]
         public void TheInfoPaneShowsTheSelectedItem()
         {
             AssetsPanel panel = this.main.SignOn("Ina");
             Program.PublishingServices.InsertFolderAsset(Program.SessionIdentifier, null, "Trip", "Sea", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            Program.PublishingServices.InsertPictureFileAsset(Program.SessionIdentifier, null, "Sky", "", new Uri(this.main.Picture("sky.jpg")).AbsoluteUri, Rating.Good, DateTime.UtcNow,
+                DateTime.UtcNow, 0, "", "", 3u, 64, 48, Proxies.com.talvenix.svc.RotateFlipType.RotateNoneFlipNone, DateTime.UtcNow, 1);
             panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
             TempDataStore.CreateFolderAsset(0, "Draft", "", Rating.Excellent, ThumbnailOptions.FirstPicture, 3u, true, true);
             SplitContainer pane = Field<SplitContainer>(panel, "albumsViewSplitContainer");
@@ -46,6 +48,8 @@ namespace dradeLio.Tests
             Assert.Equal(new object[] { false, "Sea", 3 }, new object[] { pane.Panel2Collapsed, Field<Label>(panel, "descriptionLabel").Text, stars.SelectedStar });
             Select(panel, "Draft");
             Assert.Equal(4, stars.SelectedStar);
+            Select(panel, "Sky");
+            Assert.Equal("image/jpeg", Field<Label>(panel, "typeLabel").Text);
             MainFormTests.Invoke(panel, "maximizeButtonPictureBox_Click", EventArgs.Empty);
             Assert.Equal(pane.Width / 2, pane.Width - pane.SplitterDistance);
             panel.albumsListView.SelectedItems.Clear();
