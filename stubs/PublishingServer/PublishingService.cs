@@ -122,7 +122,7 @@ namespace PublishingServer
             Buddies buddies = new Buddies();
             foreach (Buddy buddy in this.Store.Buddies.FindAll(b => Same(b.Owner, account.EmailAddress)))
             {
-                AddRow(buddies.Buddy, null, "FirstName", buddy.FirstName, "LastName", buddy.LastName, "EmailAddress", buddy.EmailAddress,
+                AddRow(buddies.Buddy, null, "FirstName", buddy.FirstName ?? "", "LastName", buddy.LastName ?? "", "EmailAddress", buddy.EmailAddress,
                     "Culture", buddy.Culture, "DateMetUtc", buddy.DateMetUtc, "LastExportDateUtc", buddy.LastExportDateUtc,
                     "LastImportDateUtc", buddy.LastImportDateUtc, "TotalExportsCount", buddy.TotalExportsCount, "TotalImportsCount", buddy.TotalImportsCount);
             }
@@ -173,7 +173,7 @@ namespace PublishingServer
             BannedUsers banned = new BannedUsers();
             foreach (Ban ban in this.Store.Bans.FindAll(b => Same(b.Owner, account.EmailAddress)))
             {
-                AddRow(banned.BannedUser, null, "EmailAddress", ban.EmailAddress, "FirstName", ban.FirstName, "LastName", ban.LastName,
+                AddRow(banned.BannedUser, null, "EmailAddress", ban.EmailAddress, "FirstName", ban.FirstName ?? "", "LastName", ban.LastName ?? "",
                     "Culture", ban.Culture, "DateBannedUtc", ban.DateBannedUtc, "LastRejectedExportDateUtc", ban.LastRejectedExportDateUtc,
                     "TotalRejectedExportsCount", ban.TotalRejectedExportsCount);
             }

@@ -183,15 +183,17 @@ namespace dradeLio.Tests
             Assert.True(CoverColor(folder).B > 200);
         }
 
-        // Jobs 25 and 27: the buddies list shows who shared with the account; one buddy is blocked
-        // from the list, the sender of an imported folder from its menu; both are then listed as
-        // blocked senders.
+        // Jobs 25 and 27: the buddies list shows who shared with the account and with whom it
+        // shared; one buddy without an account is blocked from the list, the sender of an imported
+        // folder from its menu; both are then listed as blocked senders.
         [Fact]
         public void SendersAreBlockedFromTheBuddiesListAndFromAnImportedFolder()
         {
             AssetsPanel panel = SignOnWithFolder("Quy", "Walk");
             Share("Rob", Me(), "Boat");
             Share("Sue", Me(), "Farm");
+            Program.PublishingServices.ExportAssetEx(Program.SessionIdentifier, FolderArgs(panel, "Walk").Row.UniqueIdentifier, false,
+                new[] { new ExportTarget { FirstName = "Tia", EmailAddress = "tia@example.com", Culture = "en-US" } }, EmailNotificationType.Default, "");
             panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
             List<string> captions = new List<string>();
             AcknowledgeNextMessageBox(captions);
@@ -201,16 +203,16 @@ namespace dradeLio.Tests
                 Control buddies = host.Controls["buddiesPanel"];
                 buddies.Visible = true;
                 ListView list = (ListView)buddies.Controls.Find("buddiesListView", true)[0];
-                QuikLodrTests.PumpUntil(() => list.Items.Count == 2);
-                list.Items.Cast<ListViewItem>().Single(item => item.Text == "Sue").Selected = true;
+                QuikLodrTests.PumpUntil(() => list.Items.Count == 3);
+                list.Items.Cast<ListViewItem>().Single(item => item.Text == "Tia").Selected = true;
                 list.ContextMenuStrip.Items["sendEmailToolStripMenuItem"].PerformClick();
                 AcknowledgeNextMessageBox(captions);
                 list.ContextMenuStrip.Items["blockSenderToolStripMenuItem"].PerformClick();
                 DialogTests.Click(buddies, "purgeButton");
-                QuikLodrTests.PumpUntil(() => list.Items.Count == 2);
+                QuikLodrTests.PumpUntil(() => list.Items.Count == 3);
                 DialogTests.Click(buddies, "showBlockedSendersButton");
                 ListView blocked = (ListView)host.Controls.Find("bannedUsersListView", true)[0];
-                QuikLodrTests.PumpUntil(() => blocked.Items.Count == 2);
+                QuikLodrTests.PumpUntil(() => blocked.Items.Count == 2 && blocked.SelectedItems.Count == 1);
             }
             Assert.Equal(2, captions.Count);
         }
