@@ -247,12 +247,12 @@ namespace PublishingServer
 
         public void ExportAssetEx(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, string emailNotificationText)
         {
-            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, false);
+            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, emailNotificationType, false);
         }
 
         public void ExportAssetToComputerAccountEx(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, string emailNotificationText)
         {
-            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, true);
+            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, emailNotificationType, true);
         }
 
         public ExportLinkInfo[] GetExportLinksInfo(string sessionIdentifier, string assetIdentifier)
@@ -291,8 +291,9 @@ namespace PublishingServer
         }
 
         // Each recipient gets one export link to the asset; with an account, he finds the asset
-        // in his root as Imported, unless he banned the sender. Both become each other's buddies.
-        private void Export(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, bool toComputerAccount)
+        // in his root as Imported, unless he banned the sender. Both become each other's buddies;
+        // the sender gets a copy of the mail where he asks for one.
+        private void Export(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, bool toComputerAccount)
         {
             Account account = this.SignedOn(sessionIdentifier);
             Asset asset = this.Shareable(sessionIdentifier, assetIdentifier);
@@ -335,7 +336,12 @@ namespace PublishingServer
                 Buddy imported = this.BuddyOf(emailAddress, account.EmailAddress, account.FirstName, account.LastName, account.Culture, now);
                 imported.TotalImportsCount++;
                 imported.LastImportDateUtc = now;
-                this.Mail(emailAddress, string.Format("{0} {1} shared \"{2}\" with you. {3}{4}", account.FirstName, account.LastName, asset.Name, link.ShortNote, link.DirectAccessLink));
+                string mail = string.Format("{0} {1} shared \"{2}\" with you. {3}{5}{4}", account.FirstName, account.LastName, asset.Name, link.ShortNote, link.DirectAccessLink, Environment.NewLine);
+                this.Mail(emailAddress, mail);
+                if (emailNotificationType == EmailNotificationType.CopyToSender)
+                {
+                    this.Mail(account.EmailAddress, mail);
+                }
             }
         }
 

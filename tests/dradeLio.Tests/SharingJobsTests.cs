@@ -27,7 +27,8 @@ namespace dradeLio.Tests
         }
 
         // Job 17: the folder is shared with two recipients once the second address is mended;
-        // the tile's folder then holds both export links.
+        // the tile's folder then holds both export links. The sender asked for a copy of the
+        // mail, whose note stands apart from the link.
         [Fact]
         public void AFolderIsSharedWithTwoRecipients()
         {
@@ -37,7 +38,8 @@ namespace dradeLio.Tests
             bool sendableWithMalformedAddress = true;
             DialogTests.Answer(typeof(ExportFolderForm), form =>
             {
-                Type(form, "firstName1TextBox", "Hal", "recipient1TextBox", "hal@example.com", "firstName2TextBox", "Ivy", "recipient2TextBox", "ivy@");
+                Type(form, "firstName1TextBox", "Hal", "recipient1TextBox", "hal@example.com", "firstName2TextBox", "Ivy", "recipient2TextBox", "ivy@", "shortNoteTextBox", "For you");
+                ((CheckBox)form.Controls.Find("sendYourselfACopyCheckBox", true)[0]).Checked = true;
                 sendableWithMalformedAddress = form.Controls["sendButton"].Enabled;
                 Type(form, "recipient2TextBox", "ivy@example.com");
                 DialogTests.Click(form, "sendButton");
@@ -46,6 +48,8 @@ namespace dradeLio.Tests
             Assert.False(sendableWithMalformedAddress);
             Assert.Equal(new[] { "hal@example.com", "ivy@example.com" },
                 e.Row.GetFolderAssetExportLinksRows()[0].GetFolderAssetExportLinkRows().Select(link => link.EmailAddress).OrderBy(a => a));
+            Assert.Contains("To: " + Me() + Environment.NewLine + "Gil Tester shared \"Trip\" with you. For you" + Environment.NewLine + "http",
+                File.ReadAllText(Path.Combine(this.server.StateFolder, "Outbox.txt")));
         }
 
         // Job 17, to this computer's viewer: the folder is marked as a B-Viewer album; sharing it so
