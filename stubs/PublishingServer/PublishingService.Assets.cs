@@ -291,8 +291,9 @@ namespace PublishingServer
         }
 
         // Each recipient gets one export link to the asset; with an account, he finds the asset
-        // in his root as Imported, unless he banned the sender. Both become each other's buddies;
-        // the sender gets a copy of the mail where he asks for one.
+        // in his root as Imported, unless he banned the sender: then the share is refused and
+        // counted, and what he imported of it before stays. Both become each other's buddies; the
+        // sender gets a copy of the mail where he asks for one.
         private void Export(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, bool toComputerAccount)
         {
             Account account = this.SignedOn(sessionIdentifier);
@@ -306,10 +307,20 @@ namespace PublishingServer
                 {
                     throw new ServiceFault("This item is already shared with " + emailAddress + ".");
                 }
+                Ban ban = this.Store.Bans.Find(b => Same(b.Owner, emailAddress) && Same(b.EmailAddress, account.EmailAddress));
+                if (ban != null)
+                {
+                    ban.TotalRejectedExportsCount++;
+                    ban.LastRejectedExportDateUtc = now;
+                }
                 if (link == null)
                 {
                     link = new ExportLink { Identifier = Guid.NewGuid().ToString(), AssetIdentifier = asset.Identifier, Sender = account.EmailAddress, EmailAddress = emailAddress };
                     this.Store.ExportLinks.Add(link);
+                }
+                else if (ban != null)
+                {
+                    continue;
                 }
                 Account to = this.FindAccount(emailAddress);
                 link.FirstName = recipient.FirstName;
@@ -322,12 +333,9 @@ namespace PublishingServer
                 link.CreationDateUtc = now;
                 link.Detached = false;
                 link.DirectAccessLink = createDirectAccessLinks ? this.baseUrl + "/links/" + link.Identifier : null;
-                Ban ban = this.Store.Bans.Find(b => Same(b.Owner, emailAddress) && Same(b.EmailAddress, account.EmailAddress));
                 link.Rejected = ban != null;
                 if (ban != null)
                 {
-                    ban.TotalRejectedExportsCount++;
-                    ban.LastRejectedExportDateUtc = now;
                     continue;
                 }
                 Buddy exported = this.BuddyOf(account.EmailAddress, emailAddress, recipient.FirstName, link.LastName, recipient.Culture, now);

@@ -189,12 +189,13 @@ namespace dradeLio.Tests
 
         // Jobs 25 and 27: the buddies list shows who shared with the account and with whom it
         // shared; one buddy without an account is blocked from the list, the sender of an imported
-        // folder from its menu; both are then listed as blocked senders.
+        // folder from its menu; both are then listed as blocked senders. The folder blocked stays
+        // when its sender shares it again.
         [Fact]
         public void SendersAreBlockedFromTheBuddiesListAndFromAnImportedFolder()
         {
             AssetsPanel panel = SignOnWithFolder("Quy", "Walk");
-            Share("Rob", Me(), "Boat");
+            Action shareBoatAgain = Share("Rob", Me(), "Boat");
             Share("Sue", Me(), "Farm");
             Program.PublishingServices.ExportAssetEx(Program.SessionIdentifier, FolderArgs(panel, "Walk").Row.UniqueIdentifier, false,
                 new[] { new ExportTarget { FirstName = "Tia", EmailAddress = "tia@example.com", Culture = "en-US" } }, EmailNotificationType.Default, "");
@@ -202,6 +203,9 @@ namespace dradeLio.Tests
             List<string> captions = new List<string>();
             AcknowledgeNextMessageBox(captions);
             MainFormTests.Invoke(panel, "OnBlockSenderButtonClicked", FolderArgs(panel, "Boat"));
+            shareBoatAgain();
+            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            Assert.NotNull(Item<FolderAssetTile>(panel, "Boat"));
             using (Form host = Host(panel, "buddiesPanel", "bannedUsersPanel"))
             {
                 Control buddies = host.Controls["buddiesPanel"];
@@ -219,6 +223,7 @@ namespace dradeLio.Tests
                 QuikLodrTests.PumpUntil(() => blocked.Items.Count == 2 && blocked.SelectedItems.Count == 1);
             }
             Assert.Equal(2, captions.Count);
+            Assert.Equal(1, Program.PublishingServices.GetBannedUsersAsTypedDataSet(Program.SessionIdentifier).BannedUser.Cast<BannedUsers.BannedUserRow>().Sum(ban => ban.TotalRejectedExportsCount));
         }
 
         // Job 26: of the blocked senders one is unblocked, then all; none is left to unblock.
@@ -350,8 +355,9 @@ namespace dradeLio.Tests
             return Program.PublishingServices.GetAccountInfoAsTypedDataSet(Program.SessionIdentifier, false).AccountInfo[0].EmailAddress;
         }
 
-        // A new account shares a new folder, holding a picture of each colour, with that address.
-        private void Share(string firstName, string recipient, string folderName, bool allowForwarding = true, params Color[] colours)
+        // A new account shares a new folder, holding a picture of each colour, with that address;
+        // the answer shares it again.
+        private Action Share(string firstName, string recipient, string folderName, bool allowForwarding = true, params Color[] colours)
         {
             string emailAddress;
             string session = this.server.SignOnNewAccount(firstName, out emailAddress);
@@ -362,7 +368,9 @@ namespace dradeLio.Tests
             target.FirstName = "Me";
             target.EmailAddress = recipient;
             target.AllowForwarding = allowForwarding;
-            services.ExportAssetEx(session, folder, false, new ExportTarget[] { target }, EmailNotificationType.Default, "");
+            Action share = () => services.ExportAssetEx(session, folder, false, new ExportTarget[] { target }, EmailNotificationType.Default, "");
+            share();
+            return share;
         }
 
         // The colour in the middle of the cover the dirty list hands the folder's tile.
