@@ -1,11 +1,12 @@
 // Stand-in for the publishing web service: folders, pictures and files, their sharing and their
 // content. Every asset's Tag equals its UniqueIdentifier. A user sees his own assets ("Local")
-// and what was shared with him: the shared asset itself in his root ("Imported") and what lies
-// inside it ("Remote"; sub-folders only where the share includes them).
+// and what was shared with him, all "Imported": the shared asset itself in his root and what
+// lies inside it (sub-folders only where the share includes them).
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Web;
 using dradeLio.Proxies.com.talvenix.svc;
 
 namespace PublishingServer
@@ -28,7 +29,7 @@ namespace PublishingServer
 
             Assets assets = new Assets();
             DataRow parentRow = AddRow(assets.ParentInfo, null, "ParentType", tablePrefixes[(int)parent.Kind], "ParentName", parent.Name,
-                "ParentDescription", parent.Description, "ParentAssetType", own ? "Local" : (parentLink.AssetIdentifier == parent.Identifier ? "Imported" : "Remote"),
+                "ParentDescription", parent.Description, "ParentAssetType", own ? "Local" : "Imported",
                 "ParentAssetSharingPermissions", parent.SharingPermissions);
             this.SetCommonColumns(parentRow, parent);
 
@@ -53,7 +54,7 @@ namespace PublishingServer
                     continue;
                 }
                 string prefix = tablePrefixes[(int)child.Kind];
-                string type = link == null ? "Local" : (link.AssetIdentifier == child.Identifier ? "Imported" : "Remote");
+                string type = link == null ? "Local" : "Imported";
                 // What is shared with him he may share on only when the link lets him forward it.
                 uint permissions = link != null && !link.AllowForwarding ? child.SharingPermissions & ~2u : child.SharingPermissions;
                 DataRow row = AddRow(assets.Tables[prefix], null, "AssetType", type, prefix + "SharingPermissions", permissions,
@@ -246,12 +247,12 @@ namespace PublishingServer
 
         public void ExportAssetEx(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, string emailNotificationText)
         {
-            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, false);
+            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, emailNotificationType, false);
         }
 
         public void ExportAssetToComputerAccountEx(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, string emailNotificationText)
         {
-            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, true);
+            this.Export(sessionIdentifier, assetIdentifier, createDirectAccessLinks, recipients, emailNotificationType, true);
         }
 
         public ExportLinkInfo[] GetExportLinksInfo(string sessionIdentifier, string assetIdentifier)
@@ -290,8 +291,10 @@ namespace PublishingServer
         }
 
         // Each recipient gets one export link to the asset; with an account, he finds the asset
-        // in his root as Imported, unless he banned the sender. Both become each other's buddies.
-        private void Export(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, bool toComputerAccount)
+        // in his root as Imported, unless he banned the sender: then the share is refused and
+        // counted, and what he imported of it before stays. Both become each other's buddies; the
+        // sender gets a copy of the mail where he asks for one.
+        private void Export(string sessionIdentifier, string assetIdentifier, bool createDirectAccessLinks, ExportTarget[] recipients, EmailNotificationType emailNotificationType, bool toComputerAccount)
         {
             Account account = this.SignedOn(sessionIdentifier);
             Asset asset = this.Shareable(sessionIdentifier, assetIdentifier);
@@ -304,10 +307,20 @@ namespace PublishingServer
                 {
                     throw new ServiceFault("This item is already shared with " + emailAddress + ".");
                 }
+                Ban ban = this.Store.Bans.Find(b => Same(b.Owner, emailAddress) && Same(b.EmailAddress, account.EmailAddress));
+                if (ban != null)
+                {
+                    ban.TotalRejectedExportsCount++;
+                    ban.LastRejectedExportDateUtc = now;
+                }
                 if (link == null)
                 {
                     link = new ExportLink { Identifier = Guid.NewGuid().ToString(), AssetIdentifier = asset.Identifier, Sender = account.EmailAddress, EmailAddress = emailAddress };
                     this.Store.ExportLinks.Add(link);
+                }
+                else if (ban != null)
+                {
+                    continue;
                 }
                 Account to = this.FindAccount(emailAddress);
                 link.FirstName = recipient.FirstName;
@@ -320,12 +333,9 @@ namespace PublishingServer
                 link.CreationDateUtc = now;
                 link.Detached = false;
                 link.DirectAccessLink = createDirectAccessLinks ? this.baseUrl + "/links/" + link.Identifier : null;
-                Ban ban = this.Store.Bans.Find(b => Same(b.Owner, emailAddress) && Same(b.EmailAddress, account.EmailAddress));
                 link.Rejected = ban != null;
                 if (ban != null)
                 {
-                    ban.TotalRejectedExportsCount++;
-                    ban.LastRejectedExportDateUtc = now;
                     continue;
                 }
                 Buddy exported = this.BuddyOf(account.EmailAddress, emailAddress, recipient.FirstName, link.LastName, recipient.Culture, now);
@@ -334,7 +344,12 @@ namespace PublishingServer
                 Buddy imported = this.BuddyOf(emailAddress, account.EmailAddress, account.FirstName, account.LastName, account.Culture, now);
                 imported.TotalImportsCount++;
                 imported.LastImportDateUtc = now;
-                this.Mail(emailAddress, string.Format("{0} {1} shared \"{2}\" with you. {3}{4}", account.FirstName, account.LastName, asset.Name, link.ShortNote, link.DirectAccessLink));
+                string mail = string.Format("{0} {1} shared \"{2}\" with you. {3}{5}{4}", account.FirstName, account.LastName, asset.Name, link.ShortNote, link.DirectAccessLink, Environment.NewLine);
+                this.Mail(emailAddress, mail);
+                if (emailNotificationType == EmailNotificationType.CopyToSender)
+                {
+                    this.Mail(account.EmailAddress, mail);
+                }
             }
         }
 
@@ -375,7 +390,8 @@ namespace PublishingServer
 
         private static void SetFile(Asset asset, string mediaType, DateTime creationDateUtc, DateTime lastModificationDateUtc, long fileSize, string hash, string moniker)
         {
-            asset.MediaType = mediaType;
+            asset.FileKey = mediaType;
+            asset.MediaType = MimeMapping.GetMimeMapping(ContentPath(mediaType));
             asset.FileCreationDateUtc = creationDateUtc;
             asset.FileLastModificationDateUtc = lastModificationDateUtc;
             asset.FileSize = fileSize;

@@ -27,7 +27,8 @@ namespace dradeLio.Tests
         }
 
         // Job 17: the folder is shared with two recipients once the second address is mended;
-        // the tile's folder then holds both export links.
+        // the tile's folder then holds both export links. The sender asked for a copy of the
+        // mail, whose note stands apart from the link.
         [Fact]
         public void AFolderIsSharedWithTwoRecipients()
         {
@@ -37,7 +38,8 @@ namespace dradeLio.Tests
             bool sendableWithMalformedAddress = true;
             DialogTests.Answer(typeof(ExportFolderForm), form =>
             {
-                Type(form, "firstName1TextBox", "Hal", "recipient1TextBox", "hal@example.com", "firstName2TextBox", "Ivy", "recipient2TextBox", "ivy@");
+                Type(form, "firstName1TextBox", "Hal", "recipient1TextBox", "hal@example.com", "firstName2TextBox", "Ivy", "recipient2TextBox", "ivy@", "shortNoteTextBox", "For you");
+                ((CheckBox)form.Controls.Find("sendYourselfACopyCheckBox", true)[0]).Checked = true;
                 sendableWithMalformedAddress = form.Controls["sendButton"].Enabled;
                 Type(form, "recipient2TextBox", "ivy@example.com");
                 DialogTests.Click(form, "sendButton");
@@ -46,6 +48,8 @@ namespace dradeLio.Tests
             Assert.False(sendableWithMalformedAddress);
             Assert.Equal(new[] { "hal@example.com", "ivy@example.com" },
                 e.Row.GetFolderAssetExportLinksRows()[0].GetFolderAssetExportLinkRows().Select(link => link.EmailAddress).OrderBy(a => a));
+            Assert.Contains("To: " + Me() + Environment.NewLine + "Gil Tester shared \"Trip\" with you. For you" + Environment.NewLine + "http",
+                File.ReadAllText(Path.Combine(this.server.StateFolder, "Outbox.txt")));
         }
 
         // Job 17, to this computer's viewer: the folder is marked as a B-Viewer album; sharing it so
@@ -119,28 +123,41 @@ namespace dradeLio.Tests
         public void TheViewerSavesTheRatingItsStarsShow()
         {
             AssetsPanel panel = SignOnWithFolder("Mia", "Walk", Color.Red);
+            Share("Nat", Me(), "Gift", true, Color.Blue);
             using (Form host = Host(panel, "pictureViewerPanel"))
             {
                 MainFormTests.Invoke(panel, "OnOpenPictureFileAssetButtonClicked", PictureArgs(panel, "Red"));
                 Control viewer = host.Controls["pictureViewerPanel"];
                 ((RatingControls.StarRatingControl)viewer.Controls.Find("starRatingControl", true)[0]).SelectedStar = 4;
                 DialogTests.Click(viewer, "applyChangesButton");
+                Assert.Equal("Excellent", Listing(panel.CurrentAssets.PictureFileAsset[0].ParentAsset).PictureFileAsset[0].Rating);
+                // A picture inside a share opens without the editing pane.
+                panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
+                panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+                MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, "Gift"));
+                MainFormTests.Invoke(panel, "OnOpenPictureFileAssetButtonClicked", PictureArgs(panel, "Blue"));
+                Assert.True(CollectionJobsTests.Field<SplitContainer>(viewer, "splitContainer1").Panel2Collapsed);
             }
-            Assert.Equal("Excellent", Listing(panel.CurrentAssets.PictureFileAsset[0].ParentAsset).PictureFileAsset[0].Rating);
         }
 
         // Job 23: an own picture is deleted (it leaves the list and the assets the viewer browses),
-        // an imported folder is detached from its menu and an own folder deleted.
+        // an imported folder is detached from its menu (a picture inside it offers no remove) and
+        // an own folder deleted.
         [Fact]
         public void OwnItemsAreDeletedAndImportedOnesDetached()
         {
             AssetsPanel panel = SignOnWithFolder("Ned", "Walk", Color.Red);
-            Share("Ona", Me(), "Party");
+            Share("Ona", Me(), "Party", true, Color.Blue);
             MainFormTests.Invoke(panel, "OnDestroyPictureFileAssetButtonClicked", PictureArgs(panel, "Red"));
             Assert.Equal(0, panel.CurrentAssets.PictureFileAsset.Count);
             Assert.False(panel.albumsListView.Items.Cast<ListViewItem>().Any(item => item.Tag is PictureFileAssetTile));
             panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, "Party"));
+            MainFormTests.Invoke(panel, "OnPictureFileAssetButtonClicked", PictureArgs(panel, "Blue"));
+            Assert.IsType<UserControls.ImportedPictureFileAssetPopup>(((Controls.PopupMenuForm)Menu()).UserControl);
+            Assert.False(Menu().Controls.Find("removeButton", true)[0].Enabled);
+            panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Party"));
             Form menu = Menu();
             Assert.True(menu.Controls.Find("removeButton", true)[0].Enabled);
@@ -170,36 +187,43 @@ namespace dradeLio.Tests
             Assert.True(CoverColor(folder).B > 200);
         }
 
-        // Jobs 25 and 27: the buddies list shows who shared with the account; one buddy is blocked
-        // from the list, the sender of an imported folder from its menu; both are then listed as
-        // blocked senders.
+        // Jobs 25 and 27: the buddies list shows who shared with the account and with whom it
+        // shared; one buddy without an account is blocked from the list, the sender of an imported
+        // folder from its menu; both are then listed as blocked senders. The folder blocked stays
+        // when its sender shares it again.
         [Fact]
         public void SendersAreBlockedFromTheBuddiesListAndFromAnImportedFolder()
         {
             AssetsPanel panel = SignOnWithFolder("Quy", "Walk");
-            Share("Rob", Me(), "Boat");
+            Action shareBoatAgain = Share("Rob", Me(), "Boat");
             Share("Sue", Me(), "Farm");
+            Program.PublishingServices.ExportAssetEx(Program.SessionIdentifier, FolderArgs(panel, "Walk").Row.UniqueIdentifier, false,
+                new[] { new ExportTarget { FirstName = "Tia", EmailAddress = "tia@example.com", Culture = "en-US" } }, EmailNotificationType.Default, "");
             panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
             List<string> captions = new List<string>();
             AcknowledgeNextMessageBox(captions);
             MainFormTests.Invoke(panel, "OnBlockSenderButtonClicked", FolderArgs(panel, "Boat"));
+            shareBoatAgain();
+            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            Assert.NotNull(Item<FolderAssetTile>(panel, "Boat"));
             using (Form host = Host(panel, "buddiesPanel", "bannedUsersPanel"))
             {
                 Control buddies = host.Controls["buddiesPanel"];
                 buddies.Visible = true;
                 ListView list = (ListView)buddies.Controls.Find("buddiesListView", true)[0];
-                QuikLodrTests.PumpUntil(() => list.Items.Count == 2);
-                list.Items.Cast<ListViewItem>().Single(item => item.Text == "Sue").Selected = true;
+                QuikLodrTests.PumpUntil(() => list.Items.Count == 3);
+                list.Items.Cast<ListViewItem>().Single(item => item.Text == "Tia").Selected = true;
                 list.ContextMenuStrip.Items["sendEmailToolStripMenuItem"].PerformClick();
                 AcknowledgeNextMessageBox(captions);
                 list.ContextMenuStrip.Items["blockSenderToolStripMenuItem"].PerformClick();
                 DialogTests.Click(buddies, "purgeButton");
-                QuikLodrTests.PumpUntil(() => list.Items.Count == 2);
+                QuikLodrTests.PumpUntil(() => list.Items.Count == 3);
                 DialogTests.Click(buddies, "showBlockedSendersButton");
                 ListView blocked = (ListView)host.Controls.Find("bannedUsersListView", true)[0];
-                QuikLodrTests.PumpUntil(() => blocked.Items.Count == 2);
+                QuikLodrTests.PumpUntil(() => blocked.Items.Count == 2 && blocked.SelectedItems.Count == 1);
             }
             Assert.Equal(2, captions.Count);
+            Assert.Equal(1, Program.PublishingServices.GetBannedUsersAsTypedDataSet(Program.SessionIdentifier).BannedUser.Cast<BannedUsers.BannedUserRow>().Sum(ban => ban.TotalRejectedExportsCount));
         }
 
         // Job 26: of the blocked senders one is unblocked, then all; none is left to unblock.
@@ -236,6 +260,16 @@ namespace dradeLio.Tests
         {
             AssetsPanel panel = this.main.SignOn(firstName);
             string folder = Program.PublishingServices.InsertFolderAsset(Program.SessionIdentifier, null, folderName, "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            this.InsertPictures(Program.PublishingServices, Program.SessionIdentifier, folder, colours);
+            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
+            if (colours.Length > 0)
+                MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, folderName));
+            return panel;
+        }
+
+        // A picture of each colour (64 x 48) uploaded into the folder.
+        private void InsertPictures(PublishingServices services, string session, string folder, Color[] colours)
+        {
             foreach (Color colour in colours)
             {
                 string file = Path.Combine(this.server.StateFolder, Guid.NewGuid().ToString("N") + ".jpg");
@@ -245,13 +279,9 @@ namespace dradeLio.Tests
                     graphics.Clear(colour);
                     bitmap.Save(file, ImageFormat.Jpeg);
                 }
-                Program.PublishingServices.InsertPictureFileAsset(Program.SessionIdentifier, folder, colour.Name, "", new Uri(file).AbsoluteUri, Rating.Good, DateTime.UtcNow,
+                services.InsertPictureFileAsset(session, folder, colour.Name, "", new Uri(file).AbsoluteUri, Rating.Good, DateTime.UtcNow,
                     DateTime.UtcNow, new FileInfo(file).Length, "", "", 3u, 64, 48, dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateNoneFlipNone, DateTime.UtcNow, 0);
             }
-            panel.refreshButtonPictureBox_Click(null, EventArgs.Empty);
-            if (colours.Length > 0)
-                MainFormTests.Invoke(panel, "OnOpenFolderButtonClicked", FolderArgs(panel, folderName));
-            return panel;
         }
 
         // The arguments the panel hands on for the tile of that name, as its menu button does.
@@ -325,18 +355,22 @@ namespace dradeLio.Tests
             return Program.PublishingServices.GetAccountInfoAsTypedDataSet(Program.SessionIdentifier, false).AccountInfo[0].EmailAddress;
         }
 
-        // A new account shares a new folder with that address.
-        private void Share(string firstName, string recipient, string folderName, bool allowForwarding = true)
+        // A new account shares a new folder, holding a picture of each colour, with that address;
+        // the answer shares it again.
+        private Action Share(string firstName, string recipient, string folderName, bool allowForwarding = true, params Color[] colours)
         {
             string emailAddress;
             string session = this.server.SignOnNewAccount(firstName, out emailAddress);
             PublishingServices services = this.server.NewProxy();
             string folder = services.InsertFolderAsset(session, null, folderName, "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            this.InsertPictures(services, session, folder, colours);
             ExportTarget target = new ExportTarget();
             target.FirstName = "Me";
             target.EmailAddress = recipient;
             target.AllowForwarding = allowForwarding;
-            services.ExportAssetEx(session, folder, false, new ExportTarget[] { target }, EmailNotificationType.Default, "");
+            Action share = () => services.ExportAssetEx(session, folder, false, new ExportTarget[] { target }, EmailNotificationType.Default, "");
+            share();
+            return share;
         }
 
         // The colour in the middle of the cover the dirty list hands the folder's tile.
