@@ -92,7 +92,9 @@ namespace dradeLio.Tests
             }
             finally
             {
+                // Manage account saved the settings: the next run starts without this account too.
                 Settings.Default.RememberSignOn = false;
+                Settings.Default.Save();
             }
             string session = Program.SessionIdentifier;
             ExitAsMainDoes();
