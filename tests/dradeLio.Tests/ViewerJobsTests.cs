@@ -244,8 +244,8 @@ namespace dradeLio.Tests
             });
         }
 
-        // Pumps messages until a viewer worker thread's dialog of that type shows and is ready,
-        // then closes it on its own thread.
+        // Pumps messages until a worker thread's dialog of that type (the viewer's, the download's)
+        // shows and is ready, then closes it on its own thread.
         internal static void CloseWhenShown(Type type, Func<Form, bool> ready)
         {
             for (DateTime deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(10))
