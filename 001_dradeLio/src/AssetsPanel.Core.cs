@@ -364,8 +364,10 @@ namespace dradeLio
 
 		private void albumsListViewContextMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// Only a selected item, not the add-content tile, can be removed.
-			e.Cancel = albumsListView.SelectedItems.Count == 0 || albumsListView.SelectedItems[0].Tag is AddContentPseudoTile;
+			// Only a selected item, not the add-content tile nor an item inside a share (an imported
+			// one with a parent asset, as the item popups rule), can be removed.
+			Tile tile = albumsListView.SelectedItems.Count == 0 ? null : (Tile)albumsListView.SelectedItems[0].Tag;
+			e.Cancel = tile == null || tile is AddContentPseudoTile || (tile.IsImportedAsset && !tile.DataRow.IsNull("ParentAsset"));
 		}
 
 		/// <summary>

@@ -64,6 +64,11 @@ namespace PublishingServer
                     "RotateFlipType", child.RotateFlipType, "DatePictureTakenUtc", child.DatePictureTakenUtc, "PrintsCounter", child.PrintsCounter,
                     "WallpapersCounter", child.WallpapersCounter);
                 this.SetCommonColumns(row, child);
+                if (child.Parent != parent.Identifier)
+                {
+                    // A shared item lies at the top of its recipient's collection.
+                    row["ParentAsset"] = DBNull.Value;
+                }
 
                 DataRow renditions = AddRow(assets.Tables[prefix + "Renditions"], row);
                 foreach (string name in this.RenditionNames(child))

@@ -90,6 +90,7 @@ namespace dradeLio.Tests
             MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Farm"));
             Assert.False(Menu().Controls.Find("exportButton", true)[0].Enabled);
             MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Boat"));
+            Assert.True(Menu().Controls.Find("exportButton", true)[0].Enabled);
             DialogTests.Answer(typeof(ExportFolderForm), form =>
             {
                 Type(form, "firstName1TextBox", "Abe", "recipient1TextBox", recipient);
@@ -141,8 +142,8 @@ namespace dradeLio.Tests
         }
 
         // Job 23: an own picture is deleted (it leaves the list and the assets the viewer browses),
-        // an imported folder is detached from its menu (a picture inside it offers no remove) and
-        // an own folder deleted.
+        // an imported folder is detached from its menu (a picture inside it offers no remove, from
+        // its menu nor from the list's) and an own folder deleted.
         [Fact]
         public void OwnItemsAreDeletedAndImportedOnesDetached()
         {
@@ -157,6 +158,10 @@ namespace dradeLio.Tests
             MainFormTests.Invoke(panel, "OnPictureFileAssetButtonClicked", PictureArgs(panel, "Blue"));
             Assert.IsType<UserControls.ImportedPictureFileAssetPopup>(((Controls.PopupMenuForm)Menu()).UserControl);
             Assert.False(Menu().Controls.Find("removeButton", true)[0].Enabled);
+            Item<PictureFileAssetTile>(panel, "Blue").Selected = true;
+            System.ComponentModel.CancelEventArgs opening = new System.ComponentModel.CancelEventArgs();
+            MainFormTests.Invoke(panel, "albumsListViewContextMenu_Opening", opening);
+            Assert.True(opening.Cancel);
             panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             MainFormTests.Invoke(panel, "OnFolderAssetButtonClicked", FolderArgs(panel, "Party"));
             Form menu = Menu();
@@ -355,14 +360,15 @@ namespace dradeLio.Tests
             return Program.PublishingServices.GetAccountInfoAsTypedDataSet(Program.SessionIdentifier, false).AccountInfo[0].EmailAddress;
         }
 
-        // A new account shares a new folder, holding a picture of each colour, with that address;
-        // the answer shares it again.
+        // A new account shares a new folder below the top of its collection, holding a picture of
+        // each colour, with that address; the answer shares it again.
         private Action Share(string firstName, string recipient, string folderName, bool allowForwarding = true, params Color[] colours)
         {
             string emailAddress;
             string session = this.server.SignOnNewAccount(firstName, out emailAddress);
             PublishingServices services = this.server.NewProxy();
-            string folder = services.InsertFolderAsset(session, null, folderName, "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            string top = services.InsertFolderAsset(session, null, "Albums", "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
+            string folder = services.InsertFolderAsset(session, top, folderName, "", Rating.Good, ThumbnailOptions.FirstPicture, 3u, 0);
             this.InsertPictures(services, session, folder, colours);
             ExportTarget target = new ExportTarget();
             target.FirstName = "Me";
