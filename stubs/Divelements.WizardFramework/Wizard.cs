@@ -84,8 +84,12 @@ namespace Divelements.WizardFramework
                         control.Visible = control == value;
                     }
                 }
-                this.banner.Visible = !(value is IntroductionPage || value is FinishPage);
+                bool outer = value is IntroductionPage || value is FinishPage;
+                this.banner.Visible = !outer;
                 this.banner.Invalidate();
+                // An introduction or finish page stands beside the margin, below its title.
+                this.Padding = outer ? new Padding((this.marginImage == null ? 0 : this.marginImage.Width) + 12, 26, 0, 0) : Padding.Empty;
+                this.Invalidate();
                 this.UpdateButtons();
                 value.OnAfterDisplay();
             }
@@ -158,6 +162,40 @@ namespace Divelements.WizardFramework
             Form form = this.FindForm();
             form.DialogResult = result;
             form.Close();
+        }
+
+        // What the banner, the buttons and the pages are docked in, inside the Padding.
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle area = base.DisplayRectangle;
+                return new Rectangle(area.Left + this.Padding.Left, area.Top + this.Padding.Top, area.Width - this.Padding.Horizontal, area.Height - this.Padding.Vertical);
+            }
+        }
+
+        // Beside an introduction or finish page: the margin image down the left and the page's Text
+        // as its title above it, on the page's colour.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (this.selectedPage == null || this.Padding.Top == 0)
+            {
+                return;
+            }
+            int height = this.Height - this.buttonBar.Height;
+            using (Brush brush = new SolidBrush(this.selectedPage.BackColor))
+            {
+                e.Graphics.FillRectangle(brush, 0, 0, this.Width, height);
+            }
+            if (this.marginImage != null)
+            {
+                e.Graphics.DrawImage(this.marginImage, 0, 0, this.marginImage.Width, height);
+            }
+            using (Font font = new Font(this.Font.FontFamily, 11, FontStyle.Bold))
+            {
+                TextRenderer.DrawText(e.Graphics, this.selectedPage.Text, font, new Point(this.Padding.Left, 4), this.ForeColor);
+            }
         }
 
         private void banner_Paint(object sender, PaintEventArgs e)
@@ -233,16 +271,6 @@ namespace Divelements.WizardFramework
             if (this.AfterDisplay != null)
             {
                 this.AfterDisplay(this, EventArgs.Empty);
-            }
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            Wizard wizard = this.Parent as Wizard;
-            if ((this is IntroductionPage || this is FinishPage) && wizard != null && wizard.MarginImage != null)
-            {
-                e.Graphics.DrawImage(wizard.MarginImage, 0, 0, wizard.MarginImage.Width, this.Height);
             }
         }
 
