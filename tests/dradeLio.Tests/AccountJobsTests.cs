@@ -178,6 +178,7 @@ namespace dradeLio.Tests
                 Directory.Delete(updates, true);
             }
             Directory.CreateDirectory(updates);
+            File.Delete(setupFile);
             Settings.Default["UpdateURL"] = new Uri(new Uri(this.server.ServiceUrl), "/Updates/latest.xml").ToString();
             Form form = new Form();
             AccountInfoPanel account = new AccountInfoPanel();

@@ -26,6 +26,8 @@ namespace dradeLio.Tests
             this.server = new Server(port, this.StateFolder);
             this.server.Start();
             this.ServiceUrl = this.server.BaseUrl + "/talveNix/PublishingServices.asmx";
+            // A run that ended midway may have left an account remembered: the start shows the wizard.
+            dradeLio.Properties.Settings.Default.RememberSignOn = false;
         }
 
         // The proxy as MainForm sets it up before signing on.
