@@ -1694,6 +1694,8 @@ namespace dradeLio
             finally
             {
                 RestoreCursor();
+                // As in the order worker: the message boxes leave their synchronization context here.
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             }
         }
 

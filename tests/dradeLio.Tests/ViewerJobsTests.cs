@@ -119,18 +119,32 @@ namespace dradeLio.Tests
             Assert.All(listed, item => Assert.Matches(@"^\w+ \S", item));
         }
 
-        // Job 33: the picture's image is replaced by the file picked (run as the Replace button's
-        // worker runs it, here on the test's thread: Mono's file dialog cannot be answered).
+        // Job 33: the picture's image is replaced by the file picked (the Replace button's worker,
+        // started on a pool thread as the button starts it: Mono's file dialog cannot be answered);
+        // the next picture then loads at once, as the worker leaves its message box's
+        // synchronization context on that thread no more (web requests waited on it there).
         [Fact]
         public void ReplaceImageSendsTheNewFile()
         {
-            PictureViewerPanel viewer = this.View(this.SignOnWithPictures("Rita", 1), 0);
+            PictureViewerPanel viewer = this.View(this.SignOnWithPictures("Rita", 2), 0);
             Type viewerType = typeof(PictureViewerPanel);
             object bucket = Activator.CreateInstance(viewerType.GetNestedType("ReplaceImageBucket", BindingFlags.NonPublic), viewer.Row, this.main.Picture("tall.jpg", 30, 40));
-            viewerType.GetField("replaceImageTimer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new System.Threading.Timer(delegate { }));
-            Answer(MessageBoxForm, "OK");
-            viewerType.GetMethod("ReplaceImageWorker", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new[] { bucket });
+            MethodInfo worker = viewerType.GetMethod("ReplaceImageWorker", BindingFlags.NonPublic | BindingFlags.Instance);
+            SynchronizationContext[] left = null;
+            viewerType.GetField("replaceImageTimer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new System.Threading.Timer(state =>
+            {
+                worker.Invoke(viewer, new[] { state });
+                left = new[] { SynchronizationContext.Current };
+            }, bucket, 100, Timeout.Infinite));
+            CloseWhenShown(MessageBoxForm, form => true);
+            for (DateTime deadline = DateTime.UtcNow.AddSeconds(10); left == null && DateTime.UtcNow < deadline; Thread.Sleep(10))
+                Application.DoEvents();
+            Assert.Null(left[0]);
             Assert.Equal(40, Renditions().Single(rendition => rendition.Name == "Archive").Height);
+            DateTime start = DateTime.UtcNow;
+            MainFormTests.Invoke(viewer, "nextButton_Click", EventArgs.Empty);
+            Assert.True(DateTime.UtcNow - start < TimeSpan.FromSeconds(10));
+            Assert.NotNull(CollectionJobsTests.Field<Image>(viewer, "currentImage"));
         }
 
         // Job 34: the preferences tab's choices are kept in the account's store once the tab is
