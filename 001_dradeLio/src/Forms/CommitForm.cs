@@ -459,6 +459,12 @@ namespace dradeLio.Forms
                     this.pendingCalls++;
                 }
 
+                // The entry is recorded before submission; null marks it as in flight, and
+                // children of this entry will wait on this slot. Completion handlers later
+                // overwrite this null with the service result or "DEAD", keyed by the Oid passed
+                // as user state.
+                this.workHashtable.Add(tempPictureFileEntry.Oid, null);
+
                 // Submit call
                 Program.PublishingServices.InsertPictureFileAssetAsync(
                     Program.SessionIdentifier,
@@ -481,17 +487,9 @@ namespace dradeLio.Forms
                     tempPictureFileEntry.Oid);
             }
 
-            // The entry is recorded only after submission; null marks it as in flight, and
-            // children of this entry will wait on this slot.
             if (dead)
             {
                 this.workHashtable.Add(tempPictureFileEntry.Oid, "DEAD");
-            }
-            else
-            {
-                // Completion handlers later overwrite this null with the service result or "DEAD",
-                // keyed by the Oid passed as user state.
-                this.workHashtable.Add(tempPictureFileEntry.Oid, null);
             }
        }
 
@@ -561,6 +559,8 @@ namespace dradeLio.Forms
                         this.pendingCalls++;
                     }
 
+                    this.workHashtable.Add(tempFileEntry.Oid, null);
+
                     // Submit call
                     Program.PublishingServices.InsertFileAssetAsync(
                         Program.SessionIdentifier,
@@ -582,10 +582,6 @@ namespace dradeLio.Forms
                 if (dead)
                 {
                     this.workHashtable.Add(tempFileEntry.Oid, "DEAD");
-                }
-                else
-                {
-                    this.workHashtable.Add(tempFileEntry.Oid, null);
                 }
             }
         }
@@ -645,6 +641,8 @@ namespace dradeLio.Forms
                         this.pendingCalls++;
                     }
 
+                    this.workHashtable.Add(tempFolderEntry.Oid, null);
+
                     // Submit call
                     Program.PublishingServices.InsertFolderAssetAsync(Program.SessionIdentifier,
                         parentAssetTag,
@@ -660,10 +658,6 @@ namespace dradeLio.Forms
                 if (dead)
                 {
                     this.workHashtable.Add(tempFolderEntry.Oid, "DEAD");
-                }
-                else
-                {
-                    this.workHashtable.Add(tempFolderEntry.Oid, null);
                 }
             }
         }
