@@ -265,8 +265,13 @@ namespace dradeLio
 					// A clone is inserted before the original is removed, because a ListViewItem
 					// can belong to only one list at a time.
 					ListViewItem newItem = (ListViewItem)selectedItemsArray[i].Clone();
+					bool originalBeforeInsert = selectedItemsArray[i].Index < insertAt;
 					albumsListView.Items.Insert(insertAt++, newItem);
 					albumsListView.Items.Remove(selectedItemsArray[i]);
+					if(originalBeforeInsert)
+					{
+						insertAt--;
+					}
 				}
 				// After Sort, RenumTempItems reads the final order of the list and stores it as
 				// rank.

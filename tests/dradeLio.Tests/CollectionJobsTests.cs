@@ -176,29 +176,34 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "down Rotate180FlipNone", "left Rotate90FlipNone" }, pictures.PictureFileAsset.Rows.Cast<Assets.PictureFileAssetRow>().Select(p => p.Name + " " + p.RotateFlipType));
         }
 
-        // Job 16: a pending picture dragged before the others keeps its place; renamed, it shows
-        // its new name; deleted after the confirmation, it leaves the list and the store.
+        // Job 16: a pending picture dragged before the others keeps its place, and so do two
+        // dragged together past another; renamed, it shows its new name; deleted after the
+        // confirmation, it leaves the list and the store.
         [Fact]
         public void PendingPicturesAreReorderedRenamedAndDeleted()
         {
             AssetsPanel panel = this.main.SignOn("Ada");
             int folder = TempDataStore.CreateFolderAsset(0, "Draft", "", Rating.Unrated, ThumbnailOptions.FirstPicture, 3u, true, true);
             TempFolderEntry draft = MainFormTests.Tile<TempFolderAssetTile>(panel).TempFolderEntry;
-            foreach (string name in new[] { "a", "b", "c" })
+            foreach (string name in new[] { "a", "b", "c", "d" })
                 this.PendingPicture(folder, name, 0);
             AssetsPanel.TempFolderAssetButtonClickedEventArgs open = new AssetsPanel.TempFolderAssetButtonClickedEventArgs(draft, Rectangle.Empty, null, 1, 0, Rectangle.Empty);
             MainFormTests.Invoke(panel, "OnOpenTempFolderButtonClicked", open);
             Select(panel, "c");
             panel.albumsListView.InsertionMark.Index = 1;
             MainFormTests.Invoke(panel, "albumsListView_DragDrop", panel.albumsListView, new DragEventArgs(new DataObject(panel.albumsListView.SelectedItems), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+            Select(panel, "a", "c");
+            panel.albumsListView.InsertionMark.Index = 3;
+            panel.albumsListView.InsertionMark.AppearsAfterItem = true;
+            MainFormTests.Invoke(panel, "albumsListView_DragDrop", panel.albumsListView, new DragEventArgs(new DataObject(panel.albumsListView.SelectedItems), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
             DialogTests.Answer(typeof(UpdateAssetForm), form => { Find<TextBox>(form, "nameTextBox").Text = "Bee"; DialogTests.Click(form, "applyChangesButton"); });
             DialogTests.Click(Menu(panel, "b"), "changeNameAndDescriptionButton");
-            DialogTests.Click(Menu(panel, "a"), "removeButton");
+            DialogTests.Click(Menu(panel, "c"), "removeButton");
             DialogTests.Click(Field<PopupMenuForm>(panel, "popupMenuForm"), "yesButton");
             panel.backButtonPictureBox_Clicked(null, EventArgs.Empty);
             MainFormTests.Invoke(panel, "OnOpenTempFolderButtonClicked", open);
-            Assert.Equal(new[] { "c", "Bee" }, Names(panel));
-            Assert.Equal(2, TempDataStore.CountChildren(folder));
+            Assert.Equal(new[] { "Bee", "a", "d" }, Names(panel));
+            Assert.Equal(3, TempDataStore.CountChildren(folder));
         }
 
         // Job 9 offline: the local refresh at the root (after the viewer removed a picture) lists
@@ -261,10 +266,11 @@ namespace dradeLio.Tests
             return popup.UserControl;
         }
 
-        private static void Select(AssetsPanel panel, string name)
+        private static void Select(AssetsPanel panel, params string[] names)
         {
             panel.albumsListView.SelectedItems.Clear();
-            panel.albumsListView.Items.Cast<ListViewItem>().Single(item => !(item.Tag is AddContentPseudoTile) && ((Tile)item.Tag).Name == name).Selected = true;
+            foreach (ListViewItem item in panel.albumsListView.Items.Cast<ListViewItem>().Where(item => !(item.Tag is AddContentPseudoTile) && names.Contains(((Tile)item.Tag).Name)))
+                item.Selected = true;
         }
 
         private static IEnumerable<string> Names(AssetsPanel panel)
