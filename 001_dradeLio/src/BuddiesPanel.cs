@@ -485,15 +485,17 @@ namespace dradeLio
 			// detail label and disables the context menu items.
 			buddiesListView_SelectedIndexChanged(this, new EventArgs());
 
-			// When the panel is visible, SetDirty reloads at once. When it is hidden, it only
-			// clears initialized, so the reload waits until the panel is next shown.
-			if (Visible)
+			// When the panel is visible and loaded, SetDirty reloads at once. Otherwise it clears
+			// initialized and takes the first-load path, which loads now if the panel is shown
+			// and online, else when it is next shown.
+			if (Visible && initialized)
 			{
 				refreshButton_Click(this, new EventArgs());
 			}
 			else
 			{
 				initialized = false;
+				buddiesPanel_VisibleChanged(this, new EventArgs());
 			}
 		}
 		#endregion
@@ -710,7 +712,17 @@ namespace dradeLio
 
 			// This call is synchronous and blocks the UI thread. It finishes before the list is
 			// requested again, so the refreshed list reflects the purge.
-			Program.PublishingServices.PurgeInactiveBuddies(Program.SessionIdentifier, 30);
+			try
+			{
+				Program.PublishingServices.PurgeInactiveBuddies(Program.SessionIdentifier, 30);
+			}
+			catch
+			{
+				Cursor = Cursors.Default;
+				refreshButton.Enabled = true;
+				purgeButton.Enabled = true;
+				return;
+			}
 			// The existing rows are cleared only after the purge returns. The async reply then
 			// repopulates the list and re-enables the buttons.
 			buddiesListView.Items.Clear();
