@@ -135,9 +135,11 @@ namespace dradeLio
 
         private void createFolderWizardPage_BeforeMoveNext(object sender, CancelEventArgs e)
         {
-            // The rating is read from the stars even when the rating box is unchecked. The control
-            // is then disabled but keeps its selected star.
-            rating = Program.RatingFromStars(starRatingControl.SelectedStar);
+            // The rating is read from the stars only when the rating box is checked. An unchecked
+            // box gives Unrated, even though the disabled control keeps its selected star.
+            rating = ratingCheckBox.Checked
+                         ? Program.RatingFromStars(starRatingControl.SelectedStar)
+                         : Rating.Unrated;
         }
 
         private void firstPictureRadioButton_CheckedChanged(object sender, EventArgs e)
