@@ -112,9 +112,9 @@ namespace dradeLio
 						Assets.FileAssetRenditionsRow[] renditionsRows = this.dataRow.GetFileAssetRenditionsRows();
 						foreach(Assets.FileAssetRenditionsRow renditionsRow in renditionsRows)
 						{
-							// Builds "Name = 'Thumbnail' and Id = a or Id = b ..." over this
-							// file's renditions ids, first joined with "and", the rest with "or".
-							filter.AppendFormat(" {0} FileAssetRenditions_Id = {1}", head++ == 0 ? "and" : "or", renditionsRow.FileAssetRenditions_Id);
+							// Builds "Name = 'Thumbnail' and (Id = a or Id = b ...)" over this
+							// file's renditions ids, first joined with "and (", the rest with "or".
+							filter.AppendFormat(" {0}FileAssetRenditions_Id = {1}", head++ == 0 ? "and (" : "or ", renditionsRow.FileAssetRenditions_Id);
 						}
 
 						// Without any renditions rows a name-only filter would match other files'
@@ -123,7 +123,7 @@ namespace dradeLio
 						{
 							Assets.FileAssetRenditionDataTable renditionTable = this.assets.FileAssetRendition;
 
-							Assets.FileAssetRenditionRow[] renditionRows = (Assets.FileAssetRenditionRow[])renditionTable.Select(filter.ToString());
+							Assets.FileAssetRenditionRow[] renditionRows = (Assets.FileAssetRenditionRow[])renditionTable.Select(filter.ToString() + ")");
 							if(renditionRows!=null && renditionRows.Length>0)
 							{
 								this.thumbnailImageSource = renditionRows[0].Url;
@@ -171,14 +171,14 @@ namespace dradeLio
 						{
 							// Same filter building as ThumbnailImageSource, with the rendition
 							// name 'Preview'.
-							filter.AppendFormat(" {0} FileAssetRenditions_Id = {1}", head++ == 0 ? "and" : "or", renditionsRow.FileAssetRenditions_Id);
+							filter.AppendFormat(" {0}FileAssetRenditions_Id = {1}", head++ == 0 ? "and (" : "or ", renditionsRow.FileAssetRenditions_Id);
 						}
 
 						if(head>0)
 						{
 							Assets.FileAssetRenditionDataTable renditionTable = this.assets.FileAssetRendition;
 
-							Assets.FileAssetRenditionRow[] renditionRows = (Assets.FileAssetRenditionRow[])renditionTable.Select(filter.ToString());
+							Assets.FileAssetRenditionRow[] renditionRows = (Assets.FileAssetRenditionRow[])renditionTable.Select(filter.ToString() + ")");
 							if(renditionRows!=null && renditionRows.Length>0)
 							{
 								this.previewImageSource = renditionRows[0].Url;
@@ -261,8 +261,9 @@ namespace dradeLio
 		{
 			get
 			{
-				// No guard here: with no sender row indexing [0] throws out of the getter.
-				Assets.FileAssetSenderRow senderRow = this.dataRow.GetFileAssetSenderRows()[0];
+				// With no sender row a default date is returned.
+				Assets.FileAssetSenderRow[] senderRows = this.dataRow.GetFileAssetSenderRows();
+				Assets.FileAssetSenderRow senderRow = senderRows.Length > 0 ? senderRows[0] : null;
 				return senderRow != null ? senderRow.DateSentUtc : new DateTime();
 			}
 		}
