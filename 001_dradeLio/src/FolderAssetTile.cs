@@ -206,15 +206,15 @@ namespace dradeLio
 					//
 					try
 					{
-						// head counts appended ids; the first gets "and", the rest "or", e.g. ids
-						// 3 and 7 give "Name = 'Thumbnail' and FolderAssetRenditions_Id = 3 or
-						// FolderAssetRenditions_Id = 7".
+						// head counts appended ids; the first gets "and (", the rest "or", e.g. ids
+						// 3 and 7 give "Name = 'Thumbnail' and ( FolderAssetRenditions_Id = 3 or
+						// FolderAssetRenditions_Id = 7)".
 						int head = 0;
 						StringBuilder filter = new StringBuilder("Name = 'Thumbnail'");
 						Assets.FolderAssetRenditionsRow[] renditionsRows = this.dataRow.GetFolderAssetRenditionsRows();
 						foreach(Assets.FolderAssetRenditionsRow renditionsRow in renditionsRows)
 						{
-							filter.AppendFormat(" {0} FolderAssetRenditions_Id = {1}", head++ == 0 ? "and" : "or", renditionsRow.FolderAssetRenditions_Id);
+							filter.AppendFormat(" {0} FolderAssetRenditions_Id = {1}", head++ == 0 ? "and (" : "or", renditionsRow.FolderAssetRenditions_Id);
 						}
 
 						// With no renditions rows the filter would be name-only and match other
@@ -222,6 +222,7 @@ namespace dradeLio
 						if(head>0)
 						{
 							Assets.FolderAssetRenditionDataTable renditionTable = this.assets.FolderAssetRendition;
+							filter.Append(")");
 
 							// Only the first matching rendition's Url is used when several match.
 							Assets.FolderAssetRenditionRow[] renditionRows = (Assets.FolderAssetRenditionRow[])renditionTable.Select(filter.ToString());
@@ -272,12 +273,13 @@ namespace dradeLio
 						Assets.FolderAssetRenditionsRow[] renditionsRows = this.dataRow.GetFolderAssetRenditionsRows();
 						foreach(Assets.FolderAssetRenditionsRow renditionsRow in renditionsRows)
 						{
-							filter.AppendFormat(" {0} FolderAssetRenditions_Id = {1}", head++ == 0 ? "and" : "or", renditionsRow.FolderAssetRenditions_Id);
+							filter.AppendFormat(" {0} FolderAssetRenditions_Id = {1}", head++ == 0 ? "and (" : "or", renditionsRow.FolderAssetRenditions_Id);
 						}
 
 						if(head>0)
 						{
 							Assets.FolderAssetRenditionDataTable renditionTable = this.assets.FolderAssetRendition;
+							filter.Append(")");
 
 							Assets.FolderAssetRenditionRow[] renditionRows = (Assets.FolderAssetRenditionRow[])renditionTable.Select(filter.ToString());
 							if(renditionRows!=null && renditionRows.Length>0)
@@ -369,10 +371,9 @@ namespace dradeLio
 		{
 			get
 			{
-				// Unlike SenderName, this is not guarded: with no sender row indexing [0] throws
-				// out of the getter.
-				Assets.FolderAssetSenderRow senderRow = this.dataRow.GetFolderAssetSenderRows()[0];
-				// A null sender row yields DateTime's default value rather than an exception.
+				// With no sender row DateTime's default value is returned.
+				Assets.FolderAssetSenderRow[] senderRows = this.dataRow.GetFolderAssetSenderRows();
+				Assets.FolderAssetSenderRow senderRow = senderRows.Length > 0 ? senderRows[0] : null;
 				return senderRow != null ? senderRow.DateSentUtc : new DateTime();
 			}
 		}
