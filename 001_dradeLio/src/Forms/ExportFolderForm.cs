@@ -264,7 +264,7 @@ namespace dradeLio.Forms
             }
 
             // The service is called only when at least one target remains. The dialog still closes
-            // with OK either way.
+            // with OK either way, unless the email export call fails.
             if (parentIntersect > 0)
             {
                 // Send and Cancel are disabled and the wait cursor shown while the blocking
@@ -276,7 +276,19 @@ namespace dradeLio.Forms
                 // delivery goes to email or to the recipients' computer accounts.
                 if (!sendBViewerAlbumCheckbox.Checked)
                 {
-                    Program.PublishingServices.ExportAssetEx(Program.SessionIdentifier, folder.Row.UniqueIdentifier, createDirectAccessLinkCheckBox.CheckState == CheckState.Checked, targets, sendYourselfACopyCheckBox.CheckState == CheckState.Checked ? dradeLio.Proxies.com.talvenix.svc.EmailNotificationType.CopyToSender : dradeLio.Proxies.com.talvenix.svc.EmailNotificationType.Default, "");
+                    try
+                    {
+                        Program.PublishingServices.ExportAssetEx(Program.SessionIdentifier, folder.Row.UniqueIdentifier, createDirectAccessLinkCheckBox.CheckState == CheckState.Checked, targets, sendYourselfACopyCheckBox.CheckState == CheckState.Checked ? dradeLio.Proxies.com.talvenix.svc.EmailNotificationType.CopyToSender : dradeLio.Proxies.com.talvenix.svc.EmailNotificationType.Default, "");
+                    }
+                    catch (Exception ex)
+                    {
+                        Cursor = Cursors.Default;
+                        cancelButton.Enabled = true;
+                        sendButton.Enabled = true;
+                        System.Windows.Forms.MessageBox.Show(ex.Message, "Sharing Error",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 else //send to computer account
                 {
