@@ -225,14 +225,14 @@ namespace dradeLio.Forms
                 StringBuilder sb = new StringBuilder("Name = 'Preview'");
                 foreach (Assets.PictureFileAssetRenditionsRow renditionRow in renditionsRows)
                 {
-                    // Example: Name = 'Preview' and PictureFileAssetRenditions_Id = 1 or PictureFileAssetRenditions_Id = 2
-                    sb.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", renditionsCount == 0 ? "and" : "or" , renditionRow.PictureFileAssetRenditions_Id);
+                    // Example: Name = 'Preview' and (PictureFileAssetRenditions_Id = 1 or PictureFileAssetRenditions_Id = 2)
+                    sb.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", renditionsCount == 0 ? "and (" : "or" , renditionRow.PictureFileAssetRenditions_Id);
                     renditionsCount++;
                 }
                     Assets.PictureFileAssetRenditionRow[] assetRows;
                 if (renditionsCount > 0)
                 {
-                    assetRows = (Assets.PictureFileAssetRenditionRow[])assets.PictureFileAssetRendition.Select(sb.ToString());
+                    assetRows = (Assets.PictureFileAssetRenditionRow[])assets.PictureFileAssetRendition.Select(sb.ToString() + ")");
                     if (assetRows != null && assetRows.Length > 0)
                     {
                         uri = assetRows[0].Url;
@@ -300,6 +300,8 @@ namespace dradeLio.Forms
                             httpReq.Pipelined = true;
                             httpReq.UserAgent = dradeLio.Properties.Resources.UserAgent;
                             httpReq.ConnectionGroupName = "WebImageLoader";
+                            try
+                            {
                             using (System.Net.WebResponse httpRes = httpReq.GetResponse())
                             {
                                 using (System.IO.Stream direct = httpRes.GetResponseStream())
@@ -317,6 +319,10 @@ namespace dradeLio.Forms
                                         result = bitmapFromDirect;
                                     }
                                 }
+                            }
+                            }
+                            catch
+                            {
                             }
                         }
                     }
@@ -396,6 +402,8 @@ namespace dradeLio.Forms
                     image.Height,
                     GraphicsUnit.Pixel
                     );
+                graphics3.Dispose();
+                image.Dispose();
                 // Each EXIF orientation from 1 to 8 maps to the RotateFlip that makes the picture
                 // upright, with the user's extra rotation added on top; any other value leaves the
                 // image unchanged.
