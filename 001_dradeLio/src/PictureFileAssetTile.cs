@@ -113,16 +113,17 @@ namespace dradeLio
 						Assets.PictureFileAssetRenditionsRow[] renditionsRows = this.dataRow.GetPictureFileAssetRenditionsRows();
 						foreach(Assets.PictureFileAssetRenditionsRow renditionsRow in renditionsRows)
 						{
-							// Builds "Name = 'Thumbnail' and Id = a or Id = b ..." over this
-							// picture's renditions ids, first joined with "and", the rest with
-							// "or".
-							filter.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", head++ == 0 ? "and" : "or", renditionsRow.PictureFileAssetRenditions_Id);
+							// Builds "Name = 'Thumbnail' and (Id = a or Id = b ...)" over this
+							// picture's renditions ids, first joined with "and (", the rest with
+							// "or"; the parenthesis is closed below.
+							filter.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", head++ == 0 ? "and (" : "or", renditionsRow.PictureFileAssetRenditions_Id);
 						}
 
 						// Without any renditions rows a name-only filter would match other
 						// pictures' thumbnails, so the lookup is skipped.
 						if(head>0)
 						{
+							filter.Append(")");
 							Assets.PictureFileAssetRenditionDataTable renditionTable = this.assets.PictureFileAssetRendition;
 
 							Assets.PictureFileAssetRenditionRow[] renditionRows = (Assets.PictureFileAssetRenditionRow[])renditionTable.Select(filter.ToString());
@@ -173,11 +174,12 @@ namespace dradeLio
 						{
 							// Same filter building as ThumbnailImageSource, with the rendition
 							// name 'Preview'.
-							filter.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", head++ == 0 ? "and" : "or", renditionsRow.PictureFileAssetRenditions_Id);
+							filter.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", head++ == 0 ? "and (" : "or", renditionsRow.PictureFileAssetRenditions_Id);
 						}
 
 						if(head>0)
 						{
+							filter.Append(")");
 							Assets.PictureFileAssetRenditionDataTable renditionTable = this.assets.PictureFileAssetRendition;
 
 							Assets.PictureFileAssetRenditionRow[] renditionRows = (Assets.PictureFileAssetRenditionRow[])renditionTable.Select(filter.ToString());
@@ -262,8 +264,9 @@ namespace dradeLio
 		{
 			get
 			{
-				// No guard here: with no sender row indexing [0] throws out of the getter.
-				Assets.PictureFileAssetSenderRow senderRow = this.dataRow.GetPictureFileAssetSenderRows()[0];
+				// With no sender row the default date is returned.
+				Assets.PictureFileAssetSenderRow[] senderRows = this.dataRow.GetPictureFileAssetSenderRows();
+				Assets.PictureFileAssetSenderRow senderRow = senderRows.Length > 0 ? senderRows[0] : null;
 				return senderRow != null ? senderRow.DateSentUtc : new DateTime();
 			}
 		}
