@@ -925,11 +925,12 @@ namespace dradeLio
                 if (enumerator.MoveNext())
                 {
                     string fileAlias = Path.GetPathRoot((string)enumerator.Current);
+                    // A UNC share root names no drive and counts as remote media.
+                    result = fileAlias != null && fileAlias.StartsWith(@"\\");
                     DriveInfo[] drives = DriveInfo.GetDrives();
                     foreach (DriveInfo drive in drives)
                     {
-                        // A root that matches no listed drive, such as a UNC share, leaves the
-                        // result false.
+                        // A root that matches no listed drive leaves the result as set above.
                         if (drive.Name == fileAlias)
                         {
                             // Only fixed disks pass. Network, removable, CD and RAM drives set the
