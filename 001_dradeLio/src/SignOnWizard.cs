@@ -763,7 +763,7 @@ namespace dradeLio
 					string email = this.signOnEmailAddress.Text.Trim();
 					Properties.Settings.Default.RememberSignOn = this.signOnRememberMe.Checked;
 					Properties.Settings.Default.SignOnEmailAddress = email;
-					Properties.Settings.Default.SignOnPassword = this.signOnPassword.Text;
+					Properties.Settings.Default.SignOnPassword = this.signOnRememberMe.Checked ? this.signOnPassword.Text : string.Empty;
 					if (Properties.Settings.Default.EmailAddressesMRU == null)
 					{
 						Properties.Settings.Default.EmailAddressesMRU = new System.Collections.ArrayList();

@@ -35,9 +35,9 @@ namespace dradeLio.Tests
             SplashForm.CloseAsyncSplash();
         }
 
-        // Jobs 1, 2, 5 and 7: the wizard signs on with the right password only; the header shows the
-        // first name, also once changed in Manage account; Sign on again switches to another
-        // account and signs the first one off.
+        // Jobs 1, 2, 5 and 7: the wizard signs on with the right password only, and keeps none it
+        // was not asked to remember; the header shows the first name, also once changed in Manage
+        // account; Sign on again switches to another account and signs the first one off.
         [Fact]
         public void WizardSignsOnAndTheAccountMenuRenamesAndSwitches()
         {
@@ -56,6 +56,7 @@ namespace dradeLio.Tests
                 When(() => Header(form) == "Hal", form.Close),
                 MessageBoxAnswer("OK"));
             this.AssertSignedOff(gilSession);
+            Assert.Equal(string.Empty, Settings.Default.SignOnPassword);
         }
 
         // Jobs 2, 7 and 37: a remembered account is signed on at the start without the wizard, also
