@@ -339,7 +339,7 @@ public class MainForm : System.Windows.Forms.Form {
     /// </summary>
     void OnDragDrop(object sender, System.Windows.Forms.DragEventArgs e) {
         System.Array array = e.Data.GetData("FileDrop") as System.Array;
-        if (array != null) {
+        if (array != null && !this.uploadInProgress) {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             System.IO.FileAttributes attributes;
             foreach (string pathName in array) {
@@ -623,8 +623,9 @@ public class MainForm : System.Windows.Forms.Form {
                 // Content holds only PictureFileEntry and FolderEntry. Anything else yields a null
                 // here, is skipped, and its rating work is discarded.
                 if (f != null) {
-                    this.DoUpload(
-                        this.publishingServices.InsertFolderAsset(
+                    string folderIdentifier;
+                    try {
+                        folderIdentifier = this.publishingServices.InsertFolderAsset(
                             this.sessionIdentifier,
                             parentIdentifier,
                             System.IO.Path.GetFileName(f.PathName),
@@ -633,7 +634,14 @@ public class MainForm : System.Windows.Forms.Form {
                             dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.AutoCreateFromPictures,
                             (1u|2u),
                             this.GetNextTick()
-                        ),
+                        );
+                    }
+                    catch (System.Exception ex) {
+                        System.Windows.Forms.MessageBox.Show(ex.Message, "talveNix QuikLodr: Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                        break;
+                    }
+                    this.DoUpload(
+                        folderIdentifier,
                         f.Content,
                         true
                     );

@@ -117,7 +117,8 @@ namespace dradeLio.Tests
         }
 
         // Jobs 40-42: a dropped folder with a turned picture and a subfolder arrives in the target
-        // folder, counted, with its parents, the EXIF rotation and the chosen rating.
+        // folder, counted, with its parents, the EXIF rotation and the chosen rating; a folder
+        // dropped while the upload runs is left out.
         [Fact]
         public void UploadsADroppedFolderIntoTheTarget()
         {
@@ -144,6 +145,9 @@ namespace dradeLio.Tests
                 Drop(form, trip);
                 Assert.Equal("2 File(s), 2 Subfolder(s)", Field<Label>(form, "dropLabel").Text);
                 Handle(form, "uploadToolStripButton_Click", null, EventArgs.Empty);
+                PumpUntil(() => Field<Label>(form, "dropLabel").Text == "Uploading... ");
+                Drop(form, this.FolderWithAPicture("Late"));
+                Assert.False(Field<ToolStripButton>(form, "uploadToolStripButton").Enabled);
                 PumpUntil(() => Field<Label>(form, "dropLabel").Text == "Drop Folder(s) Here");
             }
 
