@@ -54,12 +54,13 @@ namespace dradeLio
             // handler is called directly to blank the detail labels.
             bannedUsersListView_SelectedIndexChanged(this, new EventArgs());
 
-            // When hidden, the reload is deferred: resetting the flag makes the next
-            // VisibleChanged fetch the list again.
-            if (this.Visible) {
+            // When hidden or never loaded, the reload takes the first-load path: resetting the
+            // flag makes VisibleChanged fetch the list again, now or when next shown.
+            if (this.Visible && initialized) {
                 refreshButton_Click(this, new EventArgs());
             } else {
                 initialized = false;
+                BannedUsersPanel_VisibleChanged(this, new EventArgs());
             }
         }
 
