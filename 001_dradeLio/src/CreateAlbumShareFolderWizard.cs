@@ -416,8 +416,11 @@ namespace dradeLio
 
         private void createAlbumShareWizardPage_BeforeMoveNext(object sender, CancelEventArgs e)
         {
-            // The rating is read from the star count as the user leaves this page.
-            rating = Program.RatingFromStars(starRatingControl.SelectedStar);
+            // The rating is read from the star count as the user leaves this page, and is Unrated
+            // when the rating box is unchecked.
+            rating = ratingCheckBox.Checked
+                         ? Program.RatingFromStars(starRatingControl.SelectedStar)
+                         : dradeLio.Proxies.com.talvenix.svc.Rating.Unrated;
         }
 
         private void createAlbumShareWizardFinishPage_BeforeDisplay(object sender, EventArgs e)
