@@ -304,7 +304,7 @@ namespace dradeLio
 			if (!programmatic)
 			{
 				starRatingControl.Enabled = ratingCheckBox.Checked;
-				TempDataStore.UserSettings.DefaultRating = Program.RatingFromStars(starRatingControl.SelectedStar);
+				TempDataStore.UserSettings.DefaultRating = ratingCheckBox.Checked ? Program.RatingFromStars(starRatingControl.SelectedStar) : dradeLio.Proxies.com.talvenix.svc.Rating.Unrated;
 				dirty = true;
 			}
 		}
