@@ -745,6 +745,8 @@ namespace dradeLio
                     new Rectangle(0, 0, newx, newy),
                     0, 0, image.Width, image.Height,
                     GraphicsUnit.Pixel);
+                graphics2.Dispose();
+                image.Dispose();
                 switch (rotateType)
                 {
                     case 0:
@@ -790,20 +792,19 @@ namespace dradeLio
             try
             {
                 int i = 0;
-                // This builds a DataTable filter such as "Name = 'Preview' and Id = 1 or Id = 2".
-                // Because "and" binds tighter than "or", only the first id is tied to the Preview
-                // name.
+                // This builds a DataTable filter such as "Name = 'Preview' and (Id = 1 or Id = 2)";
+                // the parenthesis is closed below.
                 StringBuilder sb = new StringBuilder("Name = 'Preview'");
                 Assets.PictureFileAssetRenditionsRow[] refRows = row.GetPictureFileAssetRenditionsRows();
                 foreach (Assets.PictureFileAssetRenditionsRow renditionRow in refRows)
                 {
-                    sb.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", i == 0 ? "and" : "or", renditionRow.PictureFileAssetRenditions_Id);
+                    sb.AppendFormat(" {0} PictureFileAssetRenditions_Id = {1}", i == 0 ? "and (" : "or", renditionRow.PictureFileAssetRenditions_Id);
                     i++;
                 }
                 if (i > 0)
                 {
                     Assets.PictureFileAssetRenditionDataTable tbl = assets.PictureFileAssetRendition;
-                    Assets.PictureFileAssetRenditionRow[] rows = (Assets.PictureFileAssetRenditionRow[])tbl.Select(sb.ToString());
+                    Assets.PictureFileAssetRenditionRow[] rows = (Assets.PictureFileAssetRenditionRow[])tbl.Select(sb.ToString() + ")");
                     if (rows != null && rows.Length > 0)
                         url = rows[0].Url;
                 }
@@ -874,6 +875,8 @@ namespace dradeLio
                             httpWebRequest.Pipelined = true;
                             httpWebRequest.UserAgent = dradeLio.Properties.Resources.UserAgent;
                             httpWebRequest.ConnectionGroupName = "WebImageLoader";
+                            try
+                            {
                             using (WebResponse webResponse = httpWebRequest.GetResponse())
                             {
                                 using (Stream stream = webResponse.GetResponseStream())
@@ -893,6 +896,10 @@ namespace dradeLio
                                         image = temp2;
                                     }
                                 }
+                            }
+                            }
+                            catch
+                            {
                             }
                         }
 
