@@ -30,11 +30,12 @@ namespace dradeLio.Forms
             // The address is the account's name and is sent unchanged. An empty password keeps
             // the current one. The culture is the one accounts are created with.
             Program.PublishingServices.UpdateAccount(Program.SessionIdentifier, firstNameTextBox.Text.Trim(), lastNameTextBox.Text.Trim(), emailAddressTextBox.Text, passwordTextBox.Text, "en-US");
-            // The automatic sign-on of the next start uses the remembered password.
+            // The automatic sign-on of the next start uses the remembered password, kept only
+            // while the sign-on is remembered.
             if (passwordTextBox.Text.Length > 0)
             {
                 Program.AccountPassword = passwordTextBox.Text;
-                Properties.Settings.Default.SignOnPassword = passwordTextBox.Text;
+                Properties.Settings.Default.SignOnPassword = Properties.Settings.Default.RememberSignOn ? passwordTextBox.Text : string.Empty;
                 Properties.Settings.Default.Save();
             }
             DialogResult = DialogResult.OK;
