@@ -35,7 +35,7 @@ namespace dradeLio.Tests
             SplashForm.CloseAsyncSplash();
         }
 
-        // Jobs 1, 2, 5 and 7: the wizard signs on with the right password only, and keeps none it
+        // The wizard signs on with the right password only, and keeps none it
         // was not asked to remember; the header shows the first name, also once changed in Manage
         // account; Sign on again switches to another account and signs the first one off.
         [Fact]
@@ -59,7 +59,7 @@ namespace dradeLio.Tests
             Assert.Equal(string.Empty, Settings.Default.SignOnPassword);
         }
 
-        // Jobs 2, 7 and 37: a remembered account is signed on at the start without the wizard, also
+        // A remembered account is signed on at the start without the wizard, also
         // after its password was changed in Manage account; closing asks first and Cancel keeps the
         // program open; the exit signs the session off.
         [Fact]
@@ -103,7 +103,7 @@ namespace dradeLio.Tests
             this.AssertSignedOff(session);
         }
 
-        // Job 3: an account is made for a new, well-formed address only.
+        // An account is made for a new, well-formed address only.
         [Fact]
         public void WizardCreatesAnAccountOnlyForANewAddress()
         {
@@ -127,7 +127,7 @@ namespace dradeLio.Tests
             Assert.True(malformedRefused);
         }
 
-        // Job 4: a new password is mailed for an address that has an account, and for no other.
+        // A new password is mailed for an address that has an account, and for no other.
         [Fact]
         public void ResetPasswordFormRefusesAnUnknownAddress()
         {
@@ -147,7 +147,7 @@ namespace dradeLio.Tests
             Assert.NotEmpty(this.server.NewProxy().SignOnEx("", "computer", lee, password, out maxSessionIdleTimeSeconds));
         }
 
-        // Job 6: a start that works offline shows what the account's last run left pending.
+        // A start that works offline shows what the account's last run left pending.
         [Fact]
         public void WorkingOfflineShowsThePendingItemsOfTheLastRun()
         {
@@ -167,7 +167,7 @@ namespace dradeLio.Tests
             Assert.Equal(mo + " " + Resources.Offline, header);
         }
 
-        // Job 8: the account menu tells that there is no update, then offers the newer version, also
+        // The account menu tells that there is no update, then offers the newer version, also
         // once its setup file is fetched.
         [Fact]
         public void AccountMenuChecksForUpdates()
@@ -203,7 +203,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Job 35: after an unhandled error, the report the user agrees to send reaches the
+        // After an unhandled error, the report the user agrees to send reaches the
         // error-report address.
         [Fact]
         public void AnUnhandledErrorIsReportedWhenTheUserAgrees()
@@ -229,7 +229,7 @@ namespace dradeLio.Tests
             Assert.Contains(Directory.GetFiles(Path.Combine(this.server.StateFolder, "ErrorReports")), report => File.ReadAllText(report).Contains("Sample failure"));
         }
 
-        // Job 36: the wizard's support link hands a mail to the support address to the desktop.
+        // The wizard's support link hands a mail to the support address to the desktop.
         [Fact]
         public void SupportLinkOpensAMailToSupport()
         {

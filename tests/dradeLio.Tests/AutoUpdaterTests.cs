@@ -16,7 +16,7 @@ namespace dradeLio.Tests
             this.server = server;
         }
 
-        // Job 8: against the stand-in's update document, the check answers no update while the
+        // Against the stand-in's update document, the check answers no update while the
         // newest version is the running one, then Available for a newer one (fetching its setup
         // file into Setup Files), then patchReady once that file is there.
         [Fact]

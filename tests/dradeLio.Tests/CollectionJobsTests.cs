@@ -30,7 +30,7 @@ namespace dradeLio.Tests
             this.main = new MainFormTests(server);
         }
 
-        // Job 10: the pane shows the selected item, a pending one with its own rating, a picture
+        // The pane shows the selected item, a pending one with its own rating, a picture
         // with its media type; maximized it takes half the view; with nothing selected it closes.
         [Fact]
         public void TheInfoPaneShowsTheSelectedItem()
@@ -56,7 +56,7 @@ namespace dradeLio.Tests
             Assert.True(pane.Panel2Collapsed);
         }
 
-        // Job 11: own and pending items open their own menus in the one popup, which is shown again
+        // Own and pending items open their own menus in the one popup, which is shown again
         // after a menu entry closed it (rotating a pending picture).
         [Fact]
         public void EachItemOpensItsMenuInTheOnePopup()
@@ -73,7 +73,7 @@ namespace dradeLio.Tests
             Assert.IsType<TempFolderAssetPopup>(Menu(panel, "Draft"));
         }
 
-        // Job 12: File > New folder; a blank name keeps Next off; the folder is pending with the
+        // File > New folder; a blank name keeps Next off; the folder is pending with the
         // description, rating, cover option and sharing chosen.
         [Fact]
         public void TheNewFolderWizardMakesAPendingFolder()
@@ -104,7 +104,7 @@ namespace dradeLio.Tests
                 new object[] { folder.Name, folder.Description, folder.Rating, folder.ThumbnailOptions, folder.SharingPermissions });
         }
 
-        // Job 13: the album is named and rated, gets a dropped photo, is uploaded and shared; under
+        // The album is named and rated, gets a dropped photo, is uploaded and shared; under
         // Mono the main window's buttons read disabled while the wizard is open.
         [Fact]
         public void TheAlbumWizardUploadsAndSharesTheNewAlbum()
@@ -140,7 +140,7 @@ namespace dradeLio.Tests
             Assert.Equal(new object[] { "Alps", "Fair", 1 }, new object[] { shared.Name, shared.Rating, shared.Pictures });
         }
 
-        // Job 14: a dropped folder is added with the pictures of its subtree only; a subfolder
+        // A dropped folder is added with the pictures of its subtree only; a subfolder
         // holding no picture is left out.
         [Fact]
         public void ADroppedFolderKeepsOnlyPictures()
@@ -157,7 +157,7 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "a" }, Names(panel));
         }
 
-        // Jobs 15 and 16: the upload turns a picture as its EXIF orientation says (3: upside
+        // The upload turns a picture as its EXIF orientation says (3: upside
         // down), plus the quarter turns it was given while pending.
         [Fact]
         public void TheUploadTurnsPicturesAsTheirOrientationAndTheUserSay()
@@ -176,7 +176,7 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "down Rotate180FlipNone", "left Rotate90FlipNone" }, pictures.PictureFileAsset.Rows.Cast<Assets.PictureFileAssetRow>().Select(p => p.Name + " " + p.RotateFlipType));
         }
 
-        // Job 16: a pending picture dragged before the others keeps its place, and so do two
+        // A pending picture dragged before the others keeps its place, and so do two
         // dragged together past another; renamed, it shows its new name; deleted after the
         // confirmation, it leaves the list and the store.
         [Fact]
@@ -206,7 +206,7 @@ namespace dradeLio.Tests
             Assert.Equal(3, TempDataStore.CountChildren(folder));
         }
 
-        // Job 9 offline: the local refresh at the root (after the viewer removed a picture) lists
+        // Offline: the local refresh at the root (after the viewer removed a picture) lists
         // the pending items, though no server listing was ever loaded.
         [Fact]
         public void TheLocalRefreshAtTheRootWorksOffline()

@@ -17,7 +17,7 @@ namespace dradeLio.Tests
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
-        // Jobs 2, 38: sign-on and validation read .Text, which the cue banner must never fill.
+        // Sign-on and validation read .Text, which the cue banner must never fill.
         [Fact]
         public void CueBannerNeverReachesText()
         {
@@ -35,7 +35,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Jobs 12, 22, 34, 41: a click on a star selects it and raises SelectedStarChanged once.
+        // A click on a star selects it and raises SelectedStarChanged once.
         [Fact]
         public void ClickingAStarSelectsItOnce()
         {
@@ -50,7 +50,7 @@ namespace dradeLio.Tests
             Assert.Equal(4, stars.SelectedStar);
         }
 
-        // Jobs 9, 29: back pops after reading the top, home pops all; the viewer shows the same path.
+        // Back pops after reading the top, home pops all; the viewer shows the same path.
         [Fact]
         public void BreadcrumbFollowsTheFolders()
         {
@@ -68,7 +68,7 @@ namespace dradeLio.Tests
             Assert.Equal("Home", viewer.Text);
         }
 
-        // Jobs 9, 25, 34: a click on any part of a tab selects it before MainForm's handler reads Tag.
+        // A click on any part of a tab selects it before MainForm's handler reads Tag.
         [Fact]
         public void EachSideMenuTabIsSelectedBeforeItsOwnerHears()
         {
@@ -84,7 +84,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Job 29: auto-next reads Selected in its Click handler as the state just switched to.
+        // Auto-next reads Selected in its Click handler as the state just switched to.
         [Fact]
         public void HoverStateButtonTogglesBeforeClick()
         {

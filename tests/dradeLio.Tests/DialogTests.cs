@@ -8,10 +8,10 @@ using Xunit;
 
 namespace dradeLio.Tests
 {
-    // The dialogs of issue 11, driven through their own controls and handlers.
+    // The dialogs, driven through their own controls and handlers.
     public class DialogTests
     {
-        // Jobs 16 and 21: the rating is sent only when the user changed it; untick the box to unrate;
+        // The rating is sent only when the user changed it; untick the box to unrate;
         // a blank name is refused.
         [Fact]
         public void UpdateAssetFormSetsTheRatingOnlyWhenChanged()
@@ -31,7 +31,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Job 14: added files take the prompted description on OK; Cancel keeps what they had.
+        // Added files take the prompted description on OK; Cancel keeps what they had.
         [Fact]
         public void PromptForDescriptionChangesTheValuesOnlyOnOk()
         {
@@ -124,7 +124,7 @@ namespace dradeLio.Tests
             Assert.Empty(list.Items);
         }
 
-        // Job 7: the changed name and password are saved; the Apply button waits for matching passwords.
+        // The changed name and password are saved; the Apply button waits for matching passwords.
         [Fact]
         public void UpdateAccountFormSavesTheChanges()
         {
@@ -146,7 +146,7 @@ namespace dradeLio.Tests
             Assert.NotEmpty(Program.PublishingServices.SignOnEx("", "computer", emailAddress, "new", out maxSessionIdleTimeSeconds));
         }
 
-        // Job 20: a shortcut is made for the folder, then deleted after the confirmation.
+        // A shortcut is made for the folder, then deleted after the confirmation.
         [Fact]
         public void ManageSymbolicLinkFormCreatesAndDeletesAShortcut()
         {
@@ -163,7 +163,7 @@ namespace dradeLio.Tests
             Assert.Empty(Listing().FolderAssetSymbolicLink.Rows);
         }
 
-        // Job 18: the folder stops being shared with a recipient after the confirmation.
+        // The folder stops being shared with a recipient after the confirmation.
         [Fact]
         public void ManageExportLinkFormStopsSharingWithARecipient()
         {
@@ -183,7 +183,7 @@ namespace dradeLio.Tests
             Assert.Empty(Listing().FolderAssetExportLink.Rows);
         }
 
-        // Job 19: an alias is made for the folder, renamed, then deleted after the confirmation.
+        // An alias is made for the folder, renamed, then deleted after the confirmation.
         [Fact]
         public void ManageEmailAliasFormCreatesRenamesAndDeletesAnAlias()
         {

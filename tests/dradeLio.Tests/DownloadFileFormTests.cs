@@ -19,7 +19,7 @@ namespace dradeLio.Tests
             this.server = server;
         }
 
-        // Job 32: the file is saved and the dialog says so; once it closes, the cross-thread checks
+        // The file is saved and the dialog says so; once it closes, the cross-thread checks
         // are as they were before the download.
         [Fact]
         public void DownloadFileSavesTheFile()

@@ -22,7 +22,7 @@ namespace dradeLio.Tests
             this.server = server;
         }
 
-        // Job 1: the program starts on the sign-on wizard; cancelling it closes the program.
+        // The program starts on the sign-on wizard; cancelling it closes the program.
         [Fact]
         public void StartShowsTheSignOnWizard()
         {
@@ -32,7 +32,7 @@ namespace dradeLio.Tests
             Assert.True(shown);
         }
 
-        // Job 9: a folder's children become tiles, and back shows the root again.
+        // A folder's children become tiles, and back shows the root again.
         [Fact]
         public void OpeningAFolderListsItsChildrenAsTiles()
         {
@@ -47,7 +47,7 @@ namespace dradeLio.Tests
             Assert.Equal("Trip", Tile<FolderAssetTile>(panel).Name);
         }
 
-        // Jobs 14 and 15: pictures dropped into a pending folder show as pending tiles; once
+        // Pictures dropped into a pending folder show as pending tiles; once
         // committed the folder is on the server with both of them.
         [Fact]
         public void DroppedPicturesAreCommittedToTheServer()

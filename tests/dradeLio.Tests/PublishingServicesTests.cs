@@ -20,7 +20,7 @@ namespace dradeLio.Tests
             this.server = server;
         }
 
-        // Job 2: sign on with the right password; a wrong one is refused.
+        // Sign on with the right password; a wrong one is refused.
         [Fact]
         public void SignOnTakesTheRightPasswordOnly()
         {
@@ -33,7 +33,7 @@ namespace dradeLio.Tests
             Assert.Throws<SoapException>(() => services.SignOnEx("", "computer", emailAddress, "wrong", out maxSessionIdleTimeSeconds));
         }
 
-        // Jobs 9, 12, 15: a new folder and a picture uploaded into it are browsed back, and the
+        // A new folder and a picture uploaded into it are browsed back, and the
         // picture's thumbnail downloads as the tiles find it.
         [Fact]
         public void FolderAndPictureComeBackWithTheirThumbnail()
@@ -65,7 +65,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Job 17: a folder shared with a second account shows in his collection as Imported.
+        // A folder shared with a second account shows in his collection as Imported.
         [Fact]
         public void ASharedFolderIsImportedByItsRecipient()
         {

@@ -105,7 +105,7 @@ namespace dradeLio.Tests
             Handle(form, "OnDragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
         }
 
-        // Jobs 38, 39: sign on; the targets are the root and the account's own folders.
+        // Sign on; the targets are the root and the account's own folders.
         [Fact]
         public void SignsOnAndListsTheTargetFolders()
         {
@@ -116,7 +116,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Jobs 40-42: a dropped folder with a turned picture and a subfolder arrives in the target
+        // A dropped folder with a turned picture and a subfolder arrives in the target
         // folder, counted, with its parents, the EXIF rotation and the chosen rating; a folder
         // dropped while the upload runs is left out.
         [Fact]
@@ -162,7 +162,7 @@ namespace dradeLio.Tests
             Assert.Equal("b", services.GetAssetsAsTypedDataSet(session, day1.UniqueIdentifier, CommentsFilteringMode.ExcludeAll, false, false, true).PictureFileAsset[0].Name);
         }
 
-        // Jobs 38 and 44: Sign-off from the account menu ends the session; a wrong password leaves
+        // Sign-off from the account menu ends the session; a wrong password leaves
         // the window on the sign-on panel; the next start offers the last address that signed on.
         [Fact]
         public void SignsOffAndOffersTheLastAddressAtTheNextStart()
@@ -186,7 +186,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Jobs 42 and 44: closing is refused while an upload runs; an upload into the root adds
+        // Closing is refused while an upload runs; an upload into the root adds
         // its folder to the targets; closing then signs off.
         [Fact]
         public void ClosingWaitsForTheUploadAndSignsOff()
@@ -206,7 +206,7 @@ namespace dradeLio.Tests
             PumpUntil(() => this.SessionEnded(session));
         }
 
-        // Job 41: the options set in the pane are shown again at the next start.
+        // The options set in the pane are shown again at the next start.
         [Fact]
         public void KeepsTheOptionsForTheNextStart()
         {
@@ -231,7 +231,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Jobs 40 and 43: a picture dropped twice is counted once; Clear empties the list, after
+        // A picture dropped twice is counted once; Clear empties the list, after
         // which it counts again.
         [Fact]
         public void ClearEmptiesTheList()
@@ -249,7 +249,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Job 38: an address the validator refuses leaves Sign-on disabled, so no call is made.
+        // An address the validator refuses leaves Sign-on disabled, so no call is made.
         [Fact]
         public void RefusesAWrongEmailAddressBeforeAnyCall()
         {

@@ -26,7 +26,7 @@ namespace dradeLio.Tests
             this.main = new MainFormTests(server);
         }
 
-        // Job 17: the folder is shared with two recipients once the second address is mended;
+        // The folder is shared with two recipients once the second address is mended;
         // the tile's folder then holds both export links. The sender asked for a copy of the
         // mail, whose note stands apart from the link.
         [Fact]
@@ -52,7 +52,7 @@ namespace dradeLio.Tests
                 File.ReadAllText(Path.Combine(this.server.StateFolder, "Outbox.txt")));
         }
 
-        // Job 17, to this computer's viewer: the folder is marked as a B-Viewer album; sharing it so
+        // Sharing to this computer's viewer: the folder is marked as a B-Viewer album; sharing it so
         // again with the same recipient is refused with a message.
         [Fact]
         public void SharingToThisComputerTwiceIsRefused()
@@ -76,7 +76,7 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "Sharing Error" }, captions);
         }
 
-        // Job 17 from an imported folder: its menu shares it on only where its sender let it be
+        // Sharing from an imported folder: its menu shares it on only where its sender let it be
         // forwarded; shared on, the new recipient finds it in his collection.
         [Fact]
         public void AnImportedFolderIsSharedOnWhereForwardingIsAllowed()
@@ -102,7 +102,7 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "Boat", "Imported" }, new[] { shared.Name, shared.AssetType });
         }
 
-        // Job 21: the folder's new name, description and rating reach the server.
+        // The folder's new name, description and rating reach the server.
         [Fact]
         public void AFolderIsRenamedDescribedAndRated()
         {
@@ -119,7 +119,7 @@ namespace dradeLio.Tests
             QuikLodrTests.PumpUntil(() => ((Assets.FolderAssetRow)Root().FolderAsset.Rows[0]).Rating == "Outstanding");
         }
 
-        // Job 22: the stars given in the picture viewer are the rating the server keeps.
+        // The stars given in the picture viewer are the rating the server keeps.
         [Fact]
         public void TheViewerSavesTheRatingItsStarsShow()
         {
@@ -141,7 +141,7 @@ namespace dradeLio.Tests
             }
         }
 
-        // Job 23: an own picture is deleted (it leaves the list and the assets the viewer browses),
+        // An own picture is deleted (it leaves the list and the assets the viewer browses),
         // an imported folder is detached from its menu (a picture inside it offers no remove, from
         // its menu nor from the list's) and an own folder deleted.
         [Fact]
@@ -173,7 +173,7 @@ namespace dradeLio.Tests
             Assert.Empty(Root().FolderAsset.Rows);
         }
 
-        // Job 24: a picture set as cover is the folder's cover; the cover options then choose the
+        // A picture set as cover is the folder's cover; the cover options then choose the
         // last picture.
         [Fact]
         public void AFolderCoverIsSetAndItsOptionsChosen()
@@ -192,7 +192,7 @@ namespace dradeLio.Tests
             Assert.True(CoverColor(folder).B > 200);
         }
 
-        // Jobs 25 and 27: the buddies list shows who shared with the account and with whom it
+        // The buddies list shows who shared with the account and with whom it
         // shared; one buddy without an account is blocked from the list, the sender of an imported
         // folder from its menu; both are then listed as blocked senders. The folder blocked stays
         // when its sender shares it again.
@@ -231,7 +231,7 @@ namespace dradeLio.Tests
             Assert.Equal(1, Program.PublishingServices.GetBannedUsersAsTypedDataSet(Program.SessionIdentifier).BannedUser.Cast<BannedUsers.BannedUserRow>().Sum(ban => ban.TotalRejectedExportsCount));
         }
 
-        // Job 26: of the blocked senders one is unblocked, then all; none is left to unblock.
+        // Of the blocked senders one is unblocked, then all; none is left to unblock.
         [Fact]
         public void BlockedSendersAreUnblockedOneThenAll()
         {

@@ -33,7 +33,7 @@ namespace dradeLio.Tests
             this.main = new MainFormTests(server);
         }
 
-        // Jobs 22 and 29: a picture double-clicked in a folder opens in the viewer; Next stops at the
+        // A picture double-clicked in a folder opens in the viewer; Next stops at the
         // last picture unless wrap-around is on; pending pictures step the same way, and after a
         // folder of one the track bar and the rating box are on again.
         [Fact]
@@ -60,7 +60,7 @@ namespace dradeLio.Tests
             Assert.True(CollectionJobsTests.Field<CheckBox>(viewer, "ratingCheckBox").Enabled && CollectionJobsTests.Field<TrackBar>(viewer, "trackBar").Enabled);
         }
 
-        // Job 28: a folder's slide show, online or pending, wraps round whatever the setting and
+        // A folder's slide show, online or pending, wraps round whatever the setting and
         // ends on Escape; a pending folder without pictures shows none.
         [Fact]
         public void SlideShowWrapsAroundOnlineAndPendingFolders()
@@ -81,7 +81,7 @@ namespace dradeLio.Tests
             Assert.Equal(new[] { "d0", "d1", "d0" }, Slides(show => show.Entry.Name));
         }
 
-        // Job 30: the picture's rendition is saved as the wallpaper bitmap, centred.
+        // The picture's rendition is saved as the wallpaper bitmap, centred.
         [Fact]
         public void SetAsWallpaperSavesThePicture()
         {
@@ -95,7 +95,7 @@ namespace dradeLio.Tests
             Assert.Equal("1", Registry.CurrentUser.OpenSubKey("Control Panel\\Desktop").GetValue("WallpaperStyle"));
         }
 
-        // Job 31: ordering a wallpaper makes a Wallpaper rendition on the server.
+        // Ordering a wallpaper makes a Wallpaper rendition on the server.
         [Fact]
         public void OrderWallpaperMakesAWallpaperRendition()
         {
@@ -106,7 +106,7 @@ namespace dradeLio.Tests
             Assert.Contains("Wallpaper", Renditions().Select(rendition => rendition.Name));
         }
 
-        // Job 32: Download offers the picture's renditions with their sizes (DownloadFileFormTests
+        // Download offers the picture's renditions with their sizes (DownloadFileFormTests
         // shows the download itself).
         [Fact]
         public void DownloadOffersThePictureRenditions()
@@ -119,7 +119,7 @@ namespace dradeLio.Tests
             Assert.All(listed, item => Assert.Matches(@"^\w+ \S", item));
         }
 
-        // Job 33: the picture's image is replaced by the file picked (the Replace button's worker,
+        // The picture's image is replaced by the file picked (the Replace button's worker,
         // started on a pool thread as the button starts it: Mono's file dialog cannot be answered);
         // the next picture then loads at once, as the worker leaves its message box's
         // synchronization context on that thread no more (web requests waited on it there).
@@ -147,7 +147,7 @@ namespace dradeLio.Tests
             Assert.NotNull(CollectionJobsTests.Field<Image>(viewer, "currentImage"));
         }
 
-        // Job 34: the preferences tab's choices are kept in the account's store once the tab is
+        // The preferences tab's choices are kept in the account's store once the tab is
         // left; the watermark's file and switch are written; a height without "mm" is refused.
         [Fact]
         public void PreferencesAreKeptForTheAccount()
