@@ -13,42 +13,42 @@ namespace dradeLio
 {
 	public partial class AssetsPanel : UserControl
 	{
-		private TempItemDoubleClickedEventHandler bm;
-		private ItemDoubleClickedEventHandler bn;
-		private RefreshClickedEventHandler bo;
-		private FolderAssetButtonClickedEventHandler bp;
-		private DestroyFolderAssetButtonClickedEventHandler bq;
-		private DetachImportedFolderAssetButtonClickedEventHandler br;
-		private ExportFolderAssetButtonClickedEventHandler bs;
-		private CreateFolderAssetSymbolicLinkButtonClickedEventHandler bt;
-		private UpdateFolderAssetButtonClickedEventHandler bu;
-		private SetFolderCoverOptionsButtonClickedEventHandler bv;
-		private OpenFolderButtonClickedEventHandler bw;
-		private AddFolderContentButtonClickedEventHandler bx;
-		private BlockSenderButtonClickedEventHandler bz;
-		private ManageFolderAssetSharingButtonClickedEventHandler ca;
-		private ManageFolderAssetAliasesButtonClickedEventHandler cb;
-		private TempFolderAssetButtonClickedEventHandler cc;
-		private DestroyTempFolderAssetButtonClickedEventHandler cd;
-		private UpdateTempFolderAssetButtonClickedEventHandler ce;
-		private SetTempFolderCoverOptionsButtonClickedEventHandler cf;
-		private OpenTempFolderButtonClickedEventHandler cg;
-		private AddTempFolderContentButtonClickedEventHandler ch;
-		private FileAssetButtonClickedEventHandler ci;
-		private DestroyFileAssetButtonClickedEventHandler cj;
-		private TempFileAssetButtonClickedEventHandler ck;
-		private PictureFileAssetButtonClickedEventHandler cl;
-		private DestroyPictureFileAssetButtonClickedEventHandler cm;
-		private DetachImportedPictureFileAssetButtonClickedEventHandler cn;
-		private UpdatePictureFileAssetButtonClickedEventHandler co;
-		private OpenPictureFileAssetButtonClickedEventHandler cp;
-		private SetAsCoverButtonClickedEventHandler cq;
-		private TempPictureFileAssetButtonClickedEventHandler cr;
-		private DestroyTempPictureFileAssetButtonClickedEventHandler cs;
-		private OpenTempPictureFileAssetButtonClickedEventHandler ct;
-		private RotateLeftTempPictureFileAssetButtonClickedEventHandler cu;
-		private RotateRightTempPictureFileAssetButtonClickedEventHandler cv;
-		private UpdateTempPictureFileAssetButtonClickedEventHandler cw;
+		private TempItemDoubleClickedEventHandler tempItemDoubleClickedHandler;
+		private ItemDoubleClickedEventHandler itemDoubleClickedHandler;
+		private RefreshClickedEventHandler refreshClickedHandler;
+		private FolderAssetButtonClickedEventHandler folderAssetButtonClickedHandler;
+		private DestroyFolderAssetButtonClickedEventHandler destroyFolderAssetButtonClickedHandler;
+		private DetachImportedFolderAssetButtonClickedEventHandler detachImportedFolderAssetButtonClickedHandler;
+		private ExportFolderAssetButtonClickedEventHandler exportFolderAssetButtonClickedHandler;
+		private CreateFolderAssetSymbolicLinkButtonClickedEventHandler createFolderAssetSymbolicLinkButtonClickedHandler;
+		private UpdateFolderAssetButtonClickedEventHandler updateFolderAssetButtonClickedHandler;
+		private SetFolderCoverOptionsButtonClickedEventHandler setFolderCoverOptionsButtonClickedHandler;
+		private OpenFolderButtonClickedEventHandler openFolderButtonClickedHandler;
+		private AddFolderContentButtonClickedEventHandler addFolderContentButtonClickedHandler;
+		private BlockSenderButtonClickedEventHandler blockSenderButtonClickedHandler;
+		private ManageFolderAssetSharingButtonClickedEventHandler manageFolderAssetSharingButtonClickedHandler;
+		private ManageFolderAssetAliasesButtonClickedEventHandler manageFolderAssetAliasesButtonClickedHandler;
+		private TempFolderAssetButtonClickedEventHandler tempFolderAssetButtonClickedHandler;
+		private DestroyTempFolderAssetButtonClickedEventHandler destroyTempFolderAssetButtonClickedHandler;
+		private UpdateTempFolderAssetButtonClickedEventHandler updateTempFolderAssetButtonClickedHandler;
+		private SetTempFolderCoverOptionsButtonClickedEventHandler setTempFolderCoverOptionsButtonClickedHandler;
+		private OpenTempFolderButtonClickedEventHandler openTempFolderButtonClickedHandler;
+		private AddTempFolderContentButtonClickedEventHandler addTempFolderContentButtonClickedHandler;
+		private FileAssetButtonClickedEventHandler fileAssetButtonClickedHandler;
+		private DestroyFileAssetButtonClickedEventHandler destroyFileAssetButtonClickedHandler;
+		private TempFileAssetButtonClickedEventHandler tempFileAssetButtonClickedHandler;
+		private PictureFileAssetButtonClickedEventHandler pictureFileAssetButtonClickedHandler;
+		private DestroyPictureFileAssetButtonClickedEventHandler destroyPictureFileAssetButtonClickedHandler;
+		private DetachImportedPictureFileAssetButtonClickedEventHandler detachImportedPictureFileAssetButtonClickedHandler;
+		private UpdatePictureFileAssetButtonClickedEventHandler updatePictureFileAssetButtonClickedHandler;
+		private OpenPictureFileAssetButtonClickedEventHandler openPictureFileAssetButtonClickedHandler;
+		private SetAsCoverButtonClickedEventHandler setAsCoverButtonClickedHandler;
+		private TempPictureFileAssetButtonClickedEventHandler tempPictureFileAssetButtonClickedHandler;
+		private DestroyTempPictureFileAssetButtonClickedEventHandler destroyTempPictureFileAssetButtonClickedHandler;
+		private OpenTempPictureFileAssetButtonClickedEventHandler openTempPictureFileAssetButtonClickedHandler;
+		private RotateLeftTempPictureFileAssetButtonClickedEventHandler rotateLeftTempPictureFileAssetButtonClickedHandler;
+		private RotateRightTempPictureFileAssetButtonClickedEventHandler rotateRightTempPictureFileAssetButtonClickedHandler;
+		private UpdateTempPictureFileAssetButtonClickedEventHandler updateTempPictureFileAssetButtonClickedHandler;
 
 		private bool committing;
 		private ListViewItem hotItem;
@@ -102,9 +102,9 @@ namespace dradeLio
 			Reset(true, true);
 		}
 
-		public event ItemDoubleClickedEventHandler ItemDoubleClicked { add { bn += value; } remove { bn -= value; } }
-		public event TempItemDoubleClickedEventHandler TempItemDoubleClicked { add { bm += value; } remove { bm -= value; } }
-		public event RefreshClickedEventHandler RefreshClicked { add { bo += value; } remove { bo -= value; } }
+		public event ItemDoubleClickedEventHandler ItemDoubleClicked { add { itemDoubleClickedHandler += value; } remove { itemDoubleClickedHandler -= value; } }
+		public event TempItemDoubleClickedEventHandler TempItemDoubleClicked { add { tempItemDoubleClickedHandler += value; } remove { tempItemDoubleClickedHandler -= value; } }
+		public event RefreshClickedEventHandler RefreshClicked { add { refreshClickedHandler += value; } remove { refreshClickedHandler -= value; } }
 
 		public Assets CurrentAssets
 		{
@@ -330,7 +330,7 @@ namespace dradeLio
 			}
 			TempFolderEntry entry = (TempFolderEntry)TempDataStore.GetObjectByOID(oid);
 			breadcrumb.Push(entry.Name);
-			if (bm != null) bm(this, new TempItemDoubleClickedEventArgs(oid, true, entry, null, null));
+			if (tempItemDoubleClickedHandler != null) tempItemDoubleClickedHandler(this, new TempItemDoubleClickedEventArgs(oid, true, entry, null, null));
 			using (CreateAlbumShareFolderWizard wizard = new CreateAlbumShareFolderWizard())
 			{
 				wizard.SelectedPage = "Photos";
@@ -394,7 +394,7 @@ namespace dradeLio
 			}
 			else if (tile is FileAssetTile)
 			{
-				if (cj != null) cj(this, new FileAssetButtonClickedEventArgs((FileAssetRow)tile.DataRow, item.Bounds, item, item.Index, ListViewItemStates.Selected, r));
+				if (destroyFileAssetButtonClickedHandler != null) destroyFileAssetButtonClickedHandler(this, new FileAssetButtonClickedEventArgs((FileAssetRow)tile.DataRow, item.Bounds, item, item.Index, ListViewItemStates.Selected, r));
 			}
 			else if (tile is TempFolderAssetTile)
 			{

@@ -515,9 +515,9 @@ namespace dradeLio
 							tempPictureFileEntry = (TempPictureFileEntry)tile.Entry;
 						}
 
-						if(bm != null && ((TempAssetTile)tile).Oid != 0)
+						if(tempItemDoubleClickedHandler != null && ((TempAssetTile)tile).Oid != 0)
 						{
-							bm(
+							tempItemDoubleClickedHandler(
 								this,
 								new TempItemDoubleClickedEventArgs(
 									((TempAssetTile)tile).Oid,
@@ -546,9 +546,9 @@ namespace dradeLio
 							pictureFileAssetRow = (PictureFileAssetRow)tile.DataRow;
 						}
 
-						if(bn != null)
+						if(itemDoubleClickedHandler != null)
 						{
-							bn(
+							itemDoubleClickedHandler(
 								this,
 								new ItemDoubleClickedEventArgs(
 									((AssetTile)tile).Tag,
@@ -814,9 +814,9 @@ namespace dradeLio
 		public void refreshButtonPictureBox_Click(object sender, EventArgs e)
 		{
 			refreshButtonPictureBox.Image = Resources.Refresh16Soft;
-			if(bo != null)
+			if(refreshClickedHandler != null)
 			{
-				bo(this, new RefreshClickedEventArgs(false));
+				refreshClickedHandler(this, new RefreshClickedEventArgs(false));
 			}
 		}
 
@@ -879,9 +879,9 @@ namespace dradeLio
 
 		internal void FireRefreshClicked(bool local)
 		{
-			if(bo != null)
+			if(refreshClickedHandler != null)
 			{
-				bo(this, new RefreshClickedEventArgs(local));
+				refreshClickedHandler(this, new RefreshClickedEventArgs(local));
 			}
 		}
 	}

@@ -19,8 +19,8 @@ namespace dradeLio {
     /// </summary>
     private void OnAddTempFolderContentButtonClicked(object sender,
                                                      TempFolderAssetButtonClickedEventArgs e) {
-      if (ch != null) {
-        ch(sender, e);
+      if (addTempFolderContentButtonClickedHandler != null) {
+        addTempFolderContentButtonClickedHandler(sender, e);
       }
 
       openFileDialog.Title = Properties.Resources.AddContent;
@@ -97,14 +97,14 @@ namespace dradeLio {
       // The breadcrumb is pushed before any subscriber runs, so handlers already see the new path.
       breadcrumb.Push(e.Entry.Name);
 
-      if (cg != null) {
-        cg(sender, e);
+      if (openTempFolderButtonClickedHandler != null) {
+        openTempFolderButtonClickedHandler(sender, e);
       }
 
-      if (bm != null) {
+      if (tempItemDoubleClickedHandler != null) {
         // The open is passed on as a double-click on the temp entry, with the folder flag set to
         // true.
-        bm(this, new TempItemDoubleClickedEventArgs(e.Entry.Oid,
+        tempItemDoubleClickedHandler(this, new TempItemDoubleClickedEventArgs(e.Entry.Oid,
                                                     true,
                                                     e.Entry,
                                                     null,
@@ -115,13 +115,13 @@ namespace dradeLio {
 
     #region FileAsset Item Events, Handlers and Related Methods
     public event FileAssetButtonClickedEventHandler FileAssetButtonClicked {
-      add { ci += value; }
-      remove { ci -= value; }
+      add { fileAssetButtonClickedHandler += value; }
+      remove { fileAssetButtonClickedHandler -= value; }
     }
 
     public event DestroyFileAssetButtonClickedEventHandler DestroyFileAssetButtonClicked {
-      add { cj += value; }
-      remove { cj -= value; }
+      add { destroyFileAssetButtonClickedHandler += value; }
+      remove { destroyFileAssetButtonClickedHandler -= value; }
     }
 
     private void OnFileAssetButtonClicked(object sender,
@@ -156,8 +156,8 @@ namespace dradeLio {
 
     #region TempFileAsset Item Events, Handlers and Related Methods
     public event TempFileAssetButtonClickedEventHandler TempFileAssetButtonClicked {
-      add { ck += value; }
-      remove { ck -= value; }
+      add { tempFileAssetButtonClickedHandler += value; }
+      remove { tempFileAssetButtonClickedHandler -= value; }
     }
 
     private void OnTempFileAssetButtonClicked(object sender,
@@ -177,33 +177,33 @@ namespace dradeLio {
 
     #region PictureFileAsset Item Events, Handlers and Related Methods
     public event PictureFileAssetButtonClickedEventHandler PictureFileAssetButtonClicked {
-      add { cl += value; }
-      remove { cl -= value; }
+      add { pictureFileAssetButtonClickedHandler += value; }
+      remove { pictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event DestroyPictureFileAssetButtonClickedEventHandler DestroyPictureFileAssetButtonClicked {
-      add { cm += value; }
-      remove { cm -= value; }
+      add { destroyPictureFileAssetButtonClickedHandler += value; }
+      remove { destroyPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event DetachImportedPictureFileAssetButtonClickedEventHandler DetachImportedPictureFileAssetButtonClicked {
-      add { cn += value; }
-      remove { cn -= value; }
+      add { detachImportedPictureFileAssetButtonClickedHandler += value; }
+      remove { detachImportedPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event UpdatePictureFileAssetButtonClickedEventHandler UpdatePictureFileAssetButtonClicked {
-      add { co += value; }
-      remove { co -= value; }
+      add { updatePictureFileAssetButtonClickedHandler += value; }
+      remove { updatePictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event OpenPictureFileAssetButtonClickedEventHandler OpenPictureFileAssetButtonClicked {
-      add { cp += value; }
-      remove { cp -= value; }
+      add { openPictureFileAssetButtonClickedHandler += value; }
+      remove { openPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event SetAsCoverButtonClickedEventHandler SetAsCoverButtonClicked {
-      add { cq += value; }
-      remove { cq -= value; }
+      add { setAsCoverButtonClickedHandler += value; }
+      remove { setAsCoverButtonClickedHandler -= value; }
     }
 
     private void OnPictureFileAssetButtonClicked(object sender,
@@ -263,69 +263,69 @@ namespace dradeLio {
 
     void OnSetAsCoverButtonClicked(object sender,
                                    PictureFileAssetButtonClickedEventArgs e) {
-      if (cq != null) {
-        cq(sender, e);
+      if (setAsCoverButtonClickedHandler != null) {
+        setAsCoverButtonClickedHandler(sender, e);
       }
     }
 
     void OnDetachImportedPictureFileAssetButtonClicked(object sender,
                                                PictureFileAssetButtonClickedEventArgs e) {
-      if (cn != null) {
-        cn(sender, e);
+      if (detachImportedPictureFileAssetButtonClickedHandler != null) {
+        detachImportedPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnUpdatePictureFileAssetButtonClicked(object sender,
                                                PictureFileAssetButtonClickedEventArgs e) {
-      if (co != null) {
-        co(sender, e);
+      if (updatePictureFileAssetButtonClickedHandler != null) {
+        updatePictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnOpenPictureFileAssetButtonClicked(object sender,
                                              PictureFileAssetButtonClickedEventArgs e) {
-      if (cp != null) {
-        cp(sender, e);
+      if (openPictureFileAssetButtonClickedHandler != null) {
+        openPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnDestroyPictureFileAssetButtonClicked(object sender,
                                                 PictureFileAssetButtonClickedEventArgs e) {
-      if (cm != null) {
-        cm(sender, e);
+      if (destroyPictureFileAssetButtonClickedHandler != null) {
+        destroyPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
     #endregion
 
     #region TempPictureFileAsset Item Events, Handlers and Related Methods
     public event TempPictureFileAssetButtonClickedEventHandler TempPictureFileAssetButtonClicked {
-      add { cr += value; }
-      remove { cr -= value; }
+      add { tempPictureFileAssetButtonClickedHandler += value; }
+      remove { tempPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event DestroyTempPictureFileAssetButtonClickedEventHandler DestroyTempPictureFileAssetButtonClicked {
-      add { cs += value; }
-      remove { cs -= value; }
+      add { destroyTempPictureFileAssetButtonClickedHandler += value; }
+      remove { destroyTempPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event OpenTempPictureFileAssetButtonClickedEventHandler OpenTempPictureFileAssetButtonClicked {
-      add { ct += value; }
-      remove { ct -= value; }
+      add { openTempPictureFileAssetButtonClickedHandler += value; }
+      remove { openTempPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event RotateLeftTempPictureFileAssetButtonClickedEventHandler RotateLeftTempPictureFileAssetButtonClicked {
-      add { cu += value; }
-      remove { cu -= value; }
+      add { rotateLeftTempPictureFileAssetButtonClickedHandler += value; }
+      remove { rotateLeftTempPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event RotateRightTempPictureFileAssetButtonClickedEventHandler RotateRightTempPictureFileAssetButtonClicked {
-      add { cv += value; }
-      remove { cv -= value; }
+      add { rotateRightTempPictureFileAssetButtonClickedHandler += value; }
+      remove { rotateRightTempPictureFileAssetButtonClickedHandler -= value; }
     }
 
     public event UpdateTempPictureFileAssetButtonClickedEventHandler UpdateTempPictureFileAssetButtonClicked {
-      add { cw += value; }
-      remove { cw -= value; }
+      add { updateTempPictureFileAssetButtonClickedHandler += value; }
+      remove { updateTempPictureFileAssetButtonClickedHandler -= value; }
     }
 
     private void OnTempPictureFileAssetButtonClicked(object sender,
@@ -353,36 +353,36 @@ namespace dradeLio {
 
     void OnOpenTempPictureFileAssetButtonClicked(object sender,
                                                  TempPictureFileAssetButtonClickedEventArgs e) {
-      if (ct != null) {
-        ct(sender, e);
+      if (openTempPictureFileAssetButtonClickedHandler != null) {
+        openTempPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnDestroyTempPictureFileAssetButtonClicked(object sender,
                                                 TempPictureFileAssetButtonClickedEventArgs e) {
-      if (cs != null) {
-        cs(sender, e);
+      if (destroyTempPictureFileAssetButtonClickedHandler != null) {
+        destroyTempPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnRotateLeftTempPictureFileAssetButtonClicked(object sender,
                                                 TempPictureFileAssetButtonClickedEventArgs e) {
-      if (cu != null) {
-        cu(sender, e);
+      if (rotateLeftTempPictureFileAssetButtonClickedHandler != null) {
+        rotateLeftTempPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnRotateRightTempPictureFileAssetButtonClicked(object sender,
                                                 TempPictureFileAssetButtonClickedEventArgs e) {
-      if (cv != null) {
-        cv(sender, e);
+      if (rotateRightTempPictureFileAssetButtonClickedHandler != null) {
+        rotateRightTempPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
 
     void OnUpdateTempPictureFileAssetButtonClicked(object sender,
                                                    TempPictureFileAssetButtonClickedEventArgs e) {
-      if (cw != null) {
-        cw(sender, e);
+      if (updateTempPictureFileAssetButtonClickedHandler != null) {
+        updateTempPictureFileAssetButtonClickedHandler(sender, e);
       }
     }
     #endregion

@@ -13,7 +13,7 @@ public partial class AssetsPanel : UserControl {
 
 private void folderAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
 {
-if (bp != null) bp(this, new FolderAssetButtonClickedEventArgs((Assets.FolderAssetRow)((FolderAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+if (folderAssetButtonClickedHandler != null) folderAssetButtonClickedHandler(this, new FolderAssetButtonClickedEventArgs((Assets.FolderAssetRow)((FolderAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
 }
 
 #endregion
@@ -22,7 +22,7 @@ if (bp != null) bp(this, new FolderAssetButtonClickedEventArgs((Assets.FolderAss
 
 private void tempFolderAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
 {
-if (cc != null) cc(this, new TempFolderAssetButtonClickedEventArgs((TempFolderEntry)((TempFolderAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+if (tempFolderAssetButtonClickedHandler != null) tempFolderAssetButtonClickedHandler(this, new TempFolderAssetButtonClickedEventArgs((TempFolderEntry)((TempFolderAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
 }
 
 #endregion
@@ -31,7 +31,7 @@ if (cc != null) cc(this, new TempFolderAssetButtonClickedEventArgs((TempFolderEn
 
 private void fileAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
 {
-if (ci != null) ci(this, new FileAssetButtonClickedEventArgs((Assets.FileAssetRow)((FileAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+if (fileAssetButtonClickedHandler != null) fileAssetButtonClickedHandler(this, new FileAssetButtonClickedEventArgs((Assets.FileAssetRow)((FileAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
 }
 
 #endregion
@@ -58,7 +58,7 @@ OnAddToCurrentFolderButtonClicked(this, new AddToCurrentFolderButtonClickedEvent
 /// </summary>
 private void tempFileAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
 {
-if (ck != null) ck(this, new TempFileAssetButtonClickedEventArgs((TempFileEntry)((TempFileAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+if (tempFileAssetButtonClickedHandler != null) tempFileAssetButtonClickedHandler(this, new TempFileAssetButtonClickedEventArgs((TempFileEntry)((TempFileAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
 }
 
 #endregion
@@ -69,7 +69,7 @@ private void pictureFileAssetTile_ButtonClicked(object sender, dradeLio.Tile.But
 {
 // The Tag must hold a PictureFileAssetTile whose DataRow is a PictureFileAssetRow, or the cast
 // throws.
-if (cl != null) cl(this, new PictureFileAssetButtonClickedEventArgs((Assets.PictureFileAssetRow)((PictureFileAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+if (pictureFileAssetButtonClickedHandler != null) pictureFileAssetButtonClickedHandler(this, new PictureFileAssetButtonClickedEventArgs((Assets.PictureFileAssetRow)((PictureFileAssetTile)(e.Item.Tag)).DataRow, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
 }
 
 #endregion
@@ -79,7 +79,7 @@ if (cl != null) cl(this, new PictureFileAssetButtonClickedEventArgs((Assets.Pict
 private void tempPictureFileAssetTile_ButtonClicked(object sender, dradeLio.Tile.ButtonClickedEventArgs e)
 {
 // The Tag must hold a TempPictureFileAssetTile wrapping a TempPictureFileEntry.
-if (cr != null) cr(this, new TempPictureFileAssetButtonClickedEventArgs((TempPictureFileEntry)((TempPictureFileAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
+if (tempPictureFileAssetButtonClickedHandler != null) tempPictureFileAssetButtonClickedHandler(this, new TempPictureFileAssetButtonClickedEventArgs((TempPictureFileEntry)((TempPictureFileAssetTile)(e.Item.Tag)).Entry, e.Bounds, e.Item, e.ItemIndex, e.State, e.ButtonRectangle));
 }
 
 #endregion
@@ -192,7 +192,7 @@ set { breadcrumb = value; } }
 
 #region Event FolderAssetsButtonClicked
 
-public event FolderAssetButtonClickedEventHandler FolderAssetButtonClicked { add { bp += value; } remove { bp -= value; } }
+public event FolderAssetButtonClickedEventHandler FolderAssetButtonClicked { add { folderAssetButtonClickedHandler += value; } remove { folderAssetButtonClickedHandler -= value; } }
 private void OnFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
 Rectangle r = e.ButtonRectangle;
@@ -259,30 +259,30 @@ popupMenuForm.Show(popup, this, r);
 
 #region ManageFolderAssetSharingButtonClicked
 
-public event ManageFolderAssetSharingButtonClickedEventHandler ManageFolderAssetSharingButtonClicked { add { ca += value; } remove { ca -= value; } }
+public event ManageFolderAssetSharingButtonClickedEventHandler ManageFolderAssetSharingButtonClicked { add { manageFolderAssetSharingButtonClickedHandler += value; } remove { manageFolderAssetSharingButtonClickedHandler -= value; } }
 private void OnManageFolderAssetSharingButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (ca != null) ca(sender, e);
+if (manageFolderAssetSharingButtonClickedHandler != null) manageFolderAssetSharingButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region ManageFolderAssetAliasesButtonClicked
 
-public event ManageFolderAssetAliasesButtonClickedEventHandler ManageFolderAssetAliasesButtonClicked { add { cb += value; } remove { cb -= value; } }
+public event ManageFolderAssetAliasesButtonClickedEventHandler ManageFolderAssetAliasesButtonClicked { add { manageFolderAssetAliasesButtonClickedHandler += value; } remove { manageFolderAssetAliasesButtonClickedHandler -= value; } }
 private void OnManageFolderAssetAliasesButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (cb != null) cb(sender, e);
+if (manageFolderAssetAliasesButtonClickedHandler != null) manageFolderAssetAliasesButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region BlockSenderButtonClicked
 
-public event BlockSenderButtonClickedEventHandler BlockSenderButtonClicked { add { bz += value; } remove { bz -= value; } }
+public event BlockSenderButtonClickedEventHandler BlockSenderButtonClicked { add { blockSenderButtonClickedHandler += value; } remove { blockSenderButtonClickedHandler -= value; } }
 private void OnBlockSenderButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bz != null) bz(sender, e);
+if (blockSenderButtonClickedHandler != null) blockSenderButtonClickedHandler(sender, e);
 }
 
 #endregion
@@ -368,28 +368,28 @@ slideshow = null;
 
 #region OpenFolderButtonClicked
 
-public event OpenFolderButtonClickedEventHandler OpenFolderButtonClicked { add { bw += value; } remove { bw -= value; } }
+public event OpenFolderButtonClickedEventHandler OpenFolderButtonClicked { add { openFolderButtonClickedHandler += value; } remove { openFolderButtonClickedHandler -= value; } }
 private void OnOpenFolderButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
 // The breadcrumb is pushed before subscribers run, so they see the folder already entered.
 breadcrumb.Push(e.Row.Name);
-if (bw != null) bw(sender, e);
+if (openFolderButtonClickedHandler != null) openFolderButtonClickedHandler(sender, e);
 // Reuses the double-click path to navigate into the folder; the type is compared to "Local"
 // ignoring case.
-if (bn != null) bn(this, new ItemDoubleClickedEventArgs(e.Row.Tag, e.Row.UniqueIdentifier, true, string.Compare(e.Row.AssetType, "Local", true) == 0, e.Row, null, null, e.Item));
+if (itemDoubleClickedHandler != null) itemDoubleClickedHandler(this, new ItemDoubleClickedEventArgs(e.Row.Tag, e.Row.UniqueIdentifier, true, string.Compare(e.Row.AssetType, "Local", true) == 0, e.Row, null, null, e.Item));
 }
 
 #endregion
 
 #region AddFolderContentButtonClicked
 
-public event AddFolderContentButtonClickedEventHandler AddFolderContentButtonClicked { add { bx += value; } remove { bx -= value; } }
+public event AddFolderContentButtonClickedEventHandler AddFolderContentButtonClicked { add { addFolderContentButtonClickedHandler += value; } remove { addFolderContentButtonClickedHandler -= value; } }
 /// <summary>
 /// Subscribers are notified before the file dialog opens, so they run even when the user cancels.
 /// </summary>
 private void OnAddFolderContentButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bx != null) bx(sender, e);
+if (addFolderContentButtonClickedHandler != null) addFolderContentButtonClickedHandler(sender, e);
 openFileDialog.Title = Resources.AddContent;
 // Defaults to My Pictures only the first time; afterwards the dialog's InitialDirectory is kept.
 if (openFileDialog.InitialDirectory == null || openFileDialog.InitialDirectory.Length == 0) openFileDialog.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
@@ -440,72 +440,72 @@ e.Item.ListView.Invalidate(e.Bounds);
 
 #region SetFolderCoverOptionsButtonClicked
 
-public event SetFolderCoverOptionsButtonClickedEventHandler SetFolderCoverOptionsButtonClicked { add { bv += value; } remove { bv -= value; } }
+public event SetFolderCoverOptionsButtonClickedEventHandler SetFolderCoverOptionsButtonClicked { add { setFolderCoverOptionsButtonClickedHandler += value; } remove { setFolderCoverOptionsButtonClickedHandler -= value; } }
 private void OnSetFolderCoverOptionsButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bv != null) bv(sender, e);
+if (setFolderCoverOptionsButtonClickedHandler != null) setFolderCoverOptionsButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region UpdateFolderAssetButtonClicked
 
-public event UpdateFolderAssetButtonClickedEventHandler UpdateFolderAssetButtonClicked { add { bu += value; } remove { bu -= value; } }
+public event UpdateFolderAssetButtonClickedEventHandler UpdateFolderAssetButtonClicked { add { updateFolderAssetButtonClickedHandler += value; } remove { updateFolderAssetButtonClickedHandler -= value; } }
 private void OnUpdateFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bu != null) bu(sender, e);
+if (updateFolderAssetButtonClickedHandler != null) updateFolderAssetButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region CreateFolderAssetSymbolicLinkButtonClicked
 
-public event CreateFolderAssetSymbolicLinkButtonClickedEventHandler CreateFolderAssetSymbolicLinkButtonClicked { add { bt += value; } remove { bt -= value; } }
+public event CreateFolderAssetSymbolicLinkButtonClickedEventHandler CreateFolderAssetSymbolicLinkButtonClicked { add { createFolderAssetSymbolicLinkButtonClickedHandler += value; } remove { createFolderAssetSymbolicLinkButtonClickedHandler -= value; } }
 private void OnCreateFolderAssetSymbolicLinkButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bt != null) bt(sender, e);
+if (createFolderAssetSymbolicLinkButtonClickedHandler != null) createFolderAssetSymbolicLinkButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region ExportFolderAssetButtonClicked
 
-public event ExportFolderAssetButtonClickedEventHandler ExportFolderAssetButtonClicked { add { bs += value; } remove { bs -= value; } }
+public event ExportFolderAssetButtonClickedEventHandler ExportFolderAssetButtonClicked { add { exportFolderAssetButtonClickedHandler += value; } remove { exportFolderAssetButtonClickedHandler -= value; } }
 public void OnExportFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bs != null) bs(sender, e);
+if (exportFolderAssetButtonClickedHandler != null) exportFolderAssetButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region DestroyFolderAssetButtonClicked
 
-public event DestroyFolderAssetButtonClickedEventHandler DestroyFolderAssetButtonClicked { add { bq += value; } remove { bq -= value; } }
+public event DestroyFolderAssetButtonClickedEventHandler DestroyFolderAssetButtonClicked { add { destroyFolderAssetButtonClickedHandler += value; } remove { destroyFolderAssetButtonClickedHandler -= value; } }
 private void OnDestroyFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (bq != null) bq(sender, e);
+if (destroyFolderAssetButtonClickedHandler != null) destroyFolderAssetButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region DetachImportedFolderAssetButtonClicked
 
-public event DetachImportedFolderAssetButtonClickedEventHandler DetachImportedFolderAssetButtonClicked { add { br += value; } remove { br -= value; } }
+public event DetachImportedFolderAssetButtonClickedEventHandler DetachImportedFolderAssetButtonClicked { add { detachImportedFolderAssetButtonClickedHandler += value; } remove { detachImportedFolderAssetButtonClickedHandler -= value; } }
 private void OnDetachImportedFolderAssetButtonClicked(object sender, FolderAssetButtonClickedEventArgs e)
 {
-if (br != null) br(sender, e);
+if (detachImportedFolderAssetButtonClickedHandler != null) detachImportedFolderAssetButtonClickedHandler(sender, e);
 }
 
 #endregion
 
 #region TempFolderAssetButtonClicked
 
-public event TempFolderAssetButtonClickedEventHandler TempFolderAssetButtonClicked { add { cc += value; } remove { cc -= value; } }
-public event DestroyTempFolderAssetButtonClickedEventHandler DestroyTempFolderAssetButtonClicked { add { cd += value; } remove { cd -= value; } }
-public event UpdateTempFolderAssetButtonClickedEventHandler UpdateTempFolderAssetButtonClicked { add { ce += value; } remove { ce -= value; } }
-public event SetTempFolderCoverOptionsButtonClickedEventHandler SetTempFolderCoverOptionsButtonClicked { add { cf += value; } remove { cf -= value; } }
-public event OpenTempFolderButtonClickedEventHandler OpenTempFolderButtonClicked { add { cg += value; } remove { cg -= value; } }
-public event AddTempFolderContentButtonClickedEventHandler AddTempFolderContentButtonClicked { add { ch += value; } remove { ch -= value; } }
+public event TempFolderAssetButtonClickedEventHandler TempFolderAssetButtonClicked { add { tempFolderAssetButtonClickedHandler += value; } remove { tempFolderAssetButtonClickedHandler -= value; } }
+public event DestroyTempFolderAssetButtonClickedEventHandler DestroyTempFolderAssetButtonClicked { add { destroyTempFolderAssetButtonClickedHandler += value; } remove { destroyTempFolderAssetButtonClickedHandler -= value; } }
+public event UpdateTempFolderAssetButtonClickedEventHandler UpdateTempFolderAssetButtonClicked { add { updateTempFolderAssetButtonClickedHandler += value; } remove { updateTempFolderAssetButtonClickedHandler -= value; } }
+public event SetTempFolderCoverOptionsButtonClickedEventHandler SetTempFolderCoverOptionsButtonClicked { add { setTempFolderCoverOptionsButtonClickedHandler += value; } remove { setTempFolderCoverOptionsButtonClickedHandler -= value; } }
+public event OpenTempFolderButtonClickedEventHandler OpenTempFolderButtonClicked { add { openTempFolderButtonClickedHandler += value; } remove { openTempFolderButtonClickedHandler -= value; } }
+public event AddTempFolderContentButtonClickedEventHandler AddTempFolderContentButtonClicked { add { addTempFolderContentButtonClickedHandler += value; } remove { addTempFolderContentButtonClickedHandler -= value; } }
 /// <summary>
 /// Builds the popup for a local temp folder. All such folders get the same menu; the slideshow is
 /// read from the local store instead of the service.
@@ -534,7 +534,7 @@ popupMenuForm.Show(popup, this, r);
 
 private void OnSetTempFolderCoverOptionsButtonClicked(object sender, TempFolderAssetButtonClickedEventArgs e)
 {
-if (cf != null) cf(sender, e);
+if (setTempFolderCoverOptionsButtonClickedHandler != null) setTempFolderCoverOptionsButtonClickedHandler(sender, e);
 }
 
 #endregion
@@ -543,7 +543,7 @@ if (cf != null) cf(sender, e);
 
 private void OnUpdateTempFolderAssetButtonClicked(object sender, TempFolderAssetButtonClickedEventArgs e)
 {
-if (ce != null) ce(sender, e);
+if (updateTempFolderAssetButtonClickedHandler != null) updateTempFolderAssetButtonClickedHandler(sender, e);
 }
 
 #endregion
@@ -552,7 +552,7 @@ if (ce != null) ce(sender, e);
 
 private void OnDestroyTempFolderAssetButtonClicked(object sender, TempFolderAssetButtonClickedEventArgs e)
 {
-if (cd != null) cd(sender, e);
+if (destroyTempFolderAssetButtonClickedHandler != null) destroyTempFolderAssetButtonClickedHandler(sender, e);
 }
 
 #endregion
