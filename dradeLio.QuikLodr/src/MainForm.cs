@@ -393,7 +393,7 @@ public class MainForm : System.Windows.Forms.Form {
     /// folderCount counts every attached folder at any depth.
     /// </summary>
     void AddFolder(FolderEntry currentFolder, string folderPathName, ref int folderCount, ref int fileCount) {
-        FolderEntry newFoler = new FolderEntry(folderPathName);
+        FolderEntry newFolder = new FolderEntry(folderPathName);
         // Snapshot used to tell whether this folder's recursion added any files.
         int savedFileCount = fileCount;
         System.IO.FileAttributes attributes;
@@ -401,14 +401,14 @@ public class MainForm : System.Windows.Forms.Form {
         foreach (string pathName in items) {
             attributes = System.IO.File.GetAttributes(pathName);
             if ((attributes & System.IO.FileAttributes.Directory) != 0) {
-                this.AddFolder(newFoler, pathName, ref folderCount, ref fileCount);
+                this.AddFolder(newFolder, pathName, ref folderCount, ref fileCount);
             }
             else {
-                this.AddFile(newFoler, pathName, ref fileCount);
+                this.AddFile(newFolder, pathName, ref fileCount);
             }
         }
         if (fileCount > savedFileCount) {
-            currentFolder.Content.Add(newFoler);
+            currentFolder.Content.Add(newFolder);
             folderCount++;
         }
     }

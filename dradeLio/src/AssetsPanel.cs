@@ -309,9 +309,9 @@ Resources.NoPictureFilesToShowCaption, MessageBoxButtons.OK,
 MessageBoxIcon.Warning);
 return;
 }
-var displayTimerDirty = false;
-Hashtable shownPictureFileAssetUniqueIdentifiers = null;
-slideshow = new dradeLio.Forms.SlideShow(ref shownPictureFileAssetUniqueIdentifiers, ref displayTimerDirty, TempDataStore.UserSettings.PreventScreenSaverDuringSlideShows);
+var cacheDisabled = false;
+Hashtable imageCacheHashtable = null;
+slideshow = new dradeLio.Forms.SlideShow(ref imageCacheHashtable, ref cacheDisabled, TempDataStore.UserSettings.PreventScreenSaverDuringSlideShows);
 slideshow.Assets = assets;
 slideshow.Row = assets.PictureFileAsset[0];
 slideshow.OnEndSlideShow += OnEndSlideShow;
@@ -327,28 +327,28 @@ private void OnTempFolderSlideShowButtonClicked(object sender, TempFolderAssetBu
 Key fromKey = new Key(new object[] { e.Entry.Oid, double.MinValue });
 Key toKey = new Key(new object[] { e.Entry.Oid, double.MaxValue });
 var entries = TempDataStore.Root.TempObjects.Range(fromKey, toKey, IterationOrder.AscendingOrder);
-TempPictureFileEntry test = null;
+TempPictureFileEntry firstPicture = null;
 // Only the first picture entry is needed as the slideshow's starting point; other kinds of entries
 // are skipped.
 foreach (var a in entries)
 {
 if (a is TempPictureFileEntry)
 {
-test = (TempPictureFileEntry)a;
+firstPicture = (TempPictureFileEntry)a;
 break;
 }
 }
-if (test == null)
+if (firstPicture == null)
 {
 MessageBox.Show(Resources.NoPictureFilesToShow,
 Resources.NoPictureFilesToShowCaption, MessageBoxButtons.OK,
 MessageBoxIcon.Warning);
 return;
 }
-var displayTimerDirty = false;
-Hashtable shownPictureFileAssetUniqueIdentifiers = null;
-slideshow = new dradeLio.Forms.SlideShow(ref shownPictureFileAssetUniqueIdentifiers, ref displayTimerDirty, TempDataStore.UserSettings.PreventScreenSaverDuringSlideShows);
-slideshow.Entry = test;
+var cacheDisabled = false;
+Hashtable imageCacheHashtable = null;
+slideshow = new dradeLio.Forms.SlideShow(ref imageCacheHashtable, ref cacheDisabled, TempDataStore.UserSettings.PreventScreenSaverDuringSlideShows);
+slideshow.Entry = firstPicture;
 slideshow.OnEndSlideShow += OnEndSlideShow;
 albumsListViewHeader.Enabled = false;
 slideshow.Show(this);

@@ -62,20 +62,20 @@ namespace dradeLio
             // Content-Length.
             stream.Seek(0L, SeekOrigin.Begin);
             byte[] array = new byte[0x40000];
-            int num2 = 0;
+            int bytesSent = 0;
             int size = stream.Read(array, 0, array.Length);
             if (size > 0)
             {
                 do
                 {
-                    num2 += socket.Send(array, size, SocketFlags.None);
+                    bytesSent += socket.Send(array, size, SocketFlags.None);
                     size = stream.Read(array, 0, array.Length);
                 }
                 while (size > 0);
             }
             BitsEndFragment(socket);
             BitsCloseSession(socket, session, url, fileName);
-            return num2;
+            return bytesSent;
         }
 
         private static Socket ConnectToServer(string url)
@@ -133,10 +133,10 @@ namespace dradeLio
             {
                 throw new Exception(string.Format("talveNix DirectBITS: BITS Protocol Error (No Status).\r\n\r\n{0}", input));
             }
-            int num = int.Parse(match.Groups["status"].Value);
-            if (num != 200)
+            int statusCode = int.Parse(match.Groups["status"].Value);
+            if (statusCode != 200)
             {
-                throw new Exception(string.Format("talveNix DirectBITS: BITS Protocol Error (Server replied with HTTP{0}\r\n\r\n{1})", num, input));
+                throw new Exception(string.Format("talveNix DirectBITS: BITS Protocol Error (Server replied with HTTP{0}\r\n\r\n{1})", statusCode, input));
             }
             return input;
         }

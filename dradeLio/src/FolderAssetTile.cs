@@ -122,9 +122,9 @@ namespace dradeLio
 		}
 
 		/// <summary>
-		/// Returns the stored Children value as is; nothing is adjusted here despite the name.
+		/// Returns the stored Children value as is.
 		/// </summary>
-		internal int CountChildrenAndAdjust()
+		internal int CountChildren()
 		{
 			return this.dataRow.Children;
 		}

@@ -56,7 +56,7 @@ namespace dradeLio
 		private Image[] tabImages = { Resources.Home, Resources.Buddies,
 			Resources.Information };
 		
-		private Point[] tabImageOffets = { new Point(6, 6), new Point(5, 7), new Point(5, 8) };
+		private Point[] tabImageOffsets = { new Point(6, 6), new Point(5, 7), new Point(5, 8) };
 		
 		private enum CurrentTab
 		{ 
@@ -498,7 +498,7 @@ namespace dradeLio
 			sideMenuFlowLayoutPanel.Enabled = false;
 			foreach ( SideMenuItemPanel s in sideMenuFlowLayoutPanel.MenuItems )
 			{
-				// Items are matched by position to tabImages and tabImageOffets. The last menu
+				// Items are matched by position to tabImages and tabImageOffsets. The last menu
 				// item gets neither a click handler nor an icon.
 				int index = sideMenuFlowLayoutPanel.MenuItems.IndexOf(s);
 				if ( index < sideMenuFlowLayoutPanel.MenuItems.Count - 1 )
@@ -509,7 +509,7 @@ namespace dradeLio
 					
 					// Set tab icons
 					s.FloatingImage = tabImages[index];
-					s.FloatingImageOffset = tabImageOffets[index];
+					s.FloatingImageOffset = tabImageOffsets[index];
 				}
 			}
 			
@@ -977,14 +977,14 @@ namespace dradeLio
 				assetsPanel.CurrentAssets.EnforceConstraints = false;
 				
 				dradeLio.Proxies.com.talvenix.svc.Assets.FolderAssetExportLinksRow folderAssetExportLinks = null;
-				dradeLio.Proxies.com.talvenix.svc.Assets.FolderAssetExportLinksRow[] rowsA = e.Row.GetFolderAssetExportLinksRows();
+				dradeLio.Proxies.com.talvenix.svc.Assets.FolderAssetExportLinksRow[] exportLinksRows = e.Row.GetFolderAssetExportLinksRows();
 
 				// A folder has at most one export-links parent row here. It is created when
 				// missing and otherwise the first one is reused.
-				if ( ( rowsA == null ) || ( rowsA.Length == 0 ) )
+				if ( ( exportLinksRows == null ) || ( exportLinksRows.Length == 0 ) )
 					folderAssetExportLinks = assetsPanel.CurrentAssets.FolderAssetExportLinks.AddFolderAssetExportLinksRow(e.Row);
 				else
-					folderAssetExportLinks = rowsA[0];
+					folderAssetExportLinks = exportLinksRows[0];
 					
 				// This clears every export link row in the current asset set, not only those of
 				// this folder, before the server's list is added back.
@@ -1304,13 +1304,13 @@ namespace dradeLio
 			}
 
 			// Query the asset tree for the current tag.
-			Assets x;
+			Assets assets;
 			
 			// A local refresh reuses the asset set already held, so no server call is made. This
 			// is used after the viewer removed items.
 			if ( !e.Local )
 				// Insert assets fetched from server.
-				x = Program.PublishingServices.GetAssetsAsTypedDataSet (
+				assets = Program.PublishingServices.GetAssetsAsTypedDataSet (
 					Program.SessionIdentifier,
 					assetsPanel.TagToIdentifier(currentTag),
 					CommentsFilteringMode.IncludeBannedUsers,
@@ -1319,12 +1319,12 @@ namespace dradeLio
 					false);
 			else
 				// Insert assets locally.
-				x = assetsPanel.CurrentAssets;
+				assets = assetsPanel.CurrentAssets;
 
 			// Inside a pending folder, whose tag is its Oid, only the store's entries are listed; so
 			// are they at the root offline, where no server listing was ever loaded.
-			if ( x != null && ! ( assetsPanel.GetCurrentTag() is int ) )
-				InsertAssetsIntoAssetsPanel(x);
+			if ( assets != null && ! ( assetsPanel.GetCurrentTag() is int ) )
+				InsertAssetsIntoAssetsPanel(assets);
 			
 			// Staged offline entries under the same node are listed after the server items. Inside
 			// a pending folder the tag is its Oid; with no tag, root 0 is used.
@@ -1351,7 +1351,7 @@ namespace dradeLio
 				assetsPanel.EmptyItemList( e.CanAddItems );
 				
 				// Query the asset tree for the current tag.
-				Assets x = Program.PublishingServices.GetAssetsAsTypedDataSet (
+				Assets assets = Program.PublishingServices.GetAssetsAsTypedDataSet (
 					Program.SessionIdentifier,
 					e.ParentIdentifier,
 					CommentsFilteringMode.IncludeBannedUsers,
@@ -1363,7 +1363,7 @@ namespace dradeLio
 				assetsPanel.SetCurrentTag(e.ParentTag, e.ParentIdentifier);
 				
 				// Insert the assets into the photo browser (list view control).
-				InsertAssetsIntoAssetsPanel(x);
+				InsertAssetsIntoAssetsPanel(assets);
 				// Offline-staged children of this folder are listed after the server's items.
 				TempDataStore.EnumerateChildren(e.ParentTag);
 

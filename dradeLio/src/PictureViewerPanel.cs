@@ -715,14 +715,14 @@ namespace dradeLio
                 // being that wide if it is any smaller.
                 if (image.PixelFormat != PixelFormat.Format32bppPArgb)
                 {
-                    Bitmap temp = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppPArgb);
-                    using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(temp))
+                    Bitmap convertedImage = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppPArgb);
+                    using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(convertedImage))
                     {
                         graphics.PageUnit = System.Drawing.GraphicsUnit.Pixel;
                         graphics.DrawImage(image, 0, 0, image.Width, image.Height);
                     }
                     image.Dispose();
-                    image = temp;
+                    image = convertedImage;
                 }
                 int newx, newy;
                 // The two aspect ratios are compared by cross-multiplying, so no division is
@@ -738,37 +738,37 @@ namespace dradeLio
                     newx = PreviewImageSizeX;
                     newy = MulDiv(image.Height, PreviewImageSizeX, image.Width);
                 }
-                Image image2 = new Bitmap(newx, newy);
-                Graphics graphics2 = Graphics.FromImage(image2);
-                graphics2.InterpolationMode = InterpolationMode.High;
-                graphics2.DrawImage(image,
+                Image scaledImage = new Bitmap(newx, newy);
+                Graphics scaledGraphics = Graphics.FromImage(scaledImage);
+                scaledGraphics.InterpolationMode = InterpolationMode.High;
+                scaledGraphics.DrawImage(image,
                     new Rectangle(0, 0, newx, newy),
                     0, 0, image.Width, image.Height,
                     GraphicsUnit.Pixel);
-                graphics2.Dispose();
+                scaledGraphics.Dispose();
                 image.Dispose();
                 switch (rotateType)
                 {
                     case 0:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees)); break;
                     case 1:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees)); break;
                     case 2:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipX, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipX, entry.AdditionalRotationDegrees)); break;
                     case 3:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipNone, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipNone, entry.AdditionalRotationDegrees)); break;
                     case 4:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipX, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipX, entry.AdditionalRotationDegrees)); break;
                     case 5:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipX, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipX, entry.AdditionalRotationDegrees)); break;
                     case 6:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipNone, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipNone, entry.AdditionalRotationDegrees)); break;
                     case 7:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipX, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipX, entry.AdditionalRotationDegrees)); break;
                     case 8:
-                        image2.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipNone, entry.AdditionalRotationDegrees)); break;
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipNone, entry.AdditionalRotationDegrees)); break;
                 }
-                return image2;
+                return scaledImage;
             }
             catch { }
             return null;
@@ -848,14 +848,14 @@ namespace dradeLio
                                 {
                                     // GDI functions balk at dealing with any image smaller than 32bpp, so
                                     // if it is a smaller image we must convert it to 32bpp.
-                                    Bitmap temp2 = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppPArgb);
-                                    using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(temp2))
+                                    Bitmap convertedImage = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppPArgb);
+                                    using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(convertedImage))
                                     {
                                         graphics.PageUnit = System.Drawing.GraphicsUnit.Pixel;
                                         graphics.DrawImage(image, 0, 0, image.Width, image.Height);
                                     }
                                     image.Dispose();
-                                    image = temp2;
+                                    image = convertedImage;
                                 }
                             }
                         }
@@ -886,14 +886,14 @@ namespace dradeLio
                                     {
                                         // GDI functions balk at dealing with any image smaller than 32bpp, so
                                         // if it is a smaller image we must convert it to 32bpp.
-                                        Bitmap temp2 = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppPArgb);
-                                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(temp2))
+                                        Bitmap convertedImage = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppPArgb);
+                                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(convertedImage))
                                         {
                                             graphics.PageUnit = System.Drawing.GraphicsUnit.Pixel;
                                             graphics.DrawImage(image, 0, 0, image.Width, image.Height);
                                         }
                                         image.Dispose();
-                                        image = temp2;
+                                        image = convertedImage;
                                     }
                                 }
                             }
@@ -931,11 +931,11 @@ namespace dradeLio
             this.Cursor = Cursors.WaitCursor;
             try
             {
-                bool doit = false;
+                bool applyRating = false;
                 Rating newRating = Rating.Unrated;
                 if (ratingCheckBox.Checked)
                 {
-                    doit = true;
+                    applyRating = true;
                     switch (starRatingControl.SelectedStar)
                     {
                         case 0:
@@ -974,7 +974,7 @@ namespace dradeLio
                     }
                     // The rating is applied only when the rating box is checked. An unchecked box
                     // leaves the stored rating untouched rather than clearing it.
-                    if (doit && this.row.Rating != newRating.ToString())
+                    if (applyRating && this.row.Rating != newRating.ToString())
                     {
                         this.row.Rating = newRating.ToString();
                         // When a rename request was just sent, the rating update goes through the
@@ -994,7 +994,7 @@ namespace dradeLio
                 {
                     title.Text = this.entry.Name = nameTextBox.Text.Trim();
                     description.Text = this.entry.Description = descriptionTextBox.Text.Trim();
-                    if (doit) this.entry.Rating = newRating;
+                    if (applyRating) this.entry.Rating = newRating;
                     this.entry.Modify();
                     // Local edits are written to the entry and committed to storage at once, so
                     // nothing is left pending.
@@ -1637,8 +1637,8 @@ namespace dradeLio
                 // the service.
                 if (Program.FilesAreOnRemoteOrRemoveableMedia(new string[] { rib.NewFile }, true)) return;
                 int rotation = 0;
-                dradeLio.AgentProxy.zalvoNoAgentLocalAPIClass ph = new dradeLio.AgentProxy.zalvoNoAgentLocalAPIClass();
-                ph.RegisterPictureFile(rib.NewFile, 0, ref fileKey, ref captureDateTime, ref modifiedDateTime, ref fileSize, ref reserved, ref cameraMake, ref cameraModel, ref width, ref height, ref fileDateTime, ref rotation);
+                dradeLio.AgentProxy.zalvoNoAgentLocalAPIClass agent = new dradeLio.AgentProxy.zalvoNoAgentLocalAPIClass();
+                agent.RegisterPictureFile(rib.NewFile, 0, ref fileKey, ref captureDateTime, ref modifiedDateTime, ref fileSize, ref reserved, ref cameraMake, ref cameraModel, ref width, ref height, ref fileDateTime, ref rotation);
                 bool honorRotation = false;
                 dradeLio.Proxies.com.talvenix.svc.RotateFlipType rft = dradeLio.Proxies.com.talvenix.svc.RotateFlipType.RotateNoneFlipNone;
                 if (TempDataStore.UserSettings.AutoRotate)
@@ -1687,7 +1687,7 @@ namespace dradeLio
                 try
                 {
                     Program.PublishingServices.ReplacePictureFileAsset(Program.SessionIdentifier, rib.Row.UniqueIdentifier, rib.Row.Name, (rib.Row.Description == null) ? "" : rib.Row.Description, fileKey, Program.StringToRating(rib.Row.Rating), captureDateTime, modifiedDateTime, (long)fileSize, cameraMake, cameraModel, rib.Row.PictureFileAssetSharingPermissions, width, height, rft, fileDateTime, false);
-                    ph.Visit();
+                    agent.Visit();
                     RestoreCursor();
                     MessageBox.Show(Program.MainForm, "The replacement operation is in progress. Due to the nature of the talveNix system, the updated image might not appear immediately. Please refresh your album list a few minutes from now.", "Replace Picture", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 

@@ -302,9 +302,9 @@ namespace dradeLio
 				path.AddLine(itemRect.X + itemRect.Width-1,		itemRect.Y + 51,					itemRect.X + 1, itemRect.Y + 51);
 
 // Drawing a thinner path to ensure proper shading of the tile
-				Brush solidBlueBrush = new LinearGradientBrush(new Point(itemRect.X, itemRect.Y), new Point(itemRect.X + itemRect.Width, itemRect.Y), TileHeaderColor, Color.White);
+				Brush headerGradientBrush = new LinearGradientBrush(new Point(itemRect.X, itemRect.Y), new Point(itemRect.X + itemRect.Width, itemRect.Y), TileHeaderColor, Color.White);
 				Region region = new Region(path);
-				g.FillRegion(solidBlueBrush, region);
+				g.FillRegion(headerGradientBrush, region);
 
 // Drawing a thicker path to underscore the tile
 				Pen pen;
@@ -505,7 +505,7 @@ g.DrawPath(pen, tilePath);
 						{
 							leftOffset += normalFont.Height;
 
-							g.DrawString(string.Format("{0} Item(s)", ((FolderAssetTile) this).CountChildrenAndAdjust()), normalFont, Brushes.Gray,
+							g.DrawString(string.Format("{0} Item(s)", ((FolderAssetTile) this).CountChildren()), normalFont, Brushes.Gray,
 								new RectangleF(itemRect.X + 108,
 								leftOffset,
 								itemRect.Width - 112,
@@ -544,10 +544,10 @@ g.DrawPath(pen, tilePath);
 
 		//----------------------------------------------------
 		// 5. Thumbnail Image
-						string electedThumbnailImageSource = ThumbnailImageSource;
-						if (Program.IsInDirtyList(UniqueIdentifier, out electedThumbnailImageSource))
+						string dirtyThumbnailImageSource = ThumbnailImageSource;
+						if (Program.IsInDirtyList(UniqueIdentifier, out dirtyThumbnailImageSource))
 						{
-							thumbnailImageSource = electedThumbnailImageSource;
+							thumbnailImageSource = dirtyThumbnailImageSource;
 							Thumbnail = null;
 							NoCache = true;
 						}

@@ -154,7 +154,7 @@ namespace dradeLio.Forms
         private void sendButton_Click(object sender, EventArgs e)
         {
             int i = 0;
-            int parentIntersect = 0;
+            int targetCount = 0;
             bool send1 = false;
             bool send2 = false;
             bool send3 = false;
@@ -178,21 +178,21 @@ namespace dradeLio.Forms
             if (recipient1TextBox.Text.Trim().Length > 0 && !ExporteeExists(existingFolderExports, recipient1TextBox.Text.Trim()))
             {
                 i++;
-                parentIntersect++;
+                targetCount++;
                 send1 = true;
             }
 
             if (recipient2TextBox.Text.Trim().Length > 0 && !ExporteeExists(existingFolderExports, recipient2TextBox.Text.Trim()))
             {
                 i++;
-                parentIntersect++;
+                targetCount++;
                 send2 = true;
             }
 
             if (recipient3TextBox.Text.Trim().Length > 0 && !ExporteeExists(existingFolderExports, recipient3TextBox.Text.Trim()))
             {
                 i++;
-                parentIntersect++;
+                targetCount++;
                 send3 = true;
             }
 
@@ -205,7 +205,7 @@ namespace dradeLio.Forms
                 sendYourselfACopyCheckBox.Checked = true;
                 send1 = false;
                 i--;
-                parentIntersect--;
+                targetCount--;
             }
 
             if (recipient2TextBox.Text.Trim().Length > 0 && recipient2TextBox.Text.Trim() == Program.AccountEmailAddress)
@@ -213,7 +213,7 @@ namespace dradeLio.Forms
                 sendYourselfACopyCheckBox.Checked = true;
                 send2 = false;
                 i--;
-                parentIntersect--;
+                targetCount--;
             }
 
             if (recipient3TextBox.Text.Trim().Length > 0 && recipient3TextBox.Text.Trim() == Program.AccountEmailAddress)
@@ -221,7 +221,7 @@ namespace dradeLio.Forms
                 sendYourselfACopyCheckBox.Checked = true;
                 send3 = false;
                 i--;
-                parentIntersect--;
+                targetCount--;
             }
 
             // The array holds exactly the recipients still marked to send, and it is filled from
@@ -265,7 +265,7 @@ namespace dradeLio.Forms
 
             // The service is called only when at least one target remains. The dialog still closes
             // with OK either way, unless the email export call fails.
-            if (parentIntersect > 0)
+            if (targetCount > 0)
             {
                 // Send and Cancel are disabled and the wait cursor shown while the blocking
                 // service call runs on the UI thread.
@@ -312,18 +312,18 @@ namespace dradeLio.Forms
                 }
 
                 bool save = false;
-                // parentIntersect equals the number of filled targets here, so post-decrementing
+                // targetCount equals the number of filled targets here, so post-decrementing
                 // walks targets from the last index down to 0. Every entry read is one built
                 // above.
-                while (parentIntersect-- > 0)
+                while (targetCount-- > 0)
                 {
                     // Removing before inserting keeps one entry per value, matched without regard
                     // to case. The lists are sorted before saving, so the insert position only
                     // matters within this loop.
-                    RemoveIfExists(Settings.Default.AutoCompleteEmailAddresses, targets[parentIntersect].EmailAddress);
-                    Settings.Default.AutoCompleteEmailAddresses.Insert(0, targets[parentIntersect].EmailAddress);
-                    RemoveIfExists(Settings.Default.AutoCompleteFirstNames, targets[parentIntersect].FirstName);
-                    Settings.Default.AutoCompleteFirstNames.Insert(0, targets[parentIntersect].FirstName);
+                    RemoveIfExists(Settings.Default.AutoCompleteEmailAddresses, targets[targetCount].EmailAddress);
+                    Settings.Default.AutoCompleteEmailAddresses.Insert(0, targets[targetCount].EmailAddress);
+                    RemoveIfExists(Settings.Default.AutoCompleteFirstNames, targets[targetCount].FirstName);
+                    Settings.Default.AutoCompleteFirstNames.Insert(0, targets[targetCount].FirstName);
                     save = true;
                 }
                 if (save)
@@ -344,7 +344,7 @@ namespace dradeLio.Forms
         /// <summary>
         /// The first parameter is the folder's export-link row and may be null.
         /// </summary>
-        private static bool ExporteeExists(dradeLio.Proxies.com.talvenix.svc.Assets.FolderAssetExportLinksRow parentIntersect, string emailAddress)
+        private static bool ExporteeExists(dradeLio.Proxies.com.talvenix.svc.Assets.FolderAssetExportLinksRow exportLinksRow, string emailAddress)
         {
             return false;
         }

@@ -268,21 +268,21 @@ namespace dradeLio.Forms
                         }
                         using (System.Net.WebResponse httpRes = httpReq.GetResponse())
                         {
-                            using (System.IO.Stream direct = httpRes.GetResponseStream())
+                            using (System.IO.Stream responseStream = httpRes.GetResponseStream())
                             {
-                                result = Image.FromStream(direct);
+                                result = Image.FromStream(responseStream);
                                 // Images are redrawn into 32bpp premultiplied ARGB, which GDI+
                                 // draws faster than other formats when the picture is repainted.
                                 if (result.PixelFormat != PixelFormat.Format32bppPArgb)
                                 {
-                                    Bitmap bitmapFromDirect = new Bitmap(result.Width, result.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
-                                    using (Graphics graphics = Graphics.FromImage(bitmapFromDirect))
+                                    Bitmap convertedImage = new Bitmap(result.Width, result.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
+                                    using (Graphics graphics = Graphics.FromImage(convertedImage))
                                     {
                                         graphics.PageUnit = GraphicsUnit.Pixel;
                                         graphics.DrawImage(result, 0, 0, result.Width, result.Height);
                                     }
                                     result.Dispose();
-                                    result = bitmapFromDirect;
+                                    result = convertedImage;
                                 }
                             }
                         }
@@ -304,19 +304,19 @@ namespace dradeLio.Forms
                             {
                             using (System.Net.WebResponse httpRes = httpReq.GetResponse())
                             {
-                                using (System.IO.Stream direct = httpRes.GetResponseStream())
+                                using (System.IO.Stream responseStream = httpRes.GetResponseStream())
                                 {
-                                    result = Image.FromStream(direct);
+                                    result = Image.FromStream(responseStream);
                                     if (result.PixelFormat != PixelFormat.Format32bppPArgb)
                                     {
-                                        Bitmap bitmapFromDirect = new Bitmap(result.Width, result.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
-                                        using (Graphics graphics = Graphics.FromImage(bitmapFromDirect))
+                                        Bitmap convertedImage = new Bitmap(result.Width, result.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
+                                        using (Graphics graphics = Graphics.FromImage(convertedImage))
                                         {
                                             graphics.PageUnit = GraphicsUnit.Pixel;
                                             graphics.DrawImage(result, 0, 0, result.Width, result.Height);
                                         }
                                         result.Dispose();
-                                        result = bitmapFromDirect;
+                                        result = convertedImage;
                                     }
                                 }
                             }
@@ -367,14 +367,14 @@ namespace dradeLio.Forms
                 }
                 if (image.PixelFormat != PixelFormat.Format32bppPArgb)
                 {
-                    Bitmap bitmapFromDirect = new Bitmap(image.Width, image.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
-                    using (Graphics graphics = Graphics.FromImage(bitmapFromDirect))
+                    Bitmap convertedImage = new Bitmap(image.Width, image.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
+                    using (Graphics graphics = Graphics.FromImage(convertedImage))
                     {
                         graphics.PageUnit = GraphicsUnit.Pixel;
                         graphics.DrawImage(image, 0, 0, image.Width, image.Height);
                     }
                     image.Dispose();
-                    image = bitmapFromDirect;
+                    image = convertedImage;
                 }
                 int width;
                 int height;
@@ -390,10 +390,10 @@ namespace dradeLio.Forms
                     width = maxWidth;
                     height = MulDiv(image.Height, maxWidth, image.Width);
                 }
-                Image image1 = new Bitmap(width, height);
-                Graphics graphics3 = Graphics.FromImage(image1);
-                graphics3.InterpolationMode = InterpolationMode.High;
-                graphics3.DrawImage(
+                Image scaledImage = new Bitmap(width, height);
+                Graphics scaledGraphics = Graphics.FromImage(scaledImage);
+                scaledGraphics.InterpolationMode = InterpolationMode.High;
+                scaledGraphics.DrawImage(
                     image,
                     new Rectangle(0, 0, width, height),
                     0,
@@ -402,7 +402,7 @@ namespace dradeLio.Forms
                     image.Height,
                     GraphicsUnit.Pixel
                     );
-                graphics3.Dispose();
+                scaledGraphics.Dispose();
                 image.Dispose();
                 // Each EXIF orientation from 1 to 8 maps to the RotateFlip that makes the picture
                 // upright, with the user's extra rotation added on top; any other value leaves the
@@ -410,43 +410,43 @@ namespace dradeLio.Forms
                 switch (orientation)
                 {
                     case 0:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 1:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 2:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipX, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.RotateNoneFlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 3:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipNone, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 4:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipX, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate180FlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 5:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipX, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 6:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipNone, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate90FlipNone, entry.AdditionalRotationDegrees));
                         break;
 
                     case 7:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipX, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipX, entry.AdditionalRotationDegrees));
                         break;
 
                     case 8:
-                        image1.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipNone, entry.AdditionalRotationDegrees));
+                        scaledImage.RotateFlip(Program.ComputeAdditionalRotation(System.Drawing.RotateFlipType.Rotate270FlipNone, entry.AdditionalRotationDegrees));
                         break;
                 }
 
-                return image1;
+                return scaledImage;
             }
             catch
             {

@@ -84,14 +84,14 @@ namespace dradeLio.UserControls
             // style suffix so the user sees which step they are on.
             menuTitle.Text += " - " + Resources.Remove;
             menuTable.Visible = false;
-            DestroyAssetMenuPanel tempFolderPanel = new DestroyAssetMenuPanel();
-            tempFolderPanel.DestroyAssetButtonClicked +=
+            DestroyAssetMenuPanel destroyAssetMenuPanel = new DestroyAssetMenuPanel();
+            destroyAssetMenuPanel.DestroyAssetButtonClicked +=
                 new DestroyAssetMenuPanel.DestroyAssetButtonClickedEventHandler(
                     OnDestroyTempFolderAssetButtonClicked);
             // The confirmation panel is created fresh on each click and added under menuPanel.
             // menuTable is only hidden, not removed.
-            menuPanel.Controls.Add(tempFolderPanel);
-            tempFolderPanel.Visible = true;
+            menuPanel.Controls.Add(destroyAssetMenuPanel);
+            destroyAssetMenuPanel.Visible = true;
         }
 
         /// <summary>
