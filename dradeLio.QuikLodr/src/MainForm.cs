@@ -632,7 +632,7 @@ public class MainForm : System.Windows.Forms.Form {
                             this.descriptionTextBox.Text,
                             folderRating,
                             dradeLio.Proxies.com.talvenix.svc.ThumbnailOptions.AutoCreateFromPictures,
-                            (1u|2u),
+                            (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetCommentAccess | (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetExportAccess,
                             this.GetNextTick()
                         );
                     }

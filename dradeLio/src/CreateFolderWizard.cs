@@ -39,10 +39,10 @@ namespace dradeLio
             // to 3 before the constructor body runs, so both boxes start checked. Setting Checked
             // here already fires the CheckedChanged handlers, which rewrite permissions from the
             // boxes.
-            allowFolderAssetExportCheckBox.Checked = (permissions & 2u)
+            allowFolderAssetExportCheckBox.Checked = (permissions & (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetExportAccess)
                                                      != 0;
             allowFolderAssetCommentsCheckBox.Checked = (permissions
-                                                        & 1u)
+                                                        & (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetCommentAccess)
                                                        != 0;
             // The comments box is editable only while export is allowed. This mirrors the rule
             // kept in allowFolderAssetExportCheckBox_CheckedChanged.
@@ -102,7 +102,8 @@ namespace dradeLio
             set { thumbnailOptions = value; }
         }
 
-        private uint permissions = 3u;
+        private uint permissions = (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetExportAccess |
+            (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetCommentAccess;
 
         public uint Permissions
         {
@@ -215,7 +216,7 @@ namespace dradeLio
         {
             if (allowFolderAssetExportCheckBox.Checked)
             {
-                permissions |= 2u;
+                permissions |= (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetExportAccess;
                 allowFolderAssetCommentsCheckBox.Enabled = true;
             }
             else
@@ -223,7 +224,8 @@ namespace dradeLio
                 // Clearing the export bit clears both bits, because comments are only allowed with
                 // export. For example, 3 becomes 0. The comments box is then unchecked and
                 // disabled, and its own handler clears bit 1 again, which changes nothing.
-                permissions &= ~3u;
+                permissions &= ~((uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetExportAccess |
+                    (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetCommentAccess);
                 allowFolderAssetCommentsCheckBox.Enabled = false;
                 allowFolderAssetCommentsCheckBox.Checked = false;
             }
@@ -232,9 +234,9 @@ namespace dradeLio
         private void allowFolderAssetCommentsCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (allowFolderAssetCommentsCheckBox.Checked)
-                permissions |= 1u;
+                permissions |= (uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetCommentAccess;
             else
-                permissions &= ~1u;
+                permissions &= ~(uint)dradeLio.Proxies.com.talvenix.svc.Permissions.FolderAssetCommentAccess;
         }
 
         /// <summary>

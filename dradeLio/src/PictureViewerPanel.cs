@@ -360,8 +360,8 @@ namespace dradeLio
                         // Bit 4 of the sharing permissions shows the download button and bit 8
                         // shows the order-wallpaper button. A row whose value lacks a bit keeps
                         // that button hidden, since every action button was hidden just above.
-                        this.downloadButton.Visible = ((row.PictureFileAssetSharingPermissions & 4) == 0) ? false : true;
-                        this.orderWallpaperButton.Visible = ((row.PictureFileAssetSharingPermissions & 8) == 0) ? false : true;
+                        this.downloadButton.Visible = ((row.PictureFileAssetSharingPermissions & (uint)SharingPermissions.AllowPictureFileAssetDownload) == 0) ? false : true;
+                        this.orderWallpaperButton.Visible = ((row.PictureFileAssetSharingPermissions & (uint)SharingPermissions.AllowPictureFileAssetWallpaperDownload) == 0) ? false : true;
                     }
                     if (this.mode == Mode.OnlineAsset && this.row != null)
                     {

@@ -39,7 +39,7 @@ namespace dradeLio.UserControls {
             }
 
             // if user folder is shared enable you to export this folder
-            this.exportButton.Enabled = ((((sharing & 2) == 0) ? 0 : 1) != 0) && eventArgs.Row.IsParentAssetNull();
+            this.exportButton.Enabled = ((((sharing & (uint)SharingPermissions.AllowFolderAssetExport) == 0) ? 0 : 1) != 0) && eventArgs.Row.IsParentAssetNull();
 
             // Manage sharing and export to computer follow exactly the same rule as export.
             this.manageSharingButton.Enabled = this.exportButton.Enabled;

@@ -463,7 +463,7 @@ namespace dradeLio.UserControls
 			// Bit 2u of the folder's sharing permissions gates export, sharing, shortcut creation
 			// and export to this computer together; with the bit clear all four stay disabled. The
 			// other three copy this button's state, so set it first.
-			this.exportButton.Enabled = ((sharing & 2u) != 0);
+			this.exportButton.Enabled = ((sharing & (uint)SharingPermissions.AllowFolderAssetExport) != 0);
 			this.manageSharingButton.Enabled = this.exportButton.Enabled;
 			this.createSymbolicLinkButton.Enabled = this.exportButton.Enabled;
 			this.exportToComputerButton.Enabled = this.exportButton.Enabled;
