@@ -443,8 +443,7 @@ public class MainForm : System.Windows.Forms.Form {
         this.progressBar.Maximum = this.fileCount;
         this.progressBar.Visible = true;
         this.CollapseOptionPane(false);
-        System.Threading.Thread uploadThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.UploadThread));
-        uploadThread.Start();
+        new System.Threading.Thread(new System.Threading.ThreadStart(this.UploadThread)).Start();
     }
 
     void UploadThread() {
@@ -800,8 +799,7 @@ public class MainForm : System.Windows.Forms.Form {
         if (e.Data.GetDataPresent(System.Windows.Forms.DataFormats.FileDrop)) {
             e.Effect = System.Windows.Forms.DragDropEffects.Link;
         }
-        System.Drawing.Point p = this.dropZone.PointToClient(new System.Drawing.Point(e.X,e.Y));
-        this.dropHelper.DragOver(p, e.Effect);
+        this.dropHelper.DragOver(this.dropZone.PointToClient(new System.Drawing.Point(e.X,e.Y)), e.Effect);
     }
 
     /// <summary>

@@ -621,8 +621,7 @@ namespace dradeLio
 		{
 			// The name returned by ForwardPopItemList is pushed, so the breadcrumb matches the
 			// level that is now shown.
-			string next = ForwardPopItemList(breadcrumb.Peek());
-			breadcrumb.Push(next);
+			breadcrumb.Push(ForwardPopItemList(breadcrumb.Peek()));
 		}
 
 		private void forwardButtonPictureBox_EnableChanged(object sender, EventArgs e)

@@ -21,8 +21,7 @@ namespace dradeLio
 
         public static long Upload(string file, string url)
         {
-            FileInfo info = new FileInfo(file);
-            long length = info.Length;
+            long length = new FileInfo(file).Length;
             // A zero length would give a Content-Range end of -1. For a 1000-byte file the header
             // reads "bytes 0-999/1000".
             if (length == 0L)

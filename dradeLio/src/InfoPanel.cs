@@ -672,7 +672,7 @@ namespace dradeLio
         private void saveWatermarkXMLData(string sFileName)
         {
             XmlTextWriter writer = new XmlTextWriter(sFileName, null);
-            writer.Indentation = (int)2;
+            writer.Indentation = 2;
             // Write the XML declaration.
             writer.WriteStartDocument();
             writer.WriteStartElement("Watermark");
@@ -746,7 +746,7 @@ namespace dradeLio
             // The agent's folder, made here when the agent has not made it (as on Mono).
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(fileName));
             XmlTextWriter writer = new XmlTextWriter(fileName, null);
-            writer.Indentation = (int)2;
+            writer.Indentation = 2;
             // Write the XML declaration.
             writer.WriteStartDocument();
             writer.WriteStartElement("Watermark");

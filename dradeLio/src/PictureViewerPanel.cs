@@ -1714,8 +1714,7 @@ namespace dradeLio
             // thread before touching the Cursor.
             if (InvokeRequired)
             {
-                NoParamDelegate d = new NoParamDelegate(RestoreCursor);
-                Invoke(d);
+                Invoke(new NoParamDelegate(RestoreCursor));
                 return;
             }
             if (Cursor != Cursors.Default)

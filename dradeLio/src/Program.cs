@@ -790,8 +790,7 @@ namespace dradeLio
                     report.AppendLine("Processor Type: " + ((string)processorKey.GetValue("ProcessorNameString")).Trim());
                     report.AppendLine("Processor Identifier: " + ((string)processorKey.GetValue("Identifier")).Trim());
 
-                    object mhzValue = processorKey.GetValue("~MHz");
-                    report.AppendLine("Processor Speed: ~" + mhzValue + " MHz");
+                    report.AppendLine("Processor Speed: ~" + processorKey.GetValue("~MHz") + " MHz");
                 }
                 catch
                 {

@@ -239,9 +239,7 @@ namespace dradeLio
             Key fromKey = new Key(new object[] { fromOid, Double.MinValue });
             Key toKey = new Key(new object[] { toOid, Double.MaxValue });
 
-            // Get an enumerable...
-            IEnumerable<TempAssetEntry> cEnumerable = root.TempObjects.Range(fromKey, toKey);
-            IEnumerator<TempAssetEntry> cEnumerator = cEnumerable.GetEnumerator();
+            IEnumerator<TempAssetEntry> cEnumerator = root.TempObjects.Range(fromKey, toKey).GetEnumerator();
 
             // An empty range fires no events.
             if (cEnumerator.MoveNext())
@@ -295,9 +293,7 @@ namespace dradeLio
             Key fromKey = new Key(new object[] { oid, Double.MinValue });
             Key toKey = new Key(new object[] { oid, Double.MaxValue });
 
-            // Get an enumerable...
-            IEnumerable<TempAssetEntry> cEnumerable = root.TempObjects.Range(fromKey, toKey);
-            IEnumerator<TempAssetEntry> cEnumerator = cEnumerable.GetEnumerator();
+            IEnumerator<TempAssetEntry> cEnumerator = root.TempObjects.Range(fromKey, toKey).GetEnumerator();
             int count = 0;
 
             if (cEnumerator.MoveNext())
@@ -322,9 +318,7 @@ namespace dradeLio
             Key fromKey = new Key(new object[] { id, Double.MinValue });
             Key toKey = new Key(new object[] { id, Double.MaxValue });
 
-            // Get an enumerable...
-            IEnumerable<TempAssetEntry> cEnumerable = root.ChildObjects.Range(fromKey, toKey);
-            IEnumerator<TempAssetEntry> cEnumerator = cEnumerable.GetEnumerator();
+            IEnumerator<TempAssetEntry> cEnumerator = root.ChildObjects.Range(fromKey, toKey).GetEnumerator();
             int count = 0;
 
             if (cEnumerator.MoveNext())
@@ -358,9 +352,7 @@ namespace dradeLio
             Key fromKey = new Key(new object[] { from, Double.MinValue });
             Key toKey = new Key(new object[] { to, Double.MaxValue });
 
-            // Get an enumerable...
-            IEnumerable<TempAssetEntry> cEnumerable = root.ChildObjects.Range(fromKey, toKey);
-            IEnumerator<TempAssetEntry> cEnumerator = cEnumerable.GetEnumerator();
+            IEnumerator<TempAssetEntry> cEnumerator = root.ChildObjects.Range(fromKey, toKey).GetEnumerator();
 
             if (cEnumerator.MoveNext())
             {
@@ -636,9 +628,8 @@ namespace dradeLio
 
         internal static void DeleteTempFolderByOid(int folderOid, bool commit)
         {
-            IPersistent cPersistent = database.GetObjectByOID(folderOid);
             // The cast throws InvalidCastException if the oid belongs to some other kind of entry.
-            TempFolderEntry cTempFolder = (TempFolderEntry)cPersistent;
+            TempFolderEntry cTempFolder = (TempFolderEntry)database.GetObjectByOID(folderOid);
             int parentEntryOid = cTempFolder.ParentEntryOid;
             string parentAssetTag = cTempFolder.ParentAssetTag;
 
@@ -664,8 +655,7 @@ namespace dradeLio
 
         internal static void DeleteTempPictureFileByOid(int pictureOid, bool commit)
         {
-            IPersistent cPersistent = database.GetObjectByOID(pictureOid);
-            TempPictureFileEntry cTempPicture = (TempPictureFileEntry)cPersistent;
+            TempPictureFileEntry cTempPicture = (TempPictureFileEntry)database.GetObjectByOID(pictureOid);
 
             int parentEntryOid = cTempPicture.ParentEntryOid;
             string parentAssetTag = cTempPicture.ParentAssetTag;
@@ -786,14 +776,12 @@ namespace dradeLio
             // under one parent; only TempObjects is walked, so entries filed in ChildObjects are
             // never collected here.
             Key toKey = new Key(new object[] { oid, Double.MaxValue });
-            IEnumerable<TempAssetEntry> cEnumerable = root.TempObjects.Range(fromKey, toKey);
-            IEnumerator<TempAssetEntry> cEnumerator = cEnumerable.GetEnumerator();
+            IEnumerator<TempAssetEntry> cEnumerator = root.TempObjects.Range(fromKey, toKey).GetEnumerator();
             if (cEnumerator.MoveNext())
             {
                 do
                 {
-                    TempAssetEntry cChild = cEnumerator.Current;
-                    RecursiveDeleteWorker(cChild.Oid, ref deleteList);
+                    RecursiveDeleteWorker(cEnumerator.Current.Oid, ref deleteList);
                 }
                 while (cEnumerator.MoveNext());
             }

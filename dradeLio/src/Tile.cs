@@ -564,8 +564,7 @@ g.DrawPath(pen, tilePath);
 								// Random.Next(0, 2) returns only 0 or 1, so the Normal default is
 								// always replaced and downloads run at BelowNormal or Lowest in
 								// about equal shares.
-								int i = random.Next(0, 2);
-								switch(i)
+								switch(random.Next(0, 2))
 								{
 									case 0:
 										priority = WorkItemPriority.BelowNormal;
@@ -753,8 +752,7 @@ g.DrawPath(pen, tilePath);
 							{
 								WorkItemPriority priority = WorkItemPriority.Normal;
 
-								int i = random.Next(0, 2);
-								switch(i)
+								switch(random.Next(0, 2))
 								{
 									case 0:
 										priority = WorkItemPriority.BelowNormal;

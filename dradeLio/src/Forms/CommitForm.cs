@@ -115,8 +115,7 @@ namespace dradeLio.Forms
             // Do handles cleanup to prevent hitting handle limit
             GC.Collect();
 
-            Thread thread = new Thread(this.CommitThread);
-            thread.Start();
+            new Thread(this.CommitThread).Start();
         }
 
         private void OnInsertPictureFileAssetCompleted(object sender,

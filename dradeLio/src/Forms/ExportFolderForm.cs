@@ -358,7 +358,7 @@ namespace dradeLio.Forms
                 // case-insensitive match is removed.
                 foreach (string item in list)
                 {
-                    if (string.Compare((string)item, value, true) == 0)
+                    if (string.Compare(item, value, true) == 0)
                     {
                         list.Remove(item);
                         break;
