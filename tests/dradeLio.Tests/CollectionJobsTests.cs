@@ -158,7 +158,8 @@ namespace dradeLio.Tests
         }
 
         // The upload turns a picture as its EXIF orientation says (3: upside
-        // down), plus the quarter turns it was given while pending.
+        // down), plus the quarter turns it was given while pending; a picture whose album
+        // is gone from the server by then stays pending.
         [Fact]
         public void TheUploadTurnsPicturesAsTheirOrientationAndTheUserSay()
         {
@@ -169,11 +170,15 @@ namespace dradeLio.Tests
             this.PendingPicture(folder, "left", 3);
             MainFormTests.Invoke(panel, "OnOpenTempFolderButtonClicked", new AssetsPanel.TempFolderAssetButtonClickedEventArgs(MainFormTests.Tile<TempFolderAssetTile>(panel).TempFolderEntry, Rectangle.Empty, null, 1, 0, Rectangle.Empty));
             DialogTests.Click(Menu(panel, "left"), "rotateLeftButton");
+            string gone = Program.PublishingServices.InsertFolderAsset(Program.SessionIdentifier, null, "Gone", "", Rating.Unrated, ThumbnailOptions.FirstPicture, 3u, 0);
+            TempDataStore.CreatePictureFileAsset(gone, "lost", "", Rating.Unrated, this.main.Picture("lost.jpg"), 31u, true, false);
+            Program.PublishingServices.DestroyFolderAsset(Program.SessionIdentifier, gone);
             TempDataStore.UserSettings.SingleClickUpload = true;
             panel.commitButton_Click(null, EventArgs.Empty);
             Assets.FolderAssetRow turned = MainFormTests.Tile<FolderAssetTile>(panel).Row();
             Assets pictures = Program.PublishingServices.GetAssetsAsTypedDataSet(Program.SessionIdentifier, turned.UniqueIdentifier, CommentsFilteringMode.IncludeBannedUsers, true, true, false);
             Assert.Equal(new[] { "down Rotate180FlipNone", "left Rotate90FlipNone" }, pictures.PictureFileAsset.Rows.Cast<Assets.PictureFileAssetRow>().Select(p => p.Name + " " + p.RotateFlipType));
+            Assert.Equal(1, TempDataStore.CountTempItemsWaiting());
         }
 
         // A pending picture dragged before the others keeps its place, and so do two

@@ -27,7 +27,8 @@ namespace dradeLio.Forms
         private PictureBox pictureBox3;
         private PictureBox pictureBox2;
         private string format;
-        private Hashtable workHashtable = new Hashtable();
+        // Completions on pool threads write here while the worker adds entries.
+        private Hashtable workHashtable = Hashtable.Synchronized(new Hashtable());
         private int itemCount;
         private zalvoNoAgentLocalAPIClass agent = new zalvoNoAgentLocalAPIClass();
         private bool uploadInProgress;
@@ -250,9 +251,9 @@ namespace dradeLio.Forms
                 }
 
                 double age = DateTime.UtcNow.Subtract(start).TotalSeconds;
-                // The elapsed seconds are compared with the MaxConcurrentConnections setting; once
-                // exceeded the wait ends and the dialog closes anyway.
-                if (age > Settings.Default.MaxConcurrentConnections)
+                // Once the calls' own time-out has passed the wait ends and the dialog closes
+                // anyway; an entry still unanswered then stays in the store.
+                if (age > Program.PublishingServices.Timeout / 1000.0)
                 {
                     break;
                 }
@@ -278,12 +279,29 @@ namespace dradeLio.Forms
             Program.PublishingServices.InsertFolderAssetCompleted -=
                 this.OnInsertFolderAssetCompleted;
 
-            // Clean-up processed entries
-            foreach (int oid in this.workHashtable.Keys)
+            // Clean-up processed entries; a failed, skipped or unanswered one stays to be sent
+            // again, under its parent's new tag where the parent was sent.
+            lock (this.workHashtable.SyncRoot)
             {
-                TempAssetEntry tae = TempDataStore.GetObjectByOID(oid);
-                TempDataStore.RemoveEntryFromIndexes(tae);
-                tae.Deallocate();
+                foreach (int oid in this.workHashtable.Keys)
+                {
+                    TempAssetEntry tae = TempDataStore.GetObjectByOID(oid);
+                    TempDataStore.RemoveEntryFromIndexes(tae);
+                    string tag = this.workHashtable[oid] as string;
+                    if (tag == null || tag == "DEAD")
+                    {
+                        string parentTag = this.workHashtable[tae.ParentEntryOid] as string;
+                        if (parentTag != null && parentTag != "DEAD")
+                        {
+                            tae.ParentEntryOid = 0;
+                            tae.ParentAssetTag = parentTag;
+                            tae.Modify();
+                        }
+                        TempDataStore.AddEntryToIndexes(tae);
+                        continue;
+                    }
+                    tae.Deallocate();
+                }
             }
 
             // Save the datastore now the above deletes are completed
