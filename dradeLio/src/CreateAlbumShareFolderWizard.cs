@@ -407,7 +407,8 @@ namespace dradeLio
             shareAlbumWizardPage.AllowMovePrevious = false;
             shareAlbumWizardPage.AllowMoveNext = false;
 
-            shareAlbumHoverGradientButton_Click(null, EventArgs.Empty);
+            // The album is shared only where export is allowed.
+            if (allowFolderAssetExportCheckBox.Checked) shareAlbumHoverGradientButton_Click(null, EventArgs.Empty);
 
             createAlbumShareWizardControl.SelectedPage = shareAlbumWizardPage;
 
@@ -515,6 +516,9 @@ namespace dradeLio
                     break;
                 }
              }
+
+            // With no such tile there is no album to share.
+            if (newExportedAlbumIndex < 0) return;
 
              Program.AssetsPanel.albumsListView.Items[newExportedAlbumIndex].Selected = true;
 

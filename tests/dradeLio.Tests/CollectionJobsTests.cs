@@ -105,7 +105,8 @@ namespace dradeLio.Tests
         }
 
         // The album is named and rated, gets a dropped photo, is uploaded and shared; under
-        // Mono the main window's buttons read disabled while the wizard is open.
+        // Mono the main window's buttons read disabled while the wizard is open. Offline, the
+        // wizard steps past sharing to its end.
         [Fact]
         public void TheAlbumWizardUploadsAndSharesTheNewAlbum()
         {
@@ -138,6 +139,31 @@ namespace dradeLio.Tests
             MainFormTests.Invoke(panel, "newAlbumWizard_Click", EventArgs.Empty);
             Assets.FolderAssetRow shared = (Assets.FolderAssetRow)this.server.NewProxy().GetAssetsAsTypedDataSet(friendSession, null, CommentsFilteringMode.IncludeBannedUsers, true, true, false).FolderAsset.Rows[0];
             Assert.Equal(new object[] { "Alps", "Fair", 1 }, new object[] { shared.Name, shared.Rating, shared.Pictures });
+
+            panel = this.main.SignOn("Ola");
+            Show(panel);
+            Program.OffLine = true;
+            try
+            {
+                bool finished = false;
+                DialogTests.Answer(typeof(CreateAlbumShareFolderWizard), album =>
+                {
+                    Next(album);
+                    Find<TextBox>(album, "folderNameTextBox").Text = "Fjord";
+                    while (album.Visible && Next(album)) { }
+                    DialogTests.Answer(typeof(CreateAlbumShareFolderWizard), photos =>
+                    {
+                        while (photos.Visible && Next(photos)) { }
+                        finished = true;
+                    });
+                });
+                MainFormTests.Invoke(panel, "newAlbumWizard_Click", EventArgs.Empty);
+                Assert.True(finished);
+            }
+            finally
+            {
+                Program.OffLine = false;
+            }
         }
 
         // A dropped folder is added with the pictures of its subtree only; a subfolder
