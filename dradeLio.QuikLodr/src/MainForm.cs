@@ -466,10 +466,9 @@ public class MainForm : System.Windows.Forms.Form {
             lock (pendingCallsSync) {
                 pendingCalls = MainForm.pendingCalls;
             }
-            // The wait after the last insert is capped in seconds at the MaxConcurrentConnections
-            // setting. With a limit of 4, the loop gives up after about 4 seconds even if calls
-            // are still pending, and OnUploadComplete then runs with them in flight.
-            if (System.DateTime.UtcNow.Subtract(startTime).TotalSeconds > dradeLio.QuikLodr.Properties.Settings.Default.MaxConcurrentConnections) {
+            // The wait after the last insert is capped at the calls' own time-out; past it
+            // OnUploadComplete runs with the calls still pending.
+            if (System.DateTime.UtcNow.Subtract(startTime).TotalSeconds > this.publishingServices.Timeout / 1000.0) {
                 break;
             }
         }
@@ -674,12 +673,15 @@ public class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// Runs for each finished insert, whether it succeeded or not. It moves the progress bar on the
     /// UI thread through Invoke, then releases one slot of the in-flight count that DoUpload and
-    /// UploadThread poll.
+    /// UploadThread poll; a failed insert is then reported.
     /// </summary>
     void OnInsertPictureFileAssetCompleted(object sender, dradeLio.Proxies.com.talvenix.svc.InsertPictureFileAssetCompletedEventArgs e) {
         this.Invoke(new IncProgressBarDelegate(this.OnIncProgressBar));
         lock (pendingCallsSync) {
             MainForm.pendingCalls -= 1;
+        }
+        if (e.Error != null) {
+            System.Windows.Forms.MessageBox.Show(e.Error.Message, "talveNix QuikLodr: Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
         }
     }
 

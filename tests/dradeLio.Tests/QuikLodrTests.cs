@@ -118,7 +118,8 @@ namespace dradeLio.Tests
 
         // A dropped folder with a turned picture and a subfolder arrives in the target
         // folder, counted, with its parents, the EXIF rotation and the chosen rating; a folder
-        // dropped while the upload runs is left out.
+        // dropped while the upload runs is left out. A picture the server refuses (its target
+        // is gone) is reported.
         [Fact]
         public void UploadsADroppedFolderIntoTheTarget()
         {
@@ -160,6 +161,18 @@ namespace dradeLio.Tests
             Assets.FolderAssetRow day1 = (Assets.FolderAssetRow)content.FolderAsset.Rows[0];
             Assert.Equal("Day 1", day1.Name);
             Assert.Equal("b", services.GetAssetsAsTypedDataSet(session, day1.UniqueIdentifier, CommentsFilteringMode.ExcludeAll, false, false, true).PictureFileAsset[0].Name);
+
+            using (MainForm form = this.SignOnWithHolidays(out session, out holidays))
+            {
+                Field<ToolStripComboBox>(form, "targetFolderComboBox").SelectedIndex = 1;
+                Drop(form, Path.Combine(trip, "a.jpg"));
+                services.DestroyFolderAsset(session, holidays);
+                Handle(form, "uploadToolStripButton_Click", null, EventArgs.Empty);
+                string reported = null;
+                ViewerJobsTests.CloseWhenShown(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), box => (reported = box.Text) != null);
+                Assert.Equal("talveNix QuikLodr: Error", reported);
+                PumpUntil(() => Field<Label>(form, "dropLabel").Text == "Drop Folder(s) Here");
+            }
         }
 
         // Sign-off from the account menu ends the session; a wrong password leaves
