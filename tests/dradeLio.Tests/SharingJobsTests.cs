@@ -53,12 +53,13 @@ namespace dradeLio.Tests
         }
 
         // Sharing to this computer's viewer: the folder is marked as a B-Viewer album; sharing it so
-        // again with the same recipient is refused with a message.
+        // again with the same recipient is refused with a message, and the dialog stays open.
         [Fact]
         public void SharingToThisComputerTwiceIsRefused()
         {
             AssetsPanel panel = SignOnWithFolder("Jan", "Trip");
             List<string> captions = new List<string>();
+            bool keptOpen = false;
             for (int i = 0; i < 2; i++)
             {
                 bool again = i == 1;
@@ -68,12 +69,16 @@ namespace dradeLio.Tests
                     Type(form, "firstName1TextBox", "Kit", "recipient1TextBox", "kit@example.com");
                     if (again) AcknowledgeNextMessageBox(captions);
                     DialogTests.Click(form, "sendButton");
+                    if (!again) return;
+                    keptOpen = form.DialogResult == DialogResult.None;
+                    DialogTests.Click(form, "cancelButton");
                 });
                 panel.OnExportFolderAssetButtonClicked(panel, FolderArgs(panel, "Trip"));
             }
             Assets.FolderAssetSimplePropertyRow property = (Assets.FolderAssetSimplePropertyRow)Root().FolderAssetSimpleProperty.Rows[0];
             Assert.Equal(new[] { "talveNix.Folder.SubType", "B-Viewer" }, new[] { property.Name, property.Value });
             Assert.Equal(new[] { "Sharing Error" }, captions);
+            Assert.True(keptOpen);
         }
 
         // Sharing from an imported folder: its menu shares it on only where its sender let it be

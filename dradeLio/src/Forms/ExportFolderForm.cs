@@ -264,7 +264,7 @@ namespace dradeLio.Forms
             }
 
             // The service is called only when at least one target remains. The dialog still closes
-            // with OK either way, unless the email export call fails.
+            // with OK either way, unless the export call fails.
             if (targetCount > 0)
             {
                 // Send and Cancel are disabled and the wait cursor shown while the blocking
@@ -304,10 +304,14 @@ namespace dradeLio.Forms
 						}
 						catch { } //don't worry about this failing
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        System.Windows.Forms.MessageBox.Show("Sharing this album to the same recipient again is not necessary.", "Sharing Error",
-                            MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        Cursor = Cursors.Default;
+                        cancelButton.Enabled = true;
+                        sendButton.Enabled = true;
+                        System.Windows.Forms.MessageBox.Show(ex.Message, "Sharing Error",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                 }
 
