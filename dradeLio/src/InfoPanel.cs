@@ -138,9 +138,8 @@ namespace dradeLio
 
 				automaticDetectProxyCheckBox.Checked = Properties.Settings.Default.AutoProxyDetect;
 
-                // Setting Checked raises EnableWatermarkCheckBox_CheckedChanged, which is not
-                // guarded by the programmatic flag. It enables the sub-groups and writes the value
-                // straight back to the registry.
+                // Setting Checked raises EnableWatermarkCheckBox_CheckedChanged, which enables the
+                // sub-groups; under the programmatic flag it writes nothing back to the registry.
                 EnableWatermarkCheckBox.Checked = GetWatermarkSetting();
                 watermarkSaveButtn.Enabled = EnableWatermarkCheckBox.Checked;
 
@@ -518,13 +517,13 @@ namespace dradeLio
 
         private void EnableWatermarkCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            // Changes to the check box are written to the registry right away, independent of the
-            // Save button and the dirty flag.
+            // The user's changes to the check box are written to the registry right away,
+            // independent of the Save button and the dirty flag.
             WatermarkLogoGB.Enabled = EnableWatermarkCheckBox.Checked;
             WatermarkPosGB.Enabled = EnableWatermarkCheckBox.Checked;
             WatermarkTitleGB.Enabled = EnableWatermarkCheckBox.Checked;
             watermarkSaveButtn.Enabled = EnableWatermarkCheckBox.Checked;
-            SaveWaterMarkSetting(EnableWatermarkCheckBox.Checked);
+            if (!programmatic) SaveWaterMarkSetting(EnableWatermarkCheckBox.Checked);
         }
 
         /// <summary>
@@ -551,7 +550,7 @@ namespace dradeLio
         private Boolean GetWatermarkSetting()
         {
             RegistryKey localKey = Registry.LocalMachine;
-            localKey = localKey.OpenSubKey("Software\\quaraVex\\talveNix\\Client", true);
+            localKey = localKey.OpenSubKey("Software\\quaraVex\\talveNix\\Client");
             try
             {
                 if ((int)localKey.GetValue("talveNix.Wallpaper") == 1) return true;
@@ -660,12 +659,20 @@ namespace dradeLio
         {
             if (!programmatic) dirty = true;
             // Opens the chosen image only to check its size. Logos larger than 640 pixels in
-            // either direction trigger a warning, but the file name is still kept.
+            // either direction, or files that are no image, trigger a warning, but the file name
+            // is still kept.
             if (textBoxWatermarkLogoFilename.Text != "" && System.IO.File.Exists(textBoxWatermarkLogoFilename.Text))
             {
-                Image image = Image.FromFile(textBoxWatermarkLogoFilename.Text);
-                if (image.Height > 640 || image.Width > 640) {MessageBox.Show("Logo is too large and will not be used for watermarking.  \nKeep the width or height at 640 pixels or less","Logo Size Error",MessageBoxButtons.OK);}
-                image.Dispose();
+                try
+                {
+                    Image image = Image.FromFile(textBoxWatermarkLogoFilename.Text);
+                    if (image.Height > 640 || image.Width > 640) {MessageBox.Show("Logo is too large and will not be used for watermarking.  \nKeep the width or height at 640 pixels or less","Logo Size Error",MessageBoxButtons.OK);}
+                    image.Dispose();
+                }
+                catch (OutOfMemoryException)
+                {
+                    MessageBox.Show("Logo is not an image and will not be used for watermarking.", "Logo Error", MessageBoxButtons.OK);
+                }
             }
         }
 

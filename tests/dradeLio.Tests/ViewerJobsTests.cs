@@ -148,7 +148,8 @@ namespace dradeLio.Tests
         }
 
         // The preferences tab's choices are kept in the account's store once the tab is
-        // left; the watermark's file and switch are written; a height without "mm" is refused.
+        // left; the watermark's file and switch are written; a height without "mm" is refused,
+        // and a logo that is no image is warned of.
         [Fact]
         public void PreferencesAreKeptForTheAccount()
         {
@@ -172,6 +173,13 @@ namespace dradeLio.Tests
             Answer(MessageBoxForm, "OK");
             MainFormTests.Invoke(preferences, "watermarkHeightTextBox_Validating", new System.ComponentModel.CancelEventArgs());
             Assert.False(preferences.Controls.Find("watermarkSaveButtn", true)[0].Enabled);
+
+            string notAnImage = Path.Combine(this.server.StateFolder, "logo.png");
+            File.WriteAllText(notAnImage, "not an image");
+            bool warned = false;
+            Answer(MessageBoxForm, "OK", box => warned = true);
+            preferences.Controls.Find("textBoxWatermarkLogoFilename", true)[0].Text = notAnImage;
+            Assert.True(warned);
         }
 
         public void Dispose()
