@@ -1698,6 +1698,13 @@ namespace dradeLio
                     MessageBox.Show(Program.MainForm, "Could not replace picture at this time (a print order or wallpaper retrieval might be pending).", "Replace Picture", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
+            catch (Exception)
+            {
+                // The picked file could not be read; left to this timer thread, the exception
+                // would end the program.
+                RestoreCursor();
+                MessageBox.Show(Program.MainForm, "Could not read the picture file.", "Replace Picture", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
             finally
             {
                 RestoreCursor();

@@ -123,22 +123,32 @@ namespace dradeLio.Tests
         // started on a pool thread as the button starts it: Mono's file dialog cannot be answered);
         // the next picture then loads at once, as the worker leaves its message box's
         // synchronization context on that thread no more (web requests waited on it there).
+        // A picked file that is no picture is reported; the worker does not fail.
         [Fact]
         public void ReplaceImageSendsTheNewFile()
         {
             PictureViewerPanel viewer = this.View(this.SignOnWithPictures("Rita", 2), 0);
             Type viewerType = typeof(PictureViewerPanel);
-            object bucket = Activator.CreateInstance(viewerType.GetNestedType("ReplaceImageBucket", BindingFlags.NonPublic), viewer.Row, this.main.Picture("tall.jpg", 30, 40));
             MethodInfo worker = viewerType.GetMethod("ReplaceImageWorker", BindingFlags.NonPublic | BindingFlags.Instance);
+            string notAPicture = Path.Combine(this.server.StateFolder, "notes.jpg");
+            File.WriteAllText(notAPicture, "not a picture");
             SynchronizationContext[] left = null;
-            viewerType.GetField("replaceImageTimer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new System.Threading.Timer(state =>
+            Exception failed = null;
+            foreach (string file in new[] { notAPicture, this.main.Picture("tall.jpg", 30, 40) })
             {
-                worker.Invoke(viewer, new[] { state });
-                left = new[] { SynchronizationContext.Current };
-            }, bucket, 100, Timeout.Infinite));
-            CloseWhenShown(MessageBoxForm, form => true);
-            for (DateTime deadline = DateTime.UtcNow.AddSeconds(10); left == null && DateTime.UtcNow < deadline; Thread.Sleep(10))
-                Application.DoEvents();
+                left = null;
+                object bucket = Activator.CreateInstance(viewerType.GetNestedType("ReplaceImageBucket", BindingFlags.NonPublic), viewer.Row, file);
+                viewerType.GetField("replaceImageTimer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new System.Threading.Timer(state =>
+                {
+                    try { worker.Invoke(viewer, new[] { state }); }
+                    catch (TargetInvocationException e) { failed = e.InnerException; }
+                    left = new[] { SynchronizationContext.Current };
+                }, bucket, 100, Timeout.Infinite));
+                CloseWhenShown(MessageBoxForm, form => true);
+                for (DateTime deadline = DateTime.UtcNow.AddSeconds(10); left == null && DateTime.UtcNow < deadline; Thread.Sleep(10))
+                    Application.DoEvents();
+                Assert.Null(failed);
+            }
             Assert.Null(left[0]);
             Assert.Equal(40, Renditions().Single(rendition => rendition.Name == "Archive").Height);
             DateTime start = DateTime.UtcNow;
